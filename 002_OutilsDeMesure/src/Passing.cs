@@ -53,7 +53,7 @@ namespace OutilsDeMesure
         string _Provider = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
         string _Persist = ";Persist Security Info=true";
         internal string _PfadDBUser = Environment.CurrentDirectory + @"\Benutzer2014A.mdb";
-        internal string _PfadDBTool = (string)Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", "");
+        internal string _PfadDBTool = (string)Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", "");
         internal string _PfadDBDocuments = Environment.CurrentDirectory + @"\DBODMFiles2016.mdb";
         internal string _PfadDBActionLog = Environment.CurrentDirectory + @"\ActionLog.mdb";
         internal string _NameOfCompany = "Shareware";
