@@ -8,8 +8,8 @@ log=$(mktemp)
 # a home of its own: Mono keeps the registry under ~/.mono
 HOME=$(mktemp -d) MONO_IOMAP=all LANG=de_DE.UTF-8 xvfb-run -a mono "$runner" \
   tests/OutilsDeMesure.Tests/bin/Debug/net48/OutilsDeMesure.Tests.dll -noappdomain -parallel none 2>&1 | tee "$log"
-total=$(grep -oP 'Total: \K[0-9]+' "$log" | tail -1); failed=$(grep -oP 'Failed: \K[0-9]+' "$log" | tail -1)
-errors=$(grep -oP 'Errors: \K[0-9]+' "$log" | tail -1); skipped=$(grep -oP 'Skipped: \K[0-9]+' "$log" | tail -1)
+sum() { grep -oP "$1: \\K[0-9]+" "$log" | awk '{s+=$1} END {print s+0}'; }
+total=$(sum Total); failed=$(sum Failed); errors=$(sum Errors); skipped=$(sum Skipped)
 total=${total:-0}; failed=$(( ${failed:-0} + ${errors:-0} )); skipped=${skipped:-0}
 [ "$total" -gt 0 ] || failed=$(( failed + 1 ))
 echo "$(( total - failed - skipped )) passed, $failed failed, $skipped skipped"
