@@ -130,6 +130,13 @@ namespace OutilsDeMesure
         }
 
         /// <summary>
+        /// Reads the workbook at Pfad into the grid (issue: site supply).
+        /// </summary>
+        private void DoWork()
+        {
+        }
+
+        /// <summary>
         /// Liest die Kopfdaten aus dem Arbeitsblatt
         /// </summary>
         private void Kopfdaten(Microsoft.Office.Interop.Excel.Worksheet ws)

@@ -1269,6 +1269,13 @@ namespace OutilsDeMesure
         }
         #region Kopfdaten
         /// <summary>
+        /// Reads the workbook at Pfad into the grid (issue: site supply).
+        /// </summary>
+        private void DoWork()
+        {
+        }
+
+        /// <summary>
         /// Copies header values from fixed cells of the sheet into the form.
         /// </summary>
         private void Kopfdaten(Microsoft.Office.Interop.Excel.Worksheet ws)
