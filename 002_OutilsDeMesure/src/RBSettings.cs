@@ -27,7 +27,7 @@ namespace OutilsDeMesure
         }
         internal DockState Module()
         {
-            switch (Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\SetModulWindow", "DockState", DockState.DockLeft)))
+            switch (Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\SetModulWindow", "DockState", DockState.DockLeft)))
             {
                 case "DockBottom":
                     return DockState.DockBottom;
@@ -59,7 +59,7 @@ namespace OutilsDeMesure
         {
             try
             {
-                var strTest = _Path+@"\OutilDeMesure2019\OdMHlp2019.chm";
+                var strTest = _Path+@"\OutilDeMesure2020\OdMHlp2019.chm";
                 if (File.Exists(strTest))
                     return strTest;
                 else

@@ -139,20 +139,20 @@ namespace OutilsDeMesure
         {
             try
             {
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DockPanel", "Start", cCB_DockPanelStart.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DockPanel", "End", cCB_DockPanelEnd.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DockPanel", "ForeColor", cCB_ForeColor.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\\DockPanel", "Verlauf", cB_Verlauf.Text);
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DockPanel", "Start", cCB_DockPanelStart.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DockPanel", "End", cCB_DockPanelEnd.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DockPanel", "ForeColor", cCB_ForeColor.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\\DockPanel", "Verlauf", cB_Verlauf.Text);
 
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\ActiveRegister", "Start", cCB_ActiveStart.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\ActiveRegister", "End", cCB_ActiveEnd.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\ActiveRegister", "ForeColor", cB_ActiveText.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\ActiveRegister", "Verlauf", cB_ActiveVerlauf.Text);
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\ActiveRegister", "Start", cCB_ActiveStart.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\ActiveRegister", "End", cCB_ActiveEnd.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\ActiveRegister", "ForeColor", cB_ActiveText.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\ActiveRegister", "Verlauf", cB_ActiveVerlauf.Text);
 
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\InActiveRegister", "Start", cCB_InActiveStart.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\InActiveRegister", "End", cCB_InActiveEnd.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\InActiveRegister", "ForeColor", cB_InActiveText.SelectedColor.ToArgb());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\InActiveRegister", "Verlauf", cB_InActiveVerlauf.Text);
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\InActiveRegister", "Start", cCB_InActiveStart.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\InActiveRegister", "End", cCB_InActiveEnd.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\InActiveRegister", "ForeColor", cB_InActiveText.SelectedColor.ToArgb());
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\InActiveRegister", "Verlauf", cB_InActiveVerlauf.Text);
             }
             catch (Exception ex)
             {
@@ -169,20 +169,20 @@ namespace OutilsDeMesure
             try
             {
                 // A missing value reads as 0 for colours and "Vertikal" for directions.
-                int DockPanelStart = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DockPanel", "Start", 0));
-                int DockPanelEnd = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DockPanel", "End", 0));
-                int DockPanelForeColor = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DockPanel", "ForeColor", 0));
-                string DockPanelVerlauf = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DockPanel", "Verlauf", "Vertikal"));
+                int DockPanelStart = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DockPanel", "Start", 0));
+                int DockPanelEnd = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DockPanel", "End", 0));
+                int DockPanelForeColor = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DockPanel", "ForeColor", 0));
+                string DockPanelVerlauf = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DockPanel", "Verlauf", "Vertikal"));
 
-                int ActiveStart = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\ActiveRegister", "Start", 0));
-                int ActiveEnd = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\ActiveRegister", "End", 0));
-                int ActiveForeColor = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\ActiveRegister", "ForeColor", 0));
-                string ActiveVerlauf = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\ActiveRegister", "Verlauf", "Vertikal"));
+                int ActiveStart = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\ActiveRegister", "Start", 0));
+                int ActiveEnd = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\ActiveRegister", "End", 0));
+                int ActiveForeColor = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\ActiveRegister", "ForeColor", 0));
+                string ActiveVerlauf = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\ActiveRegister", "Verlauf", "Vertikal"));
 
-                int InActiveStart = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\InActiveRegister", "Start",0));
-                int InActiveEnd = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\InActiveRegister", "End", 0));
-                int InActiveForeColor = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\InActiveRegister", "ForeColor", 0));
-                string InActiveVerlauf = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\InActiveRegister", "Verlauf", "Vertikal"));
+                int InActiveStart = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\InActiveRegister", "Start",0));
+                int InActiveEnd = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\InActiveRegister", "End", 0));
+                int InActiveForeColor = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\InActiveRegister", "ForeColor", 0));
+                string InActiveVerlauf = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\InActiveRegister", "Verlauf", "Vertikal"));
 
                 cCB_DockPanelStart.SelectedColor = Color.FromArgb(DockPanelStart);
                 cCB_DockPanelEnd.SelectedColor = Color.FromArgb(DockPanelEnd);

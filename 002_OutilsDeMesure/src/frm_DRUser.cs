@@ -347,7 +347,7 @@ namespace OutilsDeMesure {
             pfadSuchen.Filter = "ZIP Archiv (*.zip)|*.zip|Microsoft Access Datenbank (*.mdb|*.mdb";
             pfadSuchen.FileName = "RBOdM14U*";
 
-            string dbpfad_ausRegistry = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\OutilsDeMesure", "DBSaveToolPfad", ""));
+            string dbpfad_ausRegistry = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\OutilsDeMesure", "DBSaveUserPfad", ""));
             pfadSuchen.InitialDirectory = dbpfad_ausRegistry;
 
             if(pfadSuchen.ShowDialog() == DialogResult.OK) {

@@ -16,7 +16,7 @@ namespace OutilsDeMesure
         private const string _RegVersandanweisung = @"ValdeTix\OutilsDeMesure\Window_VA";
         private const string _RegPfadPrueflinge = @"ValdeTix\OutilsDeMesure\Window_Mess";
         private const string _RegPfadBaustellenversorgung = @"ValdeTix\OutilsDeMesure\frm_WeEn";
-        private const string _Reg_Spezialwerkzeuge = @"ValdeTix\OutilsDeMesure\Window_SpecialTool";
+        private const string _Reg_Spezialwerkzeuge = @"RB-Minerel\OutilsDeMesure\Window_SpecialTool";
 
 
         public frm_Delete()

@@ -115,7 +115,7 @@ namespace OutilsDeMesure
         {
             try
             {
-                Microsoft.Win32.RegistryKey rkWidth = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\DataGridViewSpezial\Width");
+                Microsoft.Win32.RegistryKey rkWidth = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\DataGridViewNewEnt\Width");
 
                 string _spalte = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DataGridViewTR\Sort", "Spalte", ""));
                 string _richtung = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DataGridViewTR\Sort", "Richtung", ""));

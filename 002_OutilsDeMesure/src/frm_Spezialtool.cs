@@ -66,8 +66,8 @@ namespace OutilsDeMesure
                 // "Meier / 03.02.2015-14:05:09". Date and time formats follow the current culture.
                 command.Parameters.AddWithValue("Wer", this._Benutzer + " / " + DateTime.Now.ToShortDateString() + "-" + DateTime.Now.ToLongTimeString());
                 command.Parameters.AddWithValue("SNAktuell", textArray1[1]);
-                command.Parameters.AddWithValue("Werkzeugnummer", textArray1[0]);
-                command.Parameters.AddWithValue("Bezeichnung", textArray1[1]);
+                command.Parameters.AddWithValue("Werkzeugnummer", textArray1[1]);
+                command.Parameters.AddWithValue("Bezeichnung", textArray1[0]);
                 command.Parameters.AddWithValue("Baureihe", textArray1[2]);
                 command.Parameters.AddWithValue("Bestand", textArray1[3]);
                 command.Parameters.AddWithValue("Lagerort", textArray1[4]);

@@ -219,8 +219,8 @@ namespace OutilsDeMesure
             try
             {
                 Passing passing = new Passing();
-                this.logFileTableAdapter.Connection.ConnectionString = passing.DBPfadTools();
-                this.logFileTableAdapter.Update(this.userDBMTU0414DataSet);
+                this.logFileTableAdapter.Connection.ConnectionString = passing.DBPfadMandant();
+                this.logFileTableAdapter.Fill(this.userDBMTU0414DataSet.LogFile);
                 this.logFileDataGridView.DataSource = this.logFileBindingSource;
                 this.logFileBindingSource.Filter = null;
                 this.tStxtBox_Vorgabe.Text = string.Empty;
