@@ -114,7 +114,7 @@ namespace CoolXPOption
     /// xpOption()" create xpOptionClass through the CoClass attribute.
     /// </summary>
     [Guid("C5DFF3CD-9BC8-4FDC-8677-CA2C50196A77")]
-    [ComImport, CoClass(typeof(xpOptionClass)), TypeLibType((short) 0x1141), ComSourceInterfaces("CoolXPOption.__xpOption\0\0")]
+    [ComImport, CoClass(typeof(xpOptionClass)), TypeLibType((short) 0x1141)]
     public interface xpOption : _xpOption
     {
     }
@@ -144,6 +144,22 @@ namespace CoolXPOption
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030038)]
         public virtual extern string GetNameOfOGControl();
         #endregion
+
+        // The control's events (__xpOption_Event); the runtime routes them through __xpOption_EventProvider.
+        public virtual extern event __xpOption_ClickEventHandler Click;
+        public virtual extern event __xpOption_MouseUpEventHandler MouseUp;
+        public virtual extern event __xpOption_MouseMoveEventHandler MouseMove;
+        public virtual extern event __xpOption_MouseDownEventHandler MouseDown;
+        public virtual extern event __xpOption_ValueChangedEventHandler ValueChanged;
+        public virtual extern event __xpOption_KeyDownEventHandler KeyDown;
+        public virtual extern event __xpOption_KeyPressEventHandler KeyPress;
+        public virtual extern event __xpOption_KeyUpEventHandler KeyUp;
+        public virtual extern event __xpOption_OLECompleteDragEventHandler OLECompleteDrag;
+        public virtual extern event __xpOption_OLEDragDropEventHandler OLEDragDrop;
+        public virtual extern event __xpOption_OLEDragOverEventHandler OLEDragOver;
+        public virtual extern event __xpOption_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        public virtual extern event __xpOption_OLESetDataEventHandler OLESetData;
+        public virtual extern event __xpOption_OLEStartDragEventHandler OLEStartDrag;
     }
 
     /// <summary>
