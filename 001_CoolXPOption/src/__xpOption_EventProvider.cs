@@ -27,15 +27,15 @@ namespace CoolXPOption
         }
 
         /// <summary>
-        /// Adds or removes one handler of a sink helper field. Removing a handler that is not
-        /// attached changes nothing.
+        /// Adds or removes one handler of a sink helper field. A null handler, or removing one
+        /// that is not attached, changes nothing.
         /// </summary>
         private void Aendern<T>(ref T feld, T handler, bool hinzu) where T : Delegate
         {
             lock (this)
             {
                 T neu = (T) (hinzu ? Delegate.Combine(feld, handler) : Delegate.Remove(feld, handler));
-                if (handler == null || neu == feld)
+                if (neu == feld)
                     return;
                 feld = neu;
                 m_Handler += hinzu ? 1 : -1;
