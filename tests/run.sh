@@ -9,7 +9,7 @@ log=$(mktemp)
 HOME=$(mktemp -d) MONO_IOMAP=all LANG=de_DE.UTF-8 xvfb-run -a mono "$runner" \
   tests/OutilsDeMesure.Tests/bin/Debug/net48/OutilsDeMesure.Tests.dll \
   tests/CoolXPOption.Tests/bin/Debug/net48/CoolXPOption.Tests.dll -noappdomain -parallel none 2>&1 | tee "$log"
-sum() { grep -oP "$1: \\K[0-9]+" "$log" | awk '{s+=$1} END {print s+0}'; }
+sum() { grep -oP "$1: *\\K[0-9]+" "$log" | awk '{s+=$1} END {print s+0}'; }
 total=$(sum Total); failed=$(sum Failed); errors=$(sum Errors); skipped=$(sum Skipped)
 total=${total:-0}; failed=$(( ${failed:-0} + ${errors:-0} )); skipped=${skipped:-0}
 [ "$total" -gt 0 ] || failed=$(( failed + 1 ))
