@@ -2,7 +2,7 @@
 # Kompiliert die Hilfe OdMHlp2019.chm (chmcmd aus Debians fp-utils) in den Arbeitsordner des
 # Programms und legt Newsflow.rtf dazu. Aufruf: sh erstellen.sh <Arbeitsordner>
 set -e
-ziel=$(cd "$1" && pwd)
+mkdir -p "$1"; ziel=$(cd "$1" && pwd)
 cd "$(dirname "$0")"
 chmcmd OdMHlp2019.hhp >/dev/null
 mv OdMHlp2019.chm "$ziel/"
