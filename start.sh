@@ -1,14 +1,16 @@
 #!/usr/bin/env bash
 # Starts Outils de Mesure under Mono: builds it, lays out the working folder Arbeitsordner/
-# (databases from 002_OutilsDeMesure/db where missing), then runs the program there.
+# (databases from 002_OutilsDeMesure/db and the help from 002_OutilsDeMesure/Hilfe where missing), then runs the program there.
 # Without a desktop ($DISPLAY unset) it runs under Xvfb.
 set -e
 hier=$(cd "$(dirname "$0")" && pwd)
 dotnet build "$hier/002_OutilsDeMesure/OutilsDeMesure.csproj" -nologo -v q >/dev/null
 ordner="$hier/Arbeitsordner"
 bash "$hier/002_OutilsDeMesure/db/anlegen.sh" "$ordner"
+[ -f "$ordner/OdMHlp2019.chm" ] || sh "$hier/002_OutilsDeMesure/Hilfe/erstellen.sh" "$ordner" 2>/dev/null
 cd "$ordner"
 export MONO_IOMAP=all LANG=de_DE.UTF-8 userprofile=${userprofile:-$HOME}
+export MONO_HELP_VIEWER="$hier/002_OutilsDeMesure/Hilfe/anzeigen.sh"
 programm="$hier/002_OutilsDeMesure/bin/Debug/net48/OutilsDeMesure.exe"
 if [ -n "${DISPLAY:-}" ]; then exec mono "$programm" "$@"; fi
 exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$programm" "$@"
