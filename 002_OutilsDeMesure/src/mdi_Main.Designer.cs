@@ -278,7 +278,8 @@ namespace OutilsDeMesure
       dockPaneStripToolWindowGradient1.InactiveTabGradient = tabGradient7;
       dockPaneStripSkin1.ToolWindowGradient = dockPaneStripToolWindowGradient1;
       dockPanelSkin1.DockPaneStripSkin = dockPaneStripSkin1;
-      this.dockPanel.Skin = dockPanelSkin1;
+      this.dockPanel.Theme = new DockTheme(dockPanelSkin1);
+      this.dockPanel.DocumentStyle = WeifenLuo.WinFormsUI.Docking.DocumentStyle.DockingWindow;
       this.dockPanel.TabIndex = 45;
       this.dockPanel.Visible = false;
       // 

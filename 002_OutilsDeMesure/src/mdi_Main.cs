@@ -60,7 +60,6 @@ namespace OutilsDeMesure
       if (_userForm == null)
       {
         _userForm = new UserForm();
-        _userForm.MdiParent = this;
         _userForm.Schluessel_Uebergeben(_Benutzer);
         _userForm.Show(dockPanel);
         _userForm.Closed += _userForm_Closed;
@@ -93,10 +92,10 @@ namespace OutilsDeMesure
       try
       {
 
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.StartColor = _Start;
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.EndColor = _End;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.StartColor = _Start;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.EndColor = _End;
         dockPanel.ForeColor = _Fore;
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.LinearGradientMode = _Verlauf;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.LinearGradientMode = _Verlauf;
         dockPanel.Refresh();
       }
       catch (Exception Ex)
@@ -109,10 +108,10 @@ namespace OutilsDeMesure
     {
       try
       {
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.StartColor = _Start;
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.EndColor = _End;
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.TextColor = _Text;
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.LinearGradientMode = _Verlauf;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.StartColor = _Start;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.EndColor = _End;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.TextColor = _Text;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.LinearGradientMode = _Verlauf;
         dockPanel.Refresh();
       }
       catch (Exception Ex)
@@ -125,10 +124,10 @@ namespace OutilsDeMesure
     {
       try
       {
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.StartColor = _Start;
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.EndColor = _End;
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.TextColor = _Text;
-        dockPanel.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.LinearGradientMode = _Verlauf;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.StartColor = _Start;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.EndColor = _End;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.TextColor = _Text;
+        dockPanel.Theme.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.LinearGradientMode = _Verlauf;
         dockPanel.Refresh();
       }
       catch (Exception Ex)
@@ -854,7 +853,6 @@ namespace OutilsDeMesure
         if (_userForm == null)
         {
           _userForm = new UserForm();
-          _userForm.MdiParent = this;
           _userForm.Schluessel_Uebergeben(_Benutzer);
           _userForm.Show(dockPanel);
           _userForm.Closed += _userForm_Closed;
@@ -945,7 +943,6 @@ namespace OutilsDeMesure
         if (_feedback == null)
         {
           _feedback = new frm_Feedback();
-          _feedback.MdiParent = this;
           _feedback.Show(dockPanel);
           _feedback.Closed += _feedback_Closed;
 
@@ -985,7 +982,6 @@ namespace OutilsDeMesure
         if (_frmColor == null)
         {
           _frmColor = new frm_Colors(this);
-          _frmColor.MdiParent = this;
           _frmColor.Show(dockPanel);
           _frmColor.Closed += _frmColor_Closed;
 
@@ -1026,7 +1022,6 @@ namespace OutilsDeMesure
         if (_frmMessTool == null)
         {
           _frmMessTool = new frm_Messtool(this);
-          _frmMessTool.MdiParent = this;
           // The user name and key are passed before Show, so the form has them when it loads.
           _frmMessTool._Schluessel(_Benutzer, _Key);
           _frmMessTool.Show(dockPanel);
@@ -1068,7 +1063,6 @@ namespace OutilsDeMesure
         if (_frmSpezialTools == null)
         {
           _frmSpezialTools = new frm_Spezialtool(this);
-          _frmSpezialTools.MdiParent = this;
           _frmSpezialTools._Schluessel(_Benutzer, _Key);
           _frmSpezialTools.Show(dockPanel);
           _frmSpezialTools.Closed += _frmSpezialTool_Closed;
@@ -1109,7 +1103,6 @@ namespace OutilsDeMesure
         if (_frmVA == null)
         {
           _frmVA = new frm_Versandanweisungen(this);
-          _frmVA.MdiParent = this;
           _frmVA._Schluessel(_Benutzer, _Key);
           _frmVA.Show(dockPanel);
           _frmVA.Closed += __frmVA_Closed;
@@ -1150,7 +1143,6 @@ namespace OutilsDeMesure
         if (_frmDSTool == null)
         {
           _frmDSTool = new frm_DSTool();
-          _frmDSTool.MdiParent = this;
           _frmDSTool.Show(dockPanel);
           _frmDSTool.Closed += _frmDSTool_Closed;
 
@@ -1190,7 +1182,6 @@ namespace OutilsDeMesure
         if (_frmDSUser == null)
         {
           _frmDSUser = new frm_DSUser();
-          _frmDSUser.MdiParent = this;
           _frmDSUser.Show(dockPanel);
           _frmDSUser.Closed += _frmDSUser_Closed;
 
@@ -1286,7 +1277,6 @@ namespace OutilsDeMesure
         if (_frmWerkzeugentnahme == null)
         {
           _frmWerkzeugentnahme = new frm_Werkzeugentnahme(this);
-          _frmWerkzeugentnahme.MdiParent = this;
           _frmWerkzeugentnahme._Schluessel(_Benutzer, _Key);
           _frmWerkzeugentnahme.Show(dockPanel);
           _frmWerkzeugentnahme.Closed += _frmWerkzeugentnahme_Closed;
