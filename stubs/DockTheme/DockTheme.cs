@@ -1,7 +1,9 @@
-// Stand-in for the docking themes of DockPanelSuite (the separate theme packages, not served; the
-// 2.x look that drew itself from DockPanel.Skin). A small ThemeBase built on the program's
-// DockPanelSkin: it fills the 11 factories and draws document tabs, tool-window captions and tabs
-// and auto-hide tabs from the Skin gradients, so colours set on Theme.Skin show on the tabs.
+// Stand-in for the docking themes of DockPanelSuite: 3.1.1 ships no public theme and its theme
+// packages are not served, while the program was written for the 2.x look drawn from
+// DockPanel.Skin. A small ThemeBase built on the program's DockPanelSkin (compiled into the
+// program): it fills the 11 factories and draws document tabs, tool-window captions and auto-hide
+// tabs from the Skin gradients, so colours set on Theme.Skin show on the tabs. Under Mono the
+// library turns drag-and-drop docking off; the outline and drop targets serve it elsewhere.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace OutilsDeMesure.Tests
+{
+    /// <summary>
+    /// The backup windows run their own worker (DoWork) on the target the window shows. The
+    /// progress bar's maximum is raised so that the last step (100) does not end in the success
+    /// message box.
+    /// </summary>
+    public class DatensicherungTests
+    {
+        static object Aufruf(object form, string methode, params object[] werte) =>
+            form.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, werte);
+
+        static T Feld<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        static void Sichern(Form form, string load)
+        {
+            Aufruf(form, load, null, EventArgs.Empty);
+            Feld<ProgressBar>(form, "pB_Save").Maximum = 101;
+            Aufruf(form, "DoWork");
+        }
+
+        [Fact]
+        public void Werkzeugdatenbank_WirdGepacktImGewaehltenOrdnerGesichert()
+        {
+            using (var db = new Datenbanken())
+            {
+                var ordner = Directory.CreateDirectory(db.Datei("Sicherung")).FullName;
+                var quelle = db.Datei("RBToolstewardV2014Deu.mdb");
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", quelle);
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure", "DBSaveToolPfad", ordner);
+                using (var form = new frm_DSTool())
+                    Sichern(form, "frm_Datensicherung_Load");
+
+                var datei = Directory.GetFiles(ordner).Single();
+                Assert.Matches(@"RBOdM14T\d\d-\d\d-\d{4}-\d\d-\d\d\.zip$", datei);
+                var inhalt = new MemoryStream();
+                using (var gz = new GZipStream(File.OpenRead(datei), CompressionMode.Decompress))
+                    gz.CopyTo(inhalt);
+                Assert.Equal(File.ReadAllBytes(quelle), inhalt.ToArray());
+            }
+        }
+
+        [Fact]
+        public void Benutzerdatenbank_WirdUngepacktAlsKopieGesichert()
+        {
+            using (var db = new Datenbanken())
+            {
+                var ordner = Directory.CreateDirectory(db.Datei("Sicherung")).FullName;
+                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure", "DBSaveUserPfad", ordner);
+                using (var form = new frm_DSUser())
+                {
+                    Aufruf(form, "frm_DSUser_Load", null, EventArgs.Empty);
+                    Feld<CheckBox>(form, "cB_packen").Checked = false;
+                    Feld<ProgressBar>(form, "pB_Save").Maximum = 101;
+                    Aufruf(form, "DoWork");
+                }
+
+                var datei = Directory.GetFiles(ordner).Single();
+                Assert.Matches(@"RBOdM14U\d\d-\d\d-\d{4}-\d\d-\d\d\.mdb$", datei);
+                Assert.Equal(File.ReadAllBytes(db.Datei("Benutzer2014A.mdb")), File.ReadAllBytes(datei));
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using Microsoft.Win32;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+
+namespace OutilsDeMesure.Tests
+{
+    /// <summary>RBSettings.Module() reads the module window's dock state under the key it reads today.</summary>
+    public class RBSettingsTests
+    {
+        const string Schluessel = @"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\SetModulWindow";
+
+        [Fact]
+        public void Module_LiestDenGespeichertenDockZustand()
+        {
+            Registry.SetValue(Schluessel, "DockState", "DockRightAutoHide");
+            Assert.Equal(DockState.DockRightAutoHide, new RBSettings().Module());
+        }
+
+        [Fact]
+        public void Module_UnbekannterWert_DocktLinks()
+        {
+            Registry.SetValue(Schluessel, "DockState", "Mitte");
+            Assert.Equal(DockState.DockLeft, new RBSettings().Module());
+        }
+    }
+}
