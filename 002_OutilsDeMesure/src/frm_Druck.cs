@@ -473,7 +473,7 @@ namespace OutilsDeMesure
                     richTextBoxPrintCtrl1.Select(textsize1, textsize2);
                     // The new font keeps the current family and changes only the size and style of
                     // the selection.
-                    richTextBoxPrintCtrl1.SelectionFont = new Font(richTextBoxPrintCtrl1.SelectionFont.FontFamily, 10, FontStyle.Bold);
+                    richTextBoxPrintCtrl1.SelectionFont = new System.Drawing.Font(richTextBoxPrintCtrl1.SelectionFont.FontFamily, 10, FontStyle.Bold);
                     richTextBoxPrintCtrl1.SelectionColor = Color.Tomato;
                 }
 
@@ -481,7 +481,7 @@ namespace OutilsDeMesure
                 if (_VANo != string.Empty)
                 {
                     richTextBoxPrintCtrl1.Select(0, _VANo.Length);
-                    richTextBoxPrintCtrl1.SelectionFont = new Font(richTextBoxPrintCtrl1.SelectionFont.FontFamily, 11, FontStyle.Bold | FontStyle.Italic | FontStyle.Underline);
+                    richTextBoxPrintCtrl1.SelectionFont = new System.Drawing.Font(richTextBoxPrintCtrl1.SelectionFont.FontFamily, 11, FontStyle.Bold | FontStyle.Italic | FontStyle.Underline);
                     richTextBoxPrintCtrl1.SelectionColor = Color.Black;
                 }
 
@@ -490,7 +490,7 @@ namespace OutilsDeMesure
                     // The selection starts right after the heading text and covers as many
                     // characters as the address has.
                     richTextBoxPrintCtrl1.Select(_VANo.Length, _Adresse.Length);
-                    richTextBoxPrintCtrl1.SelectionFont = new Font(richTextBoxPrintCtrl1.SelectionFont.FontFamily, 10, FontStyle.Bold | FontStyle.Italic);
+                    richTextBoxPrintCtrl1.SelectionFont = new System.Drawing.Font(richTextBoxPrintCtrl1.SelectionFont.FontFamily, 10, FontStyle.Bold | FontStyle.Italic);
                     richTextBoxPrintCtrl1.SelectionColor = Color.Black;
                 }
 
@@ -595,6 +595,8 @@ namespace OutilsDeMesure
                 SaveFileDialog SpeichernDialog = new SaveFileDialog();
                 SpeichernDialog.Filter = "Rich Text Format | *rtf|Portable Document Format | *pdf";
                 SpeichernDialog.Title = "Liste speichern...";
+                // The handler appends the extension itself (the filter patterns have no dot).
+                SpeichernDialog.AddExtension = false;
                 // The dialog proposes the prefix followed by the date digits and then the time
                 // digits.
                 SpeichernDialog.FileName = _Filename + dateiDatum + dateiZeit;
