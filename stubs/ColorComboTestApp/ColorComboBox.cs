@@ -87,7 +87,7 @@ namespace ColorComboTestApp
                 Rectangle feld = new Rectangle(e.Bounds.X + 2, e.Bounds.Y + 2, 20, e.Bounds.Height - 5);
                 using (SolidBrush pinsel = new SolidBrush(farbe)) { e.Graphics.FillRectangle(pinsel, feld); }
                 e.Graphics.DrawRectangle(Pens.Black, feld);
-                TextRenderer.DrawText(e.Graphics, farbe.Name, e.Font, new Point(feld.Right + 4, e.Bounds.Y + 1), e.ForeColor);
+                TextRenderer.DrawText(e.Graphics, farbe.IsNamedColor ? farbe.Name : "#" + farbe.ToArgb().ToString("X8"), e.Font, new Point(feld.Right + 4, e.Bounds.Y + 1), e.ForeColor);
             }
             e.DrawFocusRectangle();
         }
