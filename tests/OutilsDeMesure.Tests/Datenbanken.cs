@@ -1,6 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -50,10 +54,51 @@ namespace OutilsDeMesure.Tests
             }
         }
 
+        /// <summary>Starts the main window as Program does, with this folder's tool database chosen.</summary>
+        public mdi_Main Starten()
+        {
+            Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", Datei("RBToolstewardV2014Deu.mdb"));
+            var main = new mdi_Main();
+            main.Show();
+            return main;
+        }
+
+        /// <summary>The Windows user as a user of the program with the given key.</summary>
+        public void Benutzer(int schluessel) =>
+            Sql("Benutzer2014A.mdb", "INSERT INTO Users(Benutzer, Schluessel) VALUES(?, ?)", Environment.UserName.ToLower(), schluessel);
+
         public void Dispose()
         {
             Environment.CurrentDirectory = _vorher;
             try { Directory.Delete(Ordner, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>Reaches the forms' private handlers and controls, as a click would.</summary>
+    public static class Ui
+    {
+        const BindingFlags Alle = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static object Rufe(object ziel, string methode, params object[] argumente) =>
+            ziel.GetType().GetMethod(methode, Alle).Invoke(ziel, argumente);
+
+        public static T Feld<T>(object ziel, string name) => (T)ziel.GetType().GetField(name, Alle).GetValue(ziel);
+
+        public static T Fenster<T>() where T : Form => Application.OpenForms.OfType<T>().Last(f => f.Visible);
+
+        /// <summary>Runs the action and answers each message box it shows with the given button.</summary>
+        public static void MitAntwort(DialogResult antwort, Action aktion)
+        {
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        box.DialogResult = antwort;
+                };
+                timer.Start();
+                aktion();
+            }
         }
     }
 }

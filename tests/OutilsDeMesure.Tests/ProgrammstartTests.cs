@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Xunit;
 
 namespace OutilsDeMesure.Tests
@@ -10,16 +8,7 @@ namespace OutilsDeMesure.Tests
     /// <summary>mdi_Main's start (Load) and close (FormClosing), as Program runs them.</summary>
     public class ProgrammstartTests
     {
-        static mdi_Main Starten(Datenbanken db)
-        {
-            Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", db.Datei("RBToolstewardV2014Deu.mdb"));
-            var main = new mdi_Main();
-            main.Show();
-            return main;
-        }
-
-        static string Text(mdi_Main main, string feld) =>
-            ((ToolStripStatusLabel)typeof(mdi_Main).GetField(feld, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Text;
+        static string Text(mdi_Main main, string feld) => Ui.Feld<ToolStripStatusLabel>(main, feld).Text;
 
         [Fact]
         public void ErsterStart_LegtDenWindowsBenutzerMitSchluessel3An()
@@ -30,7 +19,7 @@ namespace OutilsDeMesure.Tests
                 var timer = new Timer { Interval = 200 };
                 timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "UserForm")?.Close();
                 timer.Start();
-                var main = Starten(db);
+                var main = db.Starten();
                 timer.Stop();
                 main.Close();
                 Assert.Equal(3L, db.Sql("Benutzer2014A.mdb", "SELECT Schluessel FROM Users WHERE Benutzer = ?", Environment.UserName.ToLower()));
@@ -42,15 +31,15 @@ namespace OutilsDeMesure.Tests
         {
             using (var db = new Datenbanken())
             {
-                db.Sql("Benutzer2014A.mdb", "INSERT INTO Users(Benutzer, Schluessel) VALUES(?, 2)", Environment.UserName.ToLower());
-                var main = Starten(db);
+                db.Benutzer(2);
+                var main = db.Starten();
                 Assert.Equal("2", Text(main, "tSSKey"));
                 main.ToolWindow();
                 main.Close();
                 Assert.Equal(1L, db.Sql("Benutzer2014A.mdb", "SELECT COUNT(*) FROM LogFile WHERE Aktion = 'In' AND Nutzer = ?", Text(main, "tSSUser")));
                 Assert.Equal(1L, db.Sql("Benutzer2014A.mdb", "SELECT COUNT(*) FROM LogFile WHERE Aktion = 'Out'"));
 
-                main = Starten(db);
+                main = db.Starten();
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Name == "frm_Messtool" && f.Visible);
                 main.Close();
             }

@@ -4,22 +4,28 @@ using Xunit;
 
 namespace OutilsDeMesure.Tests
 {
-    /// <summary>RBSettings.Module() reads the module window's dock state under the key frm_Module writes it.</summary>
+    /// <summary>The module window's dock side: frm_Module writes it, RBSettings.Module() reads it at the next start.</summary>
     public class RBSettingsTests
     {
-        const string Schluessel = @"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\SetModulWindow";
-
         [Fact]
-        public void Module_LiestDenGespeichertenDockZustand()
+        public void Module_LiestDenVomModulfensterGeschriebenenDockZustand()
         {
-            Registry.SetValue(Schluessel, "DockState", "DockRightAutoHide");
-            Assert.Equal(DockState.DockRightAutoHide, new RBSettings().Module());
+            using (var db = new Datenbanken())
+            {
+                db.Benutzer(3);
+                var main = db.Starten();
+                var modul = Ui.Feld<frm_Module>(main, "_frmModule");
+                modul.DockState = DockState.DockRight;
+                Ui.Rufe(modul, "frm_Module_Paint", null, null);
+                main.Close();
+                Assert.Equal(DockState.DockRight, new RBSettings().Module());
+            }
         }
 
         [Fact]
         public void Module_UnbekannterWert_DocktLinks()
         {
-            Registry.SetValue(Schluessel, "DockState", "Mitte");
+            Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\SetModulWindow", "DockState", "Mitte");
             Assert.Equal(DockState.DockLeft, new RBSettings().Module());
         }
     }
