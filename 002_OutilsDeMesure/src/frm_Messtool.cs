@@ -87,15 +87,15 @@ namespace OutilsDeMesure
         }
 
         /// <summary>
-        /// This restores the row remembered in _Pointer (set before editing) after the reload. If
-        /// the reload leaves fewer rows than _Pointer + 1, Rows[_point] throws.
+        /// This restores the row remembered in _Pointer (set before editing) after the reload, if
+        /// the reload still shows that row.
         /// </summary>
         internal void _ZeigerSetzen()
         {
             int _point = this._Pointer;
             _DGVAktualisieren();
 
-            if (meßwerkzeugeDataGridView.RowCount != 0)
+            if (meßwerkzeugeDataGridView.RowCount > _point)
             {
                 // The selection on the grid and the position on the BindingSource are both set, so
                 // that the highlight and the current record match.
