@@ -1575,6 +1575,8 @@ namespace OutilsDeMesure
                         meßwerkzeugeDataGridView.Columns["Col_Nennmass"].Visible = false;
                         meßwerkzeugeDataGridView.Columns["Col_Mitnahme"].Visible = false;
                         meßwerkzeugeDataGridView.Columns["Col_Rueckgabe"].Visible = false;
+                        // paints now, so that Displayed already tells the new columns (Mono sets it when painting)
+                        meßwerkzeugeDataGridView.Refresh();
 
                         // Each row gets a running label "#1", "#2", and so on, in the current sort
                         // and filter order, so the sheet keeps the order the user sees.
