@@ -1575,8 +1575,6 @@ namespace OutilsDeMesure
                         meßwerkzeugeDataGridView.Columns["Col_Nennmass"].Visible = false;
                         meßwerkzeugeDataGridView.Columns["Col_Mitnahme"].Visible = false;
                         meßwerkzeugeDataGridView.Columns["Col_Rueckgabe"].Visible = false;
-                        // paints now, so that Displayed already tells the new columns (Mono sets it when painting)
-                        meßwerkzeugeDataGridView.Refresh();
 
                         // Each row gets a running label "#1", "#2", and so on, in the current sort
                         // and filter order, so the sheet keeps the order the user sees.
@@ -1650,11 +1648,10 @@ namespace OutilsDeMesure
                         //in the first row the column headers are written
                         if (cellRowIndex == 1)
                         {
-                            // Columns whose Displayed is false are skipped. The column index is
+                            // Columns whose Visible is false are skipped. The column index is
                             // stepped back one here and forward one at the end of the loop, so
-                            // visible columns stay packed without gaps. Displayed depends on the
-                            // current scroll position, not only on Visible.
-                            if (this.meßwerkzeugeDataGridView.Columns[j].Displayed == true)
+                            // visible columns stay packed without gaps.
+                            if (this.meßwerkzeugeDataGridView.Columns[j].Visible == true)
                             {
                                 //and the cell equals the columntext and checks whats is visible
                                 _Worksheet.Cells[cellRowIndex, cellColumnIndex] = this.meßwerkzeugeDataGridView.Columns[j].HeaderText;
@@ -1667,7 +1664,7 @@ namespace OutilsDeMesure
                         else //all other rows and checks wheter is visible or not
                         {
                             //the rowsindex has to be shifted by one because the columnstext is written into the first row
-                            if (this.meßwerkzeugeDataGridView.Columns[j].Displayed == true)
+                            if (this.meßwerkzeugeDataGridView.Columns[j].Visible == true)
                             {
                                 // Value.ToString() throws on a DBNull-free null cell. The catch
                                 // below then reports the error, and Excel still quits in finally.

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,19 +10,25 @@ using Xunit;
 namespace OutilsDeMesure.Tests
 {
     /// <summary>The measuring tools list (frm_Messtool), its editor frm_NeuesTool and the attachments frm_Documents.</summary>
-    public class PrueflingeTests
+    public class PrueflingeTests : IDisposable
     {
         const string Werkzeuge = "RBToolstewardV2014Deu.mdb", Log = "ActionLog.mdb";
+        mdi_Main _main;
+
+        public void Dispose() => _main?.Dispose();
 
         static void Werkzeug(Datenbanken db, string sn, string status, string faellig, string lagerort = "Regal 4") =>
             db.Sql(Werkzeuge, "INSERT INTO [Meßwerkzeuge] (Bezeichnung, Werkzeugnummer, Status, [Fällig am], Lagerort) VALUES ('Messschieber', ?, ?, ?, ?)", sn, status, faellig, lagerort);
 
         /// <summary>The main window with user key 3 and the Prüflinge window opened from its menu.</summary>
-        static frm_Messtool Liste(Datenbanken db)
+        frm_Messtool Liste(Datenbanken db)
         {
             db.Benutzer(3);
-            db.Starten().ToolWindow();
-            return Ui.Fenster<frm_Messtool>();
+            // a first start: no windows, layout or history left by an earlier one
+            Registry.CurrentUser.DeleteSubKeyTree(@"ValdeTix\OutilsDeMesure", false);
+            _main = db.Starten();
+            _main.ToolWindow();
+            return Ui.Feld<frm_Messtool>(_main, "_frmMessTool");
         }
 
         static BindingSource Treffer(frm_Messtool liste) => Ui.Feld<BindingSource>(liste, "meßwerkzeugeBindingSource");
@@ -29,6 +37,31 @@ namespace OutilsDeMesure.Tests
             Ui.Rufe(liste, "SchnellFilter_Click", Ui.Feld<ToolStripDropDownItem>(liste, "tSSB_SchnellFilter").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == status), EventArgs.Empty);
 
         static void Klick(object form, string handler) => Ui.Rufe(form, handler, null, EventArgs.Empty);
+
+        /// <summary>
+        /// Runs the action as a user would answer it: message boxes with Yes, a save dialog with the
+        /// file name, any other window opened modally is closed. Returns the modal windows seen.
+        /// </summary>
+        static List<Form> Bedienen(Action aktion, string dateiname = null)
+        {
+            var gesehen = new List<Form>();
+            using (var timer = new Timer { Interval = 300 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal);
+                    if (f == null || gesehen.Contains(f)) return;
+                    gesehen.Add(f);
+                    var felder = f.Controls.OfType<ComboBox>().ToList();
+                    if (f.GetType().Name == "MessageBoxForm") f.DialogResult = DialogResult.Yes;
+                    else if (felder.Count > 1) { felder[1].Text = dateiname; f.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick(); }
+                    else f.Close();
+                };
+                timer.Start();
+                aktion();
+            }
+            return gesehen;
+        }
 
         [Fact]
         public void NeuerPruefling_WirdGespeichert_ProtokolliertUndGelistet()
@@ -196,6 +229,64 @@ namespace OutilsDeMesure.Tests
 
                 Assert.Equal("MS-1", db.Sql(Werkzeuge, "SELECT group_concat(Werkzeugnummer) FROM [Meßwerkzeuge]"));
                 Assert.Equal("Deleted", db.Sql(Log, "SELECT Aktion FROM Prueflinge WHERE SNAktuell = 'MS-2'"));
+            }
+        }
+
+
+        [Fact]
+        public void ExportNachExcel_SchreibtDieAngezeigtenSpaltenInEineMappe()
+        {
+            using (var db = new Datenbanken())
+            {
+                Werkzeug(db, "MS-1", "in Ordnung", "01.01.2099");
+                var liste = Liste(db);
+                Schnellfilter(liste, "in Ordnung");
+                var worker = Ui.Feld<BackgroundWorker>(liste, "bgW_TableToExcel");
+                Bedienen(() =>
+                {
+                    Klick(liste, "bnt_ExportExcel_Click");
+                    while (worker.IsBusy) Application.DoEvents();
+                }, db.Datei("Liste.xlsx"));
+
+                using (var mappe = new ClosedXML.Excel.XLWorkbook(db.Datei("Liste.xlsx")))
+                {
+                    var blatt = mappe.Worksheet(1);
+                    Assert.Equal("#|Bezeichnung|S/N|Lehre|Status|Fällig am|Lagerort|Verliehen an|Notiz", string.Join("|", blatt.Row(1).CellsUsed().Select(c => c.GetString())));
+                    Assert.Equal("#1|Messschieber|MS-1", string.Join("|", blatt.Row(2).Cells(1, 3).Select(c => c.GetString())));
+                }
+            }
+        }
+
+        [Fact]
+        public void Drucken_GibtDieGezeigtenWerkzeugeAnDasDruckfenster()
+        {
+            using (var db = new Datenbanken())
+            {
+                Werkzeug(db, "MS-1", "in Ordnung", "01.01.2099");
+                Werkzeug(db, "MS-2", "in Ordnung", "01.01.2099");
+                var liste = Liste(db);
+                Schnellfilter(liste, "in Ordnung");
+
+                var druck = (frm_Druck)Bedienen(() => Klick(liste, "bnt_Drucken_Click")).Single();
+
+                Assert.Equal("Prüflinge drucken oder speichern", druck.Text);
+                Assert.Contains("#2\nBezeichnung:\tMessschieber\nSeriennummer:\tMS-2", Ui.Feld<RichTextBox>(druck, "richTextBoxPrintCtrl1").Text);
+            }
+        }
+
+        [Fact]
+        public void TasteS_ZeigtDieKarteDesWerkzeugs()
+        {
+            using (var db = new Datenbanken())
+            {
+                Werkzeug(db, "MS-1", "in Ordnung", "01.01.2099");
+                var liste = Liste(db);
+                Schnellfilter(liste, "in Ordnung");
+                var grid = Ui.Feld<DataGridView>(liste, "meßwerkzeugeDataGridView");
+
+                var karte = Bedienen(() => Ui.Rufe(liste, "meßwerkzeugeDataGridView_KeyDown", grid, new KeyEventArgs(Keys.S))).Single();
+
+                Assert.Equal("Messschieber MS-1", karte.Text);
             }
         }
     }
