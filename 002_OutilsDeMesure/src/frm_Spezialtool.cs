@@ -19,7 +19,7 @@ namespace OutilsDeMesure
         private AutoCompleteStringCollection _ACSC_txt_FilterWrkzgnr;
         private AutoCompleteStringCollection _ACSC_txt_Wrkzgnr;
         private Passing _newPassing;
-        private string _Benutzer;
+        internal string _Benutzer;
         private int _Key;
         private int _SelectedRow;
         private int _thisFull;
