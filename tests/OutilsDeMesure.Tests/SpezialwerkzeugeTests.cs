@@ -31,7 +31,7 @@ namespace OutilsDeMesure.Tests
         {
             var liste = new frm_Spezialtool(null);
             liste._Schluessel("Tester", 3);
-            liste._DGVAktualisieren();
+            liste.Show();
             return liste;
         }
 
@@ -122,8 +122,10 @@ namespace OutilsDeMesure.Tests
                 Assert.Contains("Abzieher", Feld<Label>(bild, "lbl_Daten").Text);
                 var ohne = new frm_Bild();
                 ohne.UebergabeWerkzeug("SW-2", "Presse", "Regal 2", "W2", "3");
+                ohne.Show();
                 Assert.Null(Feld<PictureBox>(ohne, "pictureBox1").Image);
                 Assert.True(Feld<Label>(ohne, "lbl_KeinBild").Visible);
+                ohne.Close();
             }
         }
 
@@ -160,6 +162,18 @@ namespace OutilsDeMesure.Tests
                     Rufe(wieder, "_AutoCompletePickUp");
                     Assert.Contains("Regal", Feld<TextBox>(wieder, "txt_FilterLagerort").AutoCompleteCustomSource.Cast<string>());
                 }
+            }
+        }
+
+        [Fact]
+        public void Spaltenbreite_BleibtFuerDasNaechsteFenster()
+        {
+            using (MitWerkzeug())
+            {
+                using (var liste = Liste())
+                    Feld<DataGridView>(liste, "spezialwerkzeugeDataGridView").Columns[2].Width = 150;
+                using (var wieder = Liste())
+                    Assert.Equal(150, Feld<DataGridView>(wieder, "spezialwerkzeugeDataGridView").Columns[2].Width);
             }
         }
 
