@@ -58,14 +58,16 @@ namespace OutilsDeMesure
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(784, 561);
-            this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.lbl_KeinBild);
+            this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.lbl_Daten);
+            this.KeyPreview = true;
             this.Name = "frm_Bild";
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "Abbildung";
             this.FormClosing += new FormClosingEventHandler(this.frm_Bild_FormClosing);
+            this.KeyDown += new KeyEventHandler(this.frm_Bild_KeyDown);
             ((System.ComponentModel.ISupportInitialize) this.rBToolstewardV2014DeuDataSet).EndInit();
             ((System.ComponentModel.ISupportInitialize) this.pictureBox1).EndInit();
             this.ResumeLayout(false);

@@ -25,7 +25,7 @@ namespace OutilsDeMesure
             try
             {
                 Text = "Abbildung - " + _Werkzeugnummer;
-                lbl_Daten.Text = "Werkzeugnummer:\t" + _Werkzeugnummer + "\nBezeichnung:\t" + _Bezeichnung + "\nBaureihe:\t" + _Baureihe + "\nBestand:\t" + _Bestand + "\nLagerort:\t" + _Lagerort;
+                lbl_Daten.Text = "Werkzeugnummer: " + _Werkzeugnummer + "\nBezeichnung: " + _Bezeichnung + "\nBaureihe: " + _Baureihe + "\nBestand: " + _Bestand + "\nLagerort: " + _Lagerort;
                 picPfadTableAdapter.Connection.ConnectionString = new Passing().DBPfadTools();
                 picPfadTableAdapter.Fill(rBToolstewardV2014DeuDataSet.PicPfad);
                 string pfad = rBToolstewardV2014DeuDataSet.PicPfad.Rows.Count == 0 ? "" : rBToolstewardV2014DeuDataSet.PicPfad.Rows[0]["Pfad"].ToString();
@@ -40,6 +40,14 @@ namespace OutilsDeMesure
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Fehler in der Anwendung.../frm_Bild 1.0", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void frm_Bild_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                Close();
             }
         }
 

@@ -714,6 +714,7 @@ namespace OutilsDeMesure
                 this.gB_First.Dock = DockStyle.Fill;
                 this._DGVAktualisieren();
                 this.WerteSetzen();
+                this._AutoCompletePickUp();
             }
             catch (OleDbException exception)
             {

@@ -157,11 +157,8 @@ namespace OutilsDeMesure.Tests
                 Rufe(liste, "tSB_Search_Click", null, EventArgs.Empty);
                 Assert.Equal("SW-1", ((System.Data.DataRowView)quelle[0])["Werkzeugnummer"]);
                 Assert.Equal(1, quelle.Count);
-                using (var wieder = new frm_Spezialtool(null))
-                {
-                    Rufe(wieder, "_AutoCompletePickUp");
+                using (var wieder = Liste())
                     Assert.Contains("Regal", Feld<TextBox>(wieder, "txt_FilterLagerort").AutoCompleteCustomSource.Cast<string>());
-                }
             }
         }
 
