@@ -130,10 +130,44 @@ namespace OutilsDeMesure
         }
 
         /// <summary>
-        /// Reads the workbook at Pfad into the grid (issue: site supply).
+        /// Liest die Arbeitsmappe unter Pfad: Kopfdaten, dann ab Zeile 6 je Zeile A Werkzeugnummer,
+        /// B Bezeichnung, C Menge bis zur ersten leeren Werkzeugnummer; danach werden die Werkzeuge
+        /// geprüft und die buchbaren Zeilen erfasst.
         /// </summary>
         private void DoWork()
         {
+            try
+            {
+                Microsoft.Office.Interop.Excel.Application _xls = new Microsoft.Office.Interop.Excel.Application();
+                Microsoft.Office.Interop.Excel.Worksheet ws = _xls.Workbooks.Open(Pfad).ActiveSheet;
+                tSSInfoLabel.Text = System.IO.Path.GetFileName(Pfad);
+                Kopfdaten(ws);
+
+                dGV_ExcelDatei.Rows.Clear();
+                for (int z = 6; ws.Range["A" + z, "A" + z].Value2 != null; z++)
+                {
+                    dGV_ExcelDatei.Rows.Add(null, null, ws.Range["C" + z, "C" + z].Text, ws.Range["A" + z, "A" + z].Text,
+                        ws.Range["B" + z, "B" + z].Text);
+                }
+                _xls.Quit();
+
+                tSSLabelProg.Text = "Werkzeuge prüfen";
+                WerkzeugPruefen();
+                prgBar.Maximum = dGV_ExcelDatei.RowCount;
+                for (int i = 0; i < dGV_ExcelDatei.RowCount; i++)
+                {
+                    // Erfasst werden nur die buchbaren Zeilen; die anderen kann der Benutzer ankreuzen.
+                    dGV_ExcelDatei.Rows[i].Cells["Erfassen"].Value = Convert.ToBoolean(dGV_ExcelDatei.Rows[i].Cells["Buchbar"].Value);
+                    prgBar.Value = i + 1;
+                }
+                tSSLabelProg.Text = dGV_ExcelDatei.RowCount + " Zeilen geladen";
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString() + "\n\nFC: " + ex.HResult.ToString(), "frm_Excel 2.0",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            Cursor = Cursors.Default;
         }
 
         /// <summary>
@@ -398,6 +432,8 @@ namespace OutilsDeMesure
                         // appended.
                         this.Validate();
                         this.werkzeugentnahmeBindingSource.AddNew();
+                        // The new row is the last one; Mono leaves Current on the old row.
+                        this.werkzeugentnahmeBindingSource.MoveLast();
 
                         EValue = (DataRowView)werkzeugentnahmeBindingSource.Current;
                         EValue[0] = tV_Stammdaten.Nodes["Kn_Mitarbeiter"].Nodes["UK_Name"].Text;

@@ -969,6 +969,8 @@ namespace OutilsDeMesure
                     {
                         Validate();
                         versandAnweisungBindingSource.AddNew();
+                        // The new row is the last one; Mono leaves Current on the old row.
+                        versandAnweisungBindingSource.MoveLast();
                         _drDatensatz = ((DataRowView)(versandAnweisungBindingSource.Current));
 
                         _drDatensatz["Werkzeugnummer"] = versandAnweisungDataGridView.Rows[_i].Cells[Col_Werkzeugnummer.Name].Value.ToString();
@@ -1021,6 +1023,8 @@ namespace OutilsDeMesure
                             
                             //Wenn der Lagerbezug übernommen wird, wird eine Eintragung in der Werkzeugentnahmetabelle gemacht
                             werkzeugentnahmeBindingSource.AddNew();
+                            // The new row is the last one; Mono leaves Current on the old row.
+                            werkzeugentnahmeBindingSource.MoveLast();
 
                             DataRowView _Daten = (DataRowView)werkzeugentnahmeBindingSource.Current;
                             _Daten["Nachname"] = txt_Nachname.Text;
@@ -1269,10 +1273,45 @@ namespace OutilsDeMesure
         }
         #region Kopfdaten
         /// <summary>
-        /// Reads the workbook at Pfad into the grid (issue: site supply).
+        /// Liest die Arbeitsmappe unter Pfad: Kopfdaten, dann ab Zeile 6 je Zeile A Werkzeugnummer,
+        /// B Bezeichnung, C Stückzahl, D Notiz bis zur ersten leeren Werkzeugnummer; danach wird
+        /// jede Zeile wie eine Eingabe geprüft.
         /// </summary>
         private void DoWork()
         {
+            try
+            {
+                Microsoft.Office.Interop.Excel.Application _xls = new Microsoft.Office.Interop.Excel.Application();
+                Microsoft.Office.Interop.Excel.Worksheet _ws = _xls.Workbooks.Open(Pfad).ActiveSheet;
+                tSSInfoLabel.Text = System.IO.Path.GetFileName(Pfad);
+                Kopfdaten(_ws);
+
+                for (int z = 6; _ws.Range["A" + z, "A" + z].Value2 != null; z++)
+                {
+                    DataGridViewRow _zeile = versandAnweisungDataGridView.Rows[versandAnweisungDataGridView.Rows.Add()];
+                    _zeile.Cells[Col_Index.Name].Value = (z - 5) * 10;
+                    _zeile.Cells[Col_Werkzeugnummer.Name].Value = _ws.Range["A" + z, "A" + z].Text;
+                    _zeile.Cells[Col_Bezeichnung.Name].Value = _ws.Range["B" + z, "B" + z].Text;
+                    _zeile.Cells[Col_Stueckzahl.Name].Value = _ws.Range["C" + z, "C" + z].Text;
+                    _zeile.Cells[Col_PosNotiz.Name].Value = _ws.Range["D" + z, "D" + z].Text;
+                }
+                _xls.Quit();
+
+                tSSLabelProg.Text = "Werkzeuge prüfen";
+                prgBar.Maximum = versandAnweisungDataGridView.RowCount;
+                for (int i = 1; i <= versandAnweisungDataGridView.RowCount; i++)
+                {
+                    _WerkzeugPruefen(i);
+                    prgBar.Value = i;
+                }
+                tSSLabelProg.Text = versandAnweisungDataGridView.RowCount + " Zeilen geladen";
+            }
+            catch (Exception _e1)
+            {
+                MessageBox.Show(_e1.Message.ToString() + "\n\nFC: " + _e1.HResult
+                    , "frm_NewEnt 5.2", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            this.Cursor = Cursors.Default;
         }
 
         /// <summary>
@@ -1426,9 +1465,9 @@ namespace OutilsDeMesure
                         //Überprüft ob mehere Zeilen mit dem gleichen Werkzeug besteht.
                         if (_inDB)
                         {
-                            // Same duplicate search as in CellEndEdit: a second row for the same
-                            // tool is checked against what earlier rows have left.
-                            for (int i = 0; i < this.versandAnweisungDataGridView.RowCount - 2; i++)
+                            // A second row for the same tool is checked against what the rows
+                            // before it have left (all rows are loaded, so only those before e).
+                            for (int i = 0; i < e; i++)
                             {
                                 if (this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value.ToString()
                                     == this.versandAnweisungDataGridView.Rows[i].Cells[Col_Werkzeugnummer.Name].Value.ToString())
