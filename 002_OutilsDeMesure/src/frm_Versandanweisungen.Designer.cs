@@ -39,13 +39,11 @@ namespace OutilsDeMesure
             this.bnt_Refresh = new System.Windows.Forms.ToolStripButton();
             this.bnt_Drucken = new System.Windows.Forms.ToolStripButton();
             this.versandAnweisungDataGridView = new System.Windows.Forms.DataGridView();
-            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.tSS_Anzahl = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tSL_Anzahl = new System.Windows.Forms.ToolStripLabel();
             ((System.ComponentModel.ISupportInitialize)(this.rBToolstewardV2014DeuDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.versandAnweisungBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.versandAnweisungDataGridView)).BeginInit();
             this.toolStrip1.SuspendLayout();
-            this.statusStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // rBToolstewardV2014DeuDataSet
@@ -69,7 +67,8 @@ namespace OutilsDeMesure
             this.bnt_DruckenDetail,
             this.toolStripSeparator1,
             this.bnt_Refresh,
-            this.bnt_Drucken});
+            this.bnt_Drucken,
+            this.tSL_Anzahl});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(900, 25);
@@ -116,16 +115,10 @@ namespace OutilsDeMesure
             this.versandAnweisungDataGridView.TabIndex = 1;
             this.versandAnweisungDataGridView.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.versandAnweisungDataGridView_DataBindingComplete);
             // 
-            // statusStrip1
+            // tSL_Anzahl
             // 
-            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tSS_Anzahl});
-            this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.TabIndex = 2;
-            // 
-            // tSS_Anzahl
-            // 
-            this.tSS_Anzahl.Name = "tSS_Anzahl";
+            this.tSL_Anzahl.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.tSL_Anzahl.Name = "tSL_Anzahl";
             // 
             // frm_Versandanweisungen
             // 
@@ -134,7 +127,6 @@ namespace OutilsDeMesure
             this.ClientSize = new System.Drawing.Size(900, 500);
             this.Controls.Add(this.versandAnweisungDataGridView);
             this.Controls.Add(this.toolStrip1);
-            this.Controls.Add(this.statusStrip1);
             this.Name = "frm_Versandanweisungen";
             this.Text = "Versandanweisungen";
             this.Load += new System.EventHandler(this.frm_Versandanweisungen_Load);
@@ -143,8 +135,6 @@ namespace OutilsDeMesure
             ((System.ComponentModel.ISupportInitialize)(this.versandAnweisungDataGridView)).EndInit();
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
-            this.statusStrip1.ResumeLayout(false);
-            this.statusStrip1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -161,7 +151,6 @@ namespace OutilsDeMesure
         private System.Windows.Forms.ToolStripButton bnt_Refresh;
         private System.Windows.Forms.ToolStripButton bnt_Drucken;
         private System.Windows.Forms.DataGridView versandAnweisungDataGridView;
-        private System.Windows.Forms.StatusStrip statusStrip1;
-        private System.Windows.Forms.ToolStripStatusLabel tSS_Anzahl;
+        private System.Windows.Forms.ToolStripLabel tSL_Anzahl;
     }
 }

@@ -37,7 +37,7 @@ namespace OutilsDeMesure
                 // Schlüssel 1 darf nur lesen.
                 bnt_Aendern.Enabled = _vorhanden && _Key > 1;
                 bnt_Drucken.Enabled = bnt_DruckenDetail.Enabled = _vorhanden;
-                tSS_Anzahl.Text = "Positionen: " + versandAnweisungBindingSource.Count;
+                tSL_Anzahl.Text = "Positionen: " + versandAnweisungBindingSource.Count;
             }
             catch (Exception _e1)
             {
@@ -52,10 +52,8 @@ namespace OutilsDeMesure
 
         private void versandAnweisungDataGridView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            // Der Schlüssel (ID) bleibt verborgen, VA-Nummer und Position stehen vorn.
+            // Der Schlüssel (ID) bleibt verborgen.
             versandAnweisungDataGridView.Columns["ID"].Visible = false;
-            versandAnweisungDataGridView.Columns["VANummer"].DisplayIndex = 0;
-            versandAnweisungDataGridView.Columns["Pos"].DisplayIndex = 1;
         }
 
         /// <summary>

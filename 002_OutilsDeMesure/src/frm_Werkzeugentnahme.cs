@@ -36,7 +36,7 @@ namespace OutilsDeMesure
                 // Schlüssel 1 darf nur lesen.
                 bnt_Buchen.Enabled = bnt_Excel.Enabled = _Key > 1;
                 bnt_Drucken.Enabled = werkzeugentnahmeBindingSource.Count > 0;
-                tSS_Anzahl.Text = "Entnahmen: " + werkzeugentnahmeBindingSource.Count;
+                tSL_Anzahl.Text = "Entnahmen: " + werkzeugentnahmeBindingSource.Count;
             }
             catch (Exception _e1)
             {
@@ -51,9 +51,8 @@ namespace OutilsDeMesure
 
         private void werkzeugentnahmeDataGridView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            // Der Schlüssel (ID) bleibt verborgen, die VA-Nummer steht vorn.
+            // Der Schlüssel (ID) bleibt verborgen.
             werkzeugentnahmeDataGridView.Columns["ID"].Visible = false;
-            werkzeugentnahmeDataGridView.Columns["VANummer"].DisplayIndex = 0;
         }
 
         private void bnt_Buchen_Click(object sender, EventArgs e)
