@@ -11,7 +11,7 @@ using Xunit;
 namespace OutilsDeMesure.Tests
 {
     /// <summary>
-    /// Baustellenversorgung und Versandanweisungen: buchen (von Hand und aus einer Liste), ändern, drucken.
+    /// Baustellenversorgung und Versandanweisungen: aus einer Liste buchen, ändern, drucken.
     /// Meldungen und der Lagerbezug-Dialog werden von einem Timer bedient, so wie ein Benutzer klicken würde.
     /// </summary>
     public class BaustellenversorgungTests
