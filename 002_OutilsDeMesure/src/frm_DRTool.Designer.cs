@@ -32,11 +32,8 @@ namespace OutilsDeMesure
             // 
             // frm_DRTool
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 400);
             this.Name = "frm_DRTool";
-            this.Text = "Rücksicherung DB Werkzeuge";
+            this.Text = "Rücksicherung: DB Werkzeuge";
             this.ResumeLayout(false);
         }
 

@@ -22,8 +22,12 @@ namespace OutilsDeMesure {
         private int readOffset, totalBytes, _anzeigeFaktor, _frame;
         private bool _mitProgress;
         private Point _pointVersteckt, _pointSichtbar;
+        // frm_DRTool restores the tool database with its own registry values, file pattern and help page.
+        protected string _RegSchluessel = "HKEY_CURRENT_USER\\RB-Minerel\\OutilsDeMesure", _RegDatei = "DBSaveUser", _RegPfad = "DBSaveUserPfad", _DateiMuster = "RBOdM14U*", _HilfeSeite = "82_DBUserF12.htm";
 
-        public frm_DRUser() {
+        public frm_DRUser() : this(new Passing()._PfadDBUser) { }
+
+        protected frm_DRUser(string _Ziel) {
             InitializeComponent();
 
             this._ZIPDatei = string.Empty;
@@ -31,7 +35,7 @@ namespace OutilsDeMesure {
             // A fixed file in the working directory holds the previous database while a zip
             // restore runs.
             this._ZwischenSpeicherung = Directory.GetCurrentDirectory() + "\\~778965";
-            this._EndDB = this._newPassin._PfadDBUser;
+            this._EndDB = _Ziel;
 
             this.bufferWrite = new byte[4];
             this.readOffset = 0;
@@ -115,7 +119,7 @@ namespace OutilsDeMesure {
         }
 
         private void frm_DRUser_Load(object sender, EventArgs e) {
-            string dbpfad_ausRegistry = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\OutilsDeMesure", "DBSaveUser", ""));
+            string dbpfad_ausRegistry = Convert.ToString(Registry.GetValue(this._RegSchluessel, this._RegDatei, ""));
             this._ZIPDatei = dbpfad_ausRegistry;
             // An empty registry value means no backup path has been saved. The source label then
             // keeps its bare caption, and the start button stays disabled.
@@ -158,7 +162,7 @@ namespace OutilsDeMesure {
             if(e.KeyCode == Keys.F1) {
                 RBSettings newSettings = new RBSettings();
                 string helpFileString = newSettings._HelpFile();
-                Help.ShowHelp(this, helpFileString, "82_DBUserF12.htm");
+                Help.ShowHelp(this, helpFileString, this._HilfeSeite);
             }
         }
 
@@ -345,9 +349,9 @@ namespace OutilsDeMesure {
             // The .mdb entry has no closing parenthesis in its description. Only the text shown to
             // the user is affected, because the pattern after the bar is still *.mdb.
             pfadSuchen.Filter = "ZIP Archiv (*.zip)|*.zip|Microsoft Access Datenbank (*.mdb|*.mdb";
-            pfadSuchen.FileName = "RBOdM14U*";
+            pfadSuchen.FileName = this._DateiMuster;
 
-            string dbpfad_ausRegistry = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\OutilsDeMesure", "DBSaveUserPfad", ""));
+            string dbpfad_ausRegistry = Convert.ToString(Registry.GetValue(this._RegSchluessel, this._RegPfad, ""));
             pfadSuchen.InitialDirectory = dbpfad_ausRegistry;
 
             if(pfadSuchen.ShowDialog() == DialogResult.OK) {
