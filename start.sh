@@ -12,5 +12,11 @@ cd "$ordner"
 export MONO_IOMAP=all LANG=de_DE.UTF-8 userprofile=${userprofile:-$HOME}
 export MONO_HELP_VIEWER="$hier/002_OutilsDeMesure/Hilfe/anzeigen.sh"
 programm="$hier/002_OutilsDeMesure/bin/Debug/net48/OutilsDeMesure.exe"
-if [ -n "${DISPLAY:-}" ]; then exec mono "$programm" "$@"; fi
-exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$programm" "$@"
+# Feedback mails: MailWeb's SMTP host is pointed at this machine, where the stand-in stubs/Smtp
+# stores each mail in Arbeitsordner/Mails/ while the program runs.
+anbieter=$(grep -oP '_Provider = "\K[^"]+' "$hier/002_OutilsDeMesure/src/MailWeb.cs")
+grep -qw "$anbieter" /etc/hosts || echo "127.0.0.1 $anbieter" >> /etc/hosts || echo "start.sh: $anbieter fehlt in /etc/hosts" >&2
+dotnet build "$hier/stubs/Smtp/Smtp.csproj" -nologo -v q >/dev/null
+mono "$hier/stubs/Smtp/bin/Debug/net48/SmtpEmpfaenger.exe" "$ordner/Mails" 25 & smtp=$!
+trap 'kill $smtp 2>/dev/null' EXIT
+if [ -n "${DISPLAY:-}" ]; then mono "$programm" "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" mono "$programm" "$@"; fi

@@ -147,6 +147,7 @@ namespace OutilsDeMesure
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Controls.Add(this.dgv_Benutzer);
             this.Controls.Add(this.gB_Benutzer);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.KeyPreview = true;
             this.Name = "UserForm";
             this.Text = "Benutzer";

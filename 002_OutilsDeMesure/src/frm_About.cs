@@ -27,7 +27,7 @@ namespace OutilsDeMesure
         {
             try
             {
-                lab_Version.Text = "Version " + Application.ProductVersion;
+                lab_Version.Text = "Version " + GetType().Assembly.GetName().Version;
                 lab_Benutzer.Text = "Benutzer: " + _Benutzer + "   Schlüssel: " + _Key;
                 lab_Lizenz.Text = "Lizenziert für: " + (_passing._IsFull() == 1 ? _passing._NameOfCompany : "Shareware");
             }

@@ -86,6 +86,7 @@ namespace OutilsDeMesure
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Controls.Add(this.dgv_ActionLog);
             this.Controls.Add(this.tS_ActionLog);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.KeyPreview = true;
             this.Name = "frm_ActionLog";
             this.Text = "ActionLog";

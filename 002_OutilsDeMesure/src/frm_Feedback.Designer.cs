@@ -37,7 +37,31 @@ namespace OutilsDeMesure
             this.txt_Nachricht = new System.Windows.Forms.TextBox();
             this.bnt_Senden = new System.Windows.Forms.Button();
             this.lab_Status = new System.Windows.Forms.Label();
+            this.pnl_Kopf = new System.Windows.Forms.Panel();
+            this.pnl_Fuss = new System.Windows.Forms.Panel();
+            this.pnl_Kopf.SuspendLayout();
+            this.pnl_Fuss.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // pnl_Kopf
+            // 
+            this.pnl_Kopf.Controls.Add(this.lab_Name);
+            this.pnl_Kopf.Controls.Add(this.txt_Name);
+            this.pnl_Kopf.Controls.Add(this.lab_EMail);
+            this.pnl_Kopf.Controls.Add(this.txt_EMail);
+            this.pnl_Kopf.Controls.Add(this.lab_Betreff);
+            this.pnl_Kopf.Controls.Add(this.txt_Betreff);
+            this.pnl_Kopf.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl_Kopf.Name = "pnl_Kopf";
+            this.pnl_Kopf.Size = new System.Drawing.Size(600, 92);
+            // 
+            // pnl_Fuss
+            // 
+            this.pnl_Fuss.Controls.Add(this.lab_Status);
+            this.pnl_Fuss.Controls.Add(this.bnt_Senden);
+            this.pnl_Fuss.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnl_Fuss.Name = "pnl_Fuss";
+            this.pnl_Fuss.Size = new System.Drawing.Size(600, 36);
             // 
             // lab_Name
             // 
@@ -89,30 +113,26 @@ namespace OutilsDeMesure
             // 
             // txt_Nachricht
             // 
-            this.txt_Nachricht.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.txt_Nachricht.Location = new System.Drawing.Point(12, 92);
+            this.txt_Nachricht.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txt_Nachricht.Multiline = true;
             this.txt_Nachricht.Name = "txt_Nachricht";
             this.txt_Nachricht.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txt_Nachricht.Size = new System.Drawing.Size(576, 264);
             this.txt_Nachricht.TabIndex = 3;
             // 
             // bnt_Senden
             // 
-            this.bnt_Senden.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.bnt_Senden.Location = new System.Drawing.Point(488, 365);
+            this.bnt_Senden.Dock = System.Windows.Forms.DockStyle.Right;
             this.bnt_Senden.Name = "bnt_Senden";
-            this.bnt_Senden.Size = new System.Drawing.Size(100, 23);
+            this.bnt_Senden.Size = new System.Drawing.Size(100, 36);
             this.bnt_Senden.TabIndex = 4;
             this.bnt_Senden.Text = "Senden";
             this.bnt_Senden.Click += new System.EventHandler(this.bnt_Senden_Click);
             // 
             // lab_Status
             // 
-            this.lab_Status.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lab_Status.AutoSize = true;
-            this.lab_Status.Location = new System.Drawing.Point(12, 370);
+            this.lab_Status.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lab_Status.Name = "lab_Status";
+            this.lab_Status.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab_Status.Text = "Ihre Nachricht geht per E-Mail an das Team von Outils de Mesure.";
             // 
             // frm_Feedback
@@ -120,19 +140,17 @@ namespace OutilsDeMesure
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(600, 400);
-            this.Controls.Add(this.lab_Name);
-            this.Controls.Add(this.txt_Name);
-            this.Controls.Add(this.lab_EMail);
-            this.Controls.Add(this.txt_EMail);
-            this.Controls.Add(this.lab_Betreff);
-            this.Controls.Add(this.txt_Betreff);
             this.Controls.Add(this.txt_Nachricht);
-            this.Controls.Add(this.bnt_Senden);
-            this.Controls.Add(this.lab_Status);
+            this.Controls.Add(this.pnl_Fuss);
+            this.Controls.Add(this.pnl_Kopf);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.KeyPreview = true;
             this.Name = "frm_Feedback";
             this.Text = "Feedback";
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Feedback_KeyDown);
+            this.pnl_Kopf.ResumeLayout(false);
+            this.pnl_Kopf.PerformLayout();
+            this.pnl_Fuss.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -148,5 +166,7 @@ namespace OutilsDeMesure
         private System.Windows.Forms.TextBox txt_Nachricht;
         private System.Windows.Forms.Button bnt_Senden;
         private System.Windows.Forms.Label lab_Status;
+        private System.Windows.Forms.Panel pnl_Kopf;
+        private System.Windows.Forms.Panel pnl_Fuss;
     }
 }

@@ -179,6 +179,7 @@ namespace OutilsDeMesure.Tests
                 form.Show();
                 var dialoge = Dialoge(() => Klick(form, "bnt_Ruecksichern_Click", typeof(frm_DRUser)), 2);
                 Assert.StartsWith("Datenrücksicherung mit Erfolg beendet!|", dialoge[1]);
+                Feld<Thread>(form, "_newDBBackSaveThread").Join();
                 Assert.Equal("Drehmomentschlüssel", db.Sql("RBToolstewardV2014Deu.mdb", "SELECT Bezeichnung FROM Spezialwerkzeuge"));
                 Assert.True(File.Exists(db.Datei("~778965")));
                 FeldInfo(typeof(frm_DRUser), "datensichrung_durchfuehrt").SetValue(form, false);
