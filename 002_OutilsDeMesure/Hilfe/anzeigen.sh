@@ -10,4 +10,5 @@ x=${TMPDIR:-/tmp}/odm-hilfe-xdg
 mkdir -p "$x/applications"
 printf '[Desktop Entry]\nType=Application\nName=xchm\nExec=xchm %%f\nMimeType=text/html;\n' > "$x/applications/xchm-html.desktop"
 [ -n "$thema" ] && datei="file:$datei#xchm:${thema#::}"
-XDG_DATA_HOME=$x exec xchm "$datei"
+# LANG: the program runs German (de_DE), which the C library here may lack; xchm would warn about it.
+LANG=C.UTF-8 XDG_DATA_HOME=$x exec xchm "$datei"
