@@ -476,8 +476,7 @@ namespace OutilsDeMesure
             this.versandAnweisungDataGridView.RowHeadersWidth = 40;
             this.versandAnweisungDataGridView.Size = new System.Drawing.Size(1098, 503);
             this.versandAnweisungDataGridView.TabIndex = 0;
-            this.versandAnweisungDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.versandAnweisungDataGridView_CellEndEdit);
-            this.versandAnweisungDataGridView.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.versandAnweisungDataGridView_CellValidated);
+            this.versandAnweisungDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.versandAnweisungDataGridView_EditEnde);
             this.versandAnweisungDataGridView.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.versandAnweisungDataGridView_ColumnWidthChanged);
             this.versandAnweisungDataGridView.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.versandAnweisungDataGridView_EditingControlShowing);
             this.versandAnweisungDataGridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.versandAnweisungDataGridView_RowsAdded);

@@ -526,7 +526,7 @@ namespace OutilsDeMesure
             try
             {
                 //Überprüft ob die Werkzeugnummer nicht leer ist.
-                if (e.ColumnIndex == 2)
+                if (e.ColumnIndex == 1)
                 {
                     // An empty cell is marked only in unlocked rows. Locked rows keep no error
                     // text.
@@ -546,7 +546,7 @@ namespace OutilsDeMesure
                 }
 
                 //Überprüft ob die Werkzeugbezeichnung nicht leer ist.
-                if (e.ColumnIndex == 3)
+                if (e.ColumnIndex == 2)
                 {
                     if (versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Bezeichnung.Name].Value == null)
                     {
@@ -564,12 +564,8 @@ namespace OutilsDeMesure
 
                 //Die Stückzahl wird an den Verfügbaren Bestand angepasst, 
                 //falls der Wert im Bestand zu hoch ist.
-                if (e.ColumnIndex == 4)
+                if (e.ColumnIndex == 3)
                 {
-                    // Pending edits are committed first, so the quantity cell holds the typed
-                    // value when it is read.
-                    this.versandAnweisungDataGridView.EndEdit();
-
                     if (versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Stueckzahl.Name].Value == null)
                     {
                         if (!versandAnweisungDataGridView.Rows[e.RowIndex].ReadOnly)
@@ -659,9 +655,9 @@ namespace OutilsDeMesure
             {
                 //Überprüft ob nur Zahlen quantitativen Zahlen eingegeben werden.
                 e.Control.KeyPress -= new KeyPressEventHandler(Column1_KeyPress);
-                // Only the edit control of column index 4 gets the digit filter. The other columns
+                // Only the edit control of column index 3 gets the digit filter. The other columns
                 // accept any text.
-                if (versandAnweisungDataGridView.CurrentCell.ColumnIndex == 4)
+                if (versandAnweisungDataGridView.CurrentCell.ColumnIndex == 3)
                 {
                     TextBox tB = e.Control as TextBox;
                     if (tB != null)
@@ -696,6 +692,28 @@ namespace OutilsDeMesure
         }
 
         /// <summary>
+        /// Mono raises CellValidated and CellEndEdit inside EndEdit, before the typed value is stored
+        /// and while an edited new row is still the new row; both run once the grid has finished.
+        /// </summary>
+        private void versandAnweisungDataGridView_EditEnde(object sender, DataGridViewCellEventArgs e)
+        {
+            BeginInvoke((MethodInvoker)delegate
+            {
+                versandAnweisungDataGridView_CellValidated(sender, e);
+                versandAnweisungDataGridView_CellEndEdit(sender, e);
+                // The next cell may have begun editing before the lock made it read-only.
+                if (versandAnweisungDataGridView.IsCurrentCellInEditMode && versandAnweisungDataGridView.CurrentCell.ReadOnly)
+                {
+                    versandAnweisungDataGridView.CancelEdit();
+                    versandAnweisungDataGridView.Focus();
+                }
+                // Mono raises no RowsAdded for the new row it adds after an edit, nor repaints restyled rows.
+                versandAnweisungDataGridView_RowsAdded(sender, new DataGridViewRowsAddedEventArgs(versandAnweisungDataGridView.NewRowIndex, 1));
+                versandAnweisungDataGridView.Invalidate();
+            });
+        }
+
+        /// <summary>
         /// Looks up the tool after a number is typed, fills its data, and locks the row once the
         /// quantity is in.
         /// </summary>
@@ -717,7 +735,7 @@ namespace OutilsDeMesure
                 }
                 
                 //Überprüft die Veränderung des WZ-Nr - Feld
-                if (e.ColumnIndex == 2)
+                if (e.ColumnIndex == 1)
                 {
                     //Überprüft ob eine Eingabe vorhanden ist
                     if (_wkNr != string.Empty)
@@ -817,7 +835,7 @@ namespace OutilsDeMesure
                 }
 
                 //Falls die Stückzahl noch geändert wurde, wird die Zeile gesperrt und die nächste z. E. entsperrt
-                if ((e.ColumnIndex == 4) 
+                if ((e.ColumnIndex == 3) 
                     && (this.versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Werkzeugnummer.Name].Value != null)
                     && (this.versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Rest.Name].Value != null)
                     && (this.versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Stueckzahl.Name].Value != null))

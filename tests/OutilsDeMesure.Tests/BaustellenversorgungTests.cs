@@ -97,6 +97,40 @@ namespace OutilsDeMesure.Tests
             }
         }
 
+        /// <summary>Tippt wie ein Benutzer in eine Zelle: Zelle wählen, bearbeiten, Text, Bearbeitung beenden.</summary>
+        static void Tippe(DataGridView grid, int zeile, string spalte, string text)
+        {
+            grid.CurrentCell = grid.Rows[zeile].Cells[spalte];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void EntnahmeMitLagerbezug_Eingetippt_FuelltSperrtUndPasstMengeAnBestandAn()
+        {
+            using (var db = MitLager())
+            using (Bediener())
+            {
+                var neu = new frm_NewEntnahme(new frm_Werkzeugentnahme(null));
+                neu.Show();
+                var grid = (DataGridView)Feld(neu, "versandAnweisungDataGridView");
+                Tippe(grid, 0, "Col_Werkzeugnummer", "t1");
+                Tippe(grid, 0, "Col_Stueckzahl", "2");
+                Tippe(grid, 1, "Col_Werkzeugnummer", "t1");
+                Tippe(grid, 1, "Col_Stueckzahl", "4");
+
+                var a = grid.Rows[0];
+                Assert.Equal("10 T1 Abzieher 2 5 3 R1 YDLX", string.Join(" ", Enumerable.Range(0, 8).Select(i => a.Cells[i].Value)));
+                Assert.True(a.Cells["Col_Stueckzahl"].ReadOnly);
+                Assert.Equal(System.Drawing.Color.LightGreen, a.DefaultCellStyle.BackColor);
+                // Nur noch 3 übrig: die 4 wird mit Meldung auf 3 gesenkt.
+                Assert.Contains("Lagermenge zu gering", Titel);
+                Assert.Equal("20 T1 Abzieher 3 3 0", string.Join(" ", Enumerable.Range(0, 6).Select(i => grid.Rows[1].Cells[i].Value)));
+            }
+        }
+
         [Fact]
         public void EntnahmeMitLagerbezug_UnbekanntesWerkzeug_SperrtSpeichern()
         {
