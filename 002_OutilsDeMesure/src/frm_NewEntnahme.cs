@@ -526,7 +526,7 @@ namespace OutilsDeMesure
             try
             {
                 //Überprüft ob die Werkzeugnummer nicht leer ist.
-                if (e.ColumnIndex == 2)
+                if (e.ColumnIndex == 1)
                 {
                     // An empty cell is marked only in unlocked rows. Locked rows keep no error
                     // text.
@@ -546,7 +546,7 @@ namespace OutilsDeMesure
                 }
 
                 //Überprüft ob die Werkzeugbezeichnung nicht leer ist.
-                if (e.ColumnIndex == 3)
+                if (e.ColumnIndex == 2)
                 {
                     if (versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Bezeichnung.Name].Value == null)
                     {
@@ -564,12 +564,8 @@ namespace OutilsDeMesure
 
                 //Die Stückzahl wird an den Verfügbaren Bestand angepasst, 
                 //falls der Wert im Bestand zu hoch ist.
-                if (e.ColumnIndex == 4)
+                if (e.ColumnIndex == 3)
                 {
-                    // Pending edits are committed first, so the quantity cell holds the typed
-                    // value when it is read.
-                    this.versandAnweisungDataGridView.EndEdit();
-
                     if (versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Stueckzahl.Name].Value == null)
                     {
                         if (!versandAnweisungDataGridView.Rows[e.RowIndex].ReadOnly)
@@ -659,9 +655,9 @@ namespace OutilsDeMesure
             {
                 //Überprüft ob nur Zahlen quantitativen Zahlen eingegeben werden.
                 e.Control.KeyPress -= new KeyPressEventHandler(Column1_KeyPress);
-                // Only the edit control of column index 4 gets the digit filter. The other columns
+                // Only the edit control of column index 3 gets the digit filter. The other columns
                 // accept any text.
-                if (versandAnweisungDataGridView.CurrentCell.ColumnIndex == 4)
+                if (versandAnweisungDataGridView.CurrentCell.ColumnIndex == 3)
                 {
                     TextBox tB = e.Control as TextBox;
                     if (tB != null)
@@ -696,6 +692,28 @@ namespace OutilsDeMesure
         }
 
         /// <summary>
+        /// Mono raises CellValidated and CellEndEdit inside EndEdit, before the typed value is stored
+        /// and while an edited new row is still the new row; both run once the grid has finished.
+        /// </summary>
+        private void versandAnweisungDataGridView_EditEnde(object sender, DataGridViewCellEventArgs e)
+        {
+            BeginInvoke((MethodInvoker)delegate
+            {
+                versandAnweisungDataGridView_CellValidated(sender, e);
+                versandAnweisungDataGridView_CellEndEdit(sender, e);
+                // The next cell may have begun editing before the lock made it read-only.
+                if (versandAnweisungDataGridView.IsCurrentCellInEditMode && versandAnweisungDataGridView.CurrentCell.ReadOnly)
+                {
+                    versandAnweisungDataGridView.CancelEdit();
+                    versandAnweisungDataGridView.Focus();
+                }
+                // Mono raises no RowsAdded for the new row it adds after an edit, nor repaints restyled rows.
+                versandAnweisungDataGridView_RowsAdded(sender, new DataGridViewRowsAddedEventArgs(versandAnweisungDataGridView.NewRowIndex, 1));
+                versandAnweisungDataGridView.Invalidate();
+            });
+        }
+
+        /// <summary>
         /// Looks up the tool after a number is typed, fills its data, and locks the row once the
         /// quantity is in.
         /// </summary>
@@ -717,7 +735,7 @@ namespace OutilsDeMesure
                 }
                 
                 //Überprüft die Veränderung des WZ-Nr - Feld
-                if (e.ColumnIndex == 2)
+                if (e.ColumnIndex == 1)
                 {
                     //Überprüft ob eine Eingabe vorhanden ist
                     if (_wkNr != string.Empty)
@@ -817,7 +835,7 @@ namespace OutilsDeMesure
                 }
 
                 //Falls die Stückzahl noch geändert wurde, wird die Zeile gesperrt und die nächste z. E. entsperrt
-                if ((e.ColumnIndex == 4) 
+                if ((e.ColumnIndex == 3) 
                     && (this.versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Werkzeugnummer.Name].Value != null)
                     && (this.versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Rest.Name].Value != null)
                     && (this.versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Stueckzahl.Name].Value != null))
@@ -969,6 +987,8 @@ namespace OutilsDeMesure
                     {
                         Validate();
                         versandAnweisungBindingSource.AddNew();
+                        // The new row is the last one; Mono leaves Current on the old row.
+                        versandAnweisungBindingSource.MoveLast();
                         _drDatensatz = ((DataRowView)(versandAnweisungBindingSource.Current));
 
                         _drDatensatz["Werkzeugnummer"] = versandAnweisungDataGridView.Rows[_i].Cells[Col_Werkzeugnummer.Name].Value.ToString();
@@ -1021,6 +1041,8 @@ namespace OutilsDeMesure
                             
                             //Wenn der Lagerbezug übernommen wird, wird eine Eintragung in der Werkzeugentnahmetabelle gemacht
                             werkzeugentnahmeBindingSource.AddNew();
+                            // The new row is the last one; Mono leaves Current on the old row.
+                            werkzeugentnahmeBindingSource.MoveLast();
 
                             DataRowView _Daten = (DataRowView)werkzeugentnahmeBindingSource.Current;
                             _Daten["Nachname"] = txt_Nachname.Text;
@@ -1269,10 +1291,45 @@ namespace OutilsDeMesure
         }
         #region Kopfdaten
         /// <summary>
-        /// Reads the workbook at Pfad into the grid (issue: site supply).
+        /// Liest die Arbeitsmappe unter Pfad: Kopfdaten, dann ab Zeile 6 je Zeile A Werkzeugnummer,
+        /// B Bezeichnung, C Stückzahl, D Notiz bis zur ersten leeren Werkzeugnummer; danach wird
+        /// jede Zeile wie eine Eingabe geprüft.
         /// </summary>
         private void DoWork()
         {
+            try
+            {
+                Microsoft.Office.Interop.Excel.Application _xls = new Microsoft.Office.Interop.Excel.Application();
+                Microsoft.Office.Interop.Excel.Worksheet _ws = _xls.Workbooks.Open(Pfad).ActiveSheet;
+                tSSInfoLabel.Text = System.IO.Path.GetFileName(Pfad);
+                Kopfdaten(_ws);
+
+                for (int z = 6; _ws.Range["A" + z, "A" + z].Value2 != null; z++)
+                {
+                    DataGridViewRow _zeile = versandAnweisungDataGridView.Rows[versandAnweisungDataGridView.Rows.Add()];
+                    _zeile.Cells[Col_Index.Name].Value = (z - 5) * 10;
+                    _zeile.Cells[Col_Werkzeugnummer.Name].Value = _ws.Range["A" + z, "A" + z].Text;
+                    _zeile.Cells[Col_Bezeichnung.Name].Value = _ws.Range["B" + z, "B" + z].Text;
+                    _zeile.Cells[Col_Stueckzahl.Name].Value = _ws.Range["C" + z, "C" + z].Text;
+                    _zeile.Cells[Col_PosNotiz.Name].Value = _ws.Range["D" + z, "D" + z].Text;
+                }
+                _xls.Quit();
+
+                tSSLabelProg.Text = "Werkzeuge prüfen";
+                prgBar.Maximum = versandAnweisungDataGridView.RowCount;
+                for (int i = 1; i <= versandAnweisungDataGridView.RowCount; i++)
+                {
+                    _WerkzeugPruefen(i);
+                    prgBar.Value = i;
+                }
+                tSSLabelProg.Text = versandAnweisungDataGridView.RowCount + " Zeilen geladen";
+            }
+            catch (Exception _e1)
+            {
+                MessageBox.Show(_e1.Message.ToString() + "\n\nFC: " + _e1.HResult
+                    , "frm_NewEnt 5.2", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            this.Cursor = Cursors.Default;
         }
 
         /// <summary>
@@ -1426,9 +1483,9 @@ namespace OutilsDeMesure
                         //Überprüft ob mehere Zeilen mit dem gleichen Werkzeug besteht.
                         if (_inDB)
                         {
-                            // Same duplicate search as in CellEndEdit: a second row for the same
-                            // tool is checked against what earlier rows have left.
-                            for (int i = 0; i < this.versandAnweisungDataGridView.RowCount - 2; i++)
+                            // A second row for the same tool is checked against what the rows
+                            // before it have left (all rows are loaded, so only those before e).
+                            for (int i = 0; i < e; i++)
                             {
                                 if (this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value.ToString()
                                     == this.versandAnweisungDataGridView.Rows[i].Cells[Col_Werkzeugnummer.Name].Value.ToString())
