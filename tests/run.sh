@@ -6,7 +6,7 @@ dotnet build OutilsDeMesure.sln -nologo -v q || exit 1
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 log=$(mktemp)
 # a home of its own: Mono keeps the registry under ~/.mono
-h=$(mktemp -d); HOME=$h userprofile=$h MONO_IOMAP=all LANG=de_DE.UTF-8 xvfb-run -a mono "$runner" \
+h=$(mktemp -d); mkdir "$h/Desktop"; HOME=$h userprofile=$h MONO_IOMAP=all LANG=de_DE.UTF-8 xvfb-run -a mono "$runner" \
   tests/OutilsDeMesure.Tests/bin/Debug/net48/OutilsDeMesure.Tests.dll \
   tests/CoolXPOption.Tests/bin/Debug/net48/CoolXPOption.Tests.dll -noappdomain -parallel none 2>&1 | tee "$log"
 sum() { grep -oP "$1: *\\K[0-9]+" "$log" | awk '{s+=$1} END {print s+0}'; }
