@@ -7,7 +7,7 @@ hier=$(cd "$(dirname "$0")" && pwd)
 dotnet build "$hier/002_OutilsDeMesure/OutilsDeMesure.csproj" -nologo -v q >/dev/null
 ordner="$hier/Arbeitsordner"
 bash "$hier/002_OutilsDeMesure/db/anlegen.sh" "$ordner"
-[ -f "$ordner/OdMHlp2019.chm" ] || sh "$hier/002_OutilsDeMesure/Hilfe/erstellen.sh" "$ordner" 2>/dev/null
+[ -f "$ordner/OdMHlp2019.chm" ] && [ -f "$ordner/Handbuch.pdf" ] || sh "$hier/002_OutilsDeMesure/Hilfe/erstellen.sh" "$ordner" 2>/dev/null
 cd "$ordner"
 export MONO_IOMAP=all LANG=de_DE.UTF-8 userprofile=${userprofile:-$HOME}
 export MONO_HELP_VIEWER="$hier/002_OutilsDeMesure/Hilfe/anzeigen.sh"

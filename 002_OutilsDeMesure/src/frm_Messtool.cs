@@ -15,7 +15,7 @@ namespace OutilsDeMesure
     public partial class frm_Messtool : WeifenLuo.WinFormsUI.Docking.DockContent
     {
         private mdi_Main MainWindow;
-        private string _Benutzer;
+        internal string _Benutzer;
         private const string _RegPfad = @"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\Window_Mess";
         private int _Key;
         private int _SelectedRow;
@@ -691,6 +691,7 @@ namespace OutilsDeMesure
             try
             {
                 gB_First.Dock = DockStyle.Fill;
+                _AutoCompletePickUp();
 
                 // Loading is skipped while an export is running, because the export reads the grid
                 // from the worker thread.

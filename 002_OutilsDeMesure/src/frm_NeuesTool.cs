@@ -14,7 +14,6 @@ namespace OutilsDeMesure
     public partial class frm_NeuesTool : Form
     {
         private frm_Messtool _Liste;
-        private string _Benutzer = Environment.UserName.ToLower();
         private RBToolstewardV2014DeuDataSet _DataSet = new RBToolstewardV2014DeuDataSet();
         private MeßwerkzeugeTableAdapter _Adapter = new MeßwerkzeugeTableAdapter();
         // die bearbeitete Zeile, null bei einem neuen Prüfling
@@ -84,7 +83,7 @@ namespace OutilsDeMesure
 
         /// <summary>
         /// Speichert den Prüfling (neu oder geändert), protokolliert es und aktualisiert die Liste.
-        /// Ohne S/N wird nichts gespeichert.
+        /// Ohne S/N, oder mit der S/N eines anderen Prüflings, wird nichts gespeichert.
         /// </summary>
         internal void _Speichern()
         {
@@ -96,6 +95,17 @@ namespace OutilsDeMesure
                     tSS_Info.Image = Properties.Resources.Stop_sign;
                     txt_Werkzeugnummer.Focus();
                     return;
+                }
+
+                foreach (DataRow _Row in _DataSet.Meßwerkzeuge.Rows)
+                {
+                    if (_Row != _Zeile && _Row["Werkzeugnummer"].ToString() == txt_Werkzeugnummer.Text.Trim())
+                    {
+                        tSS_Info.Text = "  Die S/N " + txt_Werkzeugnummer.Text.Trim() + " ist bereits vergeben.";
+                        tSS_Info.Image = Properties.Resources.Stop_sign;
+                        txt_Werkzeugnummer.Focus();
+                        return;
+                    }
                 }
 
                 string _Aktion = "Changed";
@@ -144,7 +154,7 @@ namespace OutilsDeMesure
             OleDbCommand _Befehl = new OleDbCommand(
                 "INSERT INTO Prueflinge(Aktion, Wer, SNAktuell, Bezeichnung, Seriennummer, Lehre, Nennmass, Status, FälligAm, Lagerort, VerliehenAn, MitnahmeAm, RückgabeAm, Notiz) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", _Verbindung);
             _Befehl.Parameters.AddWithValue("@Aktion", _Aktion);
-            _Befehl.Parameters.AddWithValue("@Wer", _Benutzer + " / " + DateTime.Now.ToShortDateString() + "-" + DateTime.Now.ToLongTimeString());
+            _Befehl.Parameters.AddWithValue("@Wer", _Liste._Benutzer + " / " + DateTime.Now.ToShortDateString() + "-" + DateTime.Now.ToLongTimeString());
             _Befehl.Parameters.AddWithValue("@SNAktuell", _Zeile["Werkzeugnummer"].ToString());
             foreach (string _Spalte in new[] { "Bezeichnung", "Werkzeugnummer", "Lehre", "Nennmaß", "Status", "Fällig am", "Lagerort", "Verliehen an", "Mitnahme", "Rückgabe", "Notiz" })
             {

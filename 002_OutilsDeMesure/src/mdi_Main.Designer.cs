@@ -786,9 +786,9 @@ namespace OutilsDeMesure
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(952, 613);
-      this.Controls.Add(this.statusStrip1);
       this.Controls.Add(this.progressBarLoad);
       this.Controls.Add(this.dockPanel);
+      this.Controls.Add(this.statusStrip1);
       this.Controls.Add(this.menuStrip1);
       this.DoubleBuffered = true;
       this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));

@@ -779,8 +779,6 @@ namespace OutilsDeMesure
     {
       try
       {
-        int _Module = 0;
-
         OleDbConnection _myConnection = new OleDbConnection(_passing.DBPfadMandant());
 
         OleDbDataAdapter _da = new OleDbDataAdapter();
@@ -793,14 +791,6 @@ namespace OutilsDeMesure
         _myConnection.Open();
         _da.Fill(dataTable);
         _myConnection.Close();
-
-        //Ermittlung, ob sich nur ein Formular zu diesem zeitpunkt befindent (26.10.2013)
-        if (_frmModule != null)
-        {
-          // When the module window is open it occupies pane 0, so the document tabs are read from
-          // pane 1. Otherwise they are read from pane 0.
-          _Module = 1;
-        }
 
         // The whole ModulWindow key is deleted before it is rewritten. Without this, a session
         // that ended with fewer windows would leave higher-numbered entries from an earlier
@@ -815,7 +805,7 @@ namespace OutilsDeMesure
         // no longer be restored.
         for (int i = 0; i < dockPanel.DocumentsCount; i++)
         {
-          Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ModulWindow", i.ToString(), dockPanel.Panes[_Module].Contents[i].DockHandler.Form.Name.ToString());
+          Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ModulWindow", i.ToString(), dockPanel.DocumentsToArray()[i].DockHandler.Form.Name.ToString());
         }
 
         if (dockPanel.ActiveDocument != null)
@@ -921,7 +911,15 @@ namespace OutilsDeMesure
 
       try
       {
-        System.Diagnostics.Process.Start(file);
+        try
+        {
+          System.Diagnostics.Process.Start(file);
+        }
+        catch (System.ComponentModel.Win32Exception) when (System.IO.File.Exists(file))
+        {
+          // Mono übergibt Dokumente nicht an das System
+          System.Diagnostics.Process.Start("xdg-open", "\"" + file + "\"");
+        }
       }
       catch (System.ComponentModel.Win32Exception noAppErr)
       {

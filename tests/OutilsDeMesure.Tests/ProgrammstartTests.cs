@@ -35,12 +35,16 @@ namespace OutilsDeMesure.Tests
                 var main = db.Starten();
                 Assert.Equal("2", Text(main, "tSSKey"));
                 main.ToolWindow();
+                main.SpezialWindow();
+                // the Module window closed and reopened: its pane is then the last one
+                Ui.Feld<Form>(main, "_frmModule").Close();
+                Ui.Rufe(main, "moduleToolStripMenuItem_Click", null, EventArgs.Empty);
                 main.Close();
                 Assert.Equal(1L, db.Sql("Benutzer2014A.mdb", "SELECT COUNT(*) FROM LogFile WHERE Aktion = 'In' AND Nutzer = ?", Text(main, "tSSUser")));
                 Assert.Equal(1L, db.Sql("Benutzer2014A.mdb", "SELECT COUNT(*) FROM LogFile WHERE Aktion = 'Out'"));
 
-                main = db.Starten();
-                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Name == "frm_Messtool" && f.Visible);
+                Ui.MitAntwort(DialogResult.OK, () => main = db.Starten());
+                Assert.Equal(new[] { "frm_Messtool", "frm_Spezialtool" }, main.dockPanel.Documents.Select(d => d.DockHandler.Form.Name));
                 main.Close();
             }
         }

@@ -79,6 +79,7 @@ namespace OutilsDeMesure.Tests
                 Assert.False(neu.Visible);
                 Assert.Equal("31.03.2025", db.Sql(Werkzeuge, "SELECT [Fällig am] FROM [Meßwerkzeuge] WHERE Werkzeugnummer = 'EM-1' AND Status = 'in Ordnung'"));
                 Assert.Equal("New", db.Sql(Log, "SELECT Aktion FROM Prueflinge WHERE Seriennummer = 'EM-1' AND Bezeichnung = 'Endmaß'"));
+                Assert.StartsWith(Ui.Feld<ToolStripStatusLabel>(_main, "tSSUser").Text + " / ", (string)db.Sql(Log, "SELECT Wer FROM Prueflinge"));
                 Assert.Single(Treffer(liste).List);
             }
         }
@@ -108,18 +109,22 @@ namespace OutilsDeMesure.Tests
         }
 
         [Fact]
-        public void OhneSN_WirdNichtsGespeichert()
+        public void OhneSN_OderMitVergebenerSN_WirdNichtsGespeichert()
         {
             using (var db = new Datenbanken())
             {
+                Werkzeug(db, "MS-1", "in Ordnung", "01.01.2099");
                 Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", db.Datei(Werkzeuge));
                 var neu = new frm_NeuesTool(null);
                 neu._NeuerDatensatz();
                 neu.txt_Bezeichnung.Text = "Messschieber";
                 neu._Speichern();
-
                 Assert.Equal("  Geben Sie bitte eine S/N ein.", neu.tSS_Info.Text);
-                Assert.Equal(0L, db.Sql(Werkzeuge, "SELECT COUNT(*) FROM [Meßwerkzeuge]"));
+
+                neu.txt_Werkzeugnummer.Text = "MS-1";
+                Ui.MitAntwort(DialogResult.OK, neu._Speichern);
+                Assert.Equal("  Die S/N MS-1 ist bereits vergeben.", neu.tSS_Info.Text);
+                Assert.Equal(1L, db.Sql(Werkzeuge, "SELECT COUNT(*) FROM [Meßwerkzeuge]"));
                 Assert.Equal(0L, db.Sql(Log, "SELECT COUNT(*) FROM Prueflinge"));
             }
         }
@@ -193,6 +198,12 @@ namespace OutilsDeMesure.Tests
 
                 Schnellfilter(liste, "Gesperrt");
                 Assert.Equal(2, Treffer(liste).Count);
+
+                // a searched word is offered again after a restart
+                _main.Close();
+                _main = db.Starten();
+                liste = Ui.Feld<frm_Messtool>(_main, "_frmMessTool");
+                Assert.Contains("Regal", Ui.Feld<TextBox>(liste, "txt_FilterLagerort").AutoCompleteCustomSource.Cast<string>());
             }
         }
 
