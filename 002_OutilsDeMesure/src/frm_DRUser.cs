@@ -181,27 +181,42 @@ namespace OutilsDeMesure {
                     this.readOffset += bytesRead;
                     this.totalBytes += bytesRead;
                     // Every pass marshals a progress update to the UI thread. Invoke waits for the
-                    // update, so success is reported as soon as the bar reaches its maximum, which
-                    // happens after the last read but before the file below is written.
-                    this.InvokeSetLoopValue(this.totalBytes / 2);
+                    // update; the bar stays one step below its maximum, because reaching it reports
+                    // success, which is sent only after the file below is written.
+                    this.InvokeSetLoopValue(Math.Min(this.totalBytes / 2, this._anzeigeFaktor - 1));
                 }
                 // The restored database is written in one piece only after reading has finished.
-                // If abort stopped the loop early, the part read so far is still written to the
-                // target path.
+                // A cancel (abort) writes nothing; the cancel handler puts the previous database back.
+                if(this.abort) {
+                    return;
+                }
                 this.fsDest = new FileStream(this._EndDB, FileMode.Create);
                 this.fsDest.Write(this.buffer, 0, this.totalBytes);
-                this.fsSource.Close();
-                this.gzDecompressed.Close();
                 this.fsDest.Close();
-                // On the fixed 0 to 100 scale nothing has reached the maximum yet, so the final
-                // 100 is sent here to trigger the success message.
+                // On the fixed 0 to 100 scale the final 100 triggers the success message, on the
+                // byte scale the maximum does.
                 if(!this._mitProgress) {
                     this._mitProgress = true;
                     this.InvokeSetLoopValue(100);
                 }
+                else {
+                    this.InvokeSetLoopValue(this._anzeigeFaktor);
+                }
             }
             catch(Exception fehler) {
                 MessageBox.Show(fehler.Message, "Fehler frm_DRUser A2", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // The restore failed: the previous database is put back and the form shows the failure.
+                if(this.fsDest != null) {
+                    this.fsDest.Close();
+                }
+                if(File.Exists(this._ZwischenSpeicherung)) {
+                    File.Copy(this._ZwischenSpeicherung, this._EndDB, true);
+                }
+                this.Invoke(new MethodInvoker(delegate { this.Cursor = Cursors.Default; this._abbruchFehler(); }));
+            }
+            finally {
+                this.fsSource.Close();
+                this.gzDecompressed.Close();
             }
         }
 
@@ -239,11 +254,10 @@ namespace OutilsDeMesure {
             try {
                 DialogResult antwortJ_N = MessageBox.Show("Möchten Sie jetzt die Datenrücksicherung starten?\nEs werden alle Daten in der gegenwertigen Datenbank überschrieben!", "Datenrücksicherung starten...", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                 if(antwortJ_N == DialogResult.Yes) {
-                    // The format is chosen from the last three characters of the path. The
-                    // comparison is case sensitive, so ".ZIP" or ".MDB" falls through to the
-                    // unknown-format branch. A path shorter than three characters makes Remove
-                    // throw, and the catch below reports it.
-                    string _DBFormatEndung = this._ZIPDatei.Remove(0, this._ZIPDatei.Length - 3);
+                    // The format is chosen from the last three characters of the path, in any case
+                    // (".ZIP" is "zip"). A path shorter than three characters makes Remove throw, and
+                    // the catch below reports it.
+                    string _DBFormatEndung = this._ZIPDatei.Remove(0, this._ZIPDatei.Length - 3).ToLower();
                     // Set before the restore runs, so closing the form always asks for a restart
                     // once the user has confirmed, even if the restore then fails.
                     this.datensichrung_durchfuehrt = true;
@@ -253,6 +267,15 @@ namespace OutilsDeMesure {
                     this.bnt_Ruecksichern.Enabled = false;
                     if(_DBFormatEndung == "zip") {
                         this.Cursor = Cursors.WaitCursor;
+                        // The backup is opened and its length read before the current database is
+                        // touched, so a missing or too short file leaves the database in place.
+                        this.fsSource = new FileStream(this._ZIPDatei, FileMode.Open, FileAccess.Read, FileShare.Read);
+                        this.gzDecompressed = new GZipStream(this.fsSource, CompressionMode.Decompress, true);
+
+                        this.bufferWrite = new byte[4];
+                        this.fsSource.Position = this.fsSource.Length - 4;
+                        this.fsSource.Read(this.bufferWrite, 0, 4);
+                        this.fsSource.Position = 0;
                         // Any leftover copy from an earlier run is removed first, because
                         // File.Move fails when the target name already exists.
                         File.Delete(this._ZwischenSpeicherung);
@@ -262,13 +285,6 @@ namespace OutilsDeMesure {
                             // copies this file back.
                             File.Move(this._EndDB, this._ZwischenSpeicherung);
                         }
-                        this.fsSource = new FileStream(this._ZIPDatei, FileMode.Open, FileAccess.Read, FileShare.Read);
-                        this.gzDecompressed = new GZipStream(this.fsSource, CompressionMode.Decompress, true);
-
-                        this.bufferWrite = new byte[4];
-                        this.fsSource.Position = this.fsSource.Length - 4;
-                        this.fsSource.Read(this.bufferWrite, 0, 4);
-                        this.fsSource.Position = 0;
                         // The last four bytes of a gzip file hold the uncompressed length as a
                         // little-endian 32-bit value, which on x86 Windows is what BitConverter
                         // reads. The whole database is decompressed into one buffer of that size,
@@ -324,13 +340,22 @@ namespace OutilsDeMesure {
             }
             catch (Exception fehler) {
                 MessageBox.Show(fehler.Message, "Fehler frm_DRUser A4", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if(this.fsSource != null) {
+                    this.fsSource.Close();
+                }
+                this.Cursor = Cursors.Default;
+                this._abbruchFehler();
             }
         }
 
         private void bnt_Abbrechen_Click(object sender, EventArgs e) {
-            // The worker checks this flag once per 100-byte read and then stops reading.
+            // The worker checks this flag once per 100-byte read and then stops reading; the
+            // previous database is put back only after the worker has ended.
             this.abort = true;
             MessageBox.Show("Der Vorgang wurde durch den Benutzer abgebrochen!", "Vorgang abgebrochen!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            while(this._newDBBackSaveThread.IsAlive) {
+                Application.DoEvents();
+            }
             // The target is deleted before the saved copy is checked. If no saved copy exists, the
             // target stays deleted.
             File.Delete(this._EndDB);

@@ -43,11 +43,10 @@ namespace OutilsDeMesure
             _saveDate = new DateTime();
             _saveDate = DateTime.Now;
             _datum = _saveDate.ToString("MM-dd-yyyy");
-            // "hh" is the 12-hour clock with no AM/PM marker, so 21:15 and 09:15 both become
-            // "09-15".
-            _zeit = _saveDate.ToString("hh-mm");
-            // The worker thread is created once per form instance, and a Thread object can only be
-            // started once, so each form allows a single backup run.
+            // "HH" is the 24-hour clock, so 21:15 and 09:15 give different names.
+            _zeit = _saveDate.ToString("HH-mm");
+            // A Thread object can only be started once, so the backup button makes a new one for
+            // each run.
             _newThread = new Thread(this.DoWork);
             _vorSchlag = "RBOdM14T" + _datum + "-" + _zeit + _dateiEndung;
         }
@@ -115,8 +114,9 @@ namespace OutilsDeMesure
         {
             try
             {
-                // The target path is whatever the label shows when the work starts.
-                _kompDatei = labl_Sicherung.Text;
+                // The target path is whatever the label shows when the work starts; the label is
+                // read on the UI thread.
+                _kompDatei = InvokeRequired ? (string)Invoke(new Func<string>(() => labl_Sicherung.Text)) : labl_Sicherung.Text;
                 _strm1 = new FileStream(_quelldatei, FileMode.Open);
                 // FileMode.Create truncates an existing target. In the uncompressed branch this
                 // stream is only opened and closed before File.Copy overwrites the file.
@@ -173,6 +173,9 @@ namespace OutilsDeMesure
                 // names the actual I/O cause.
                 string Meldung = Err.InnerException != null ? Err.InnerException.Message : Err.Message;
                 MessageBox.Show(Meldung, "Fehler frm_DST A3", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                // The source stays open when the target cannot be created; it is closed here.
+                if (_strm1 != null) _strm1.Close();
+                if (_strm2 != null) _strm2.Close();
             }
         }
         private void InvokeSetLoopValue(int value)
@@ -230,6 +233,7 @@ namespace OutilsDeMesure
                     GC.Collect();
                     bnt_Abbrechen.Enabled = true;
                     bnt_Datensicherung.Enabled = false;
+                    _newThread = new Thread(this.DoWork);
                     _newThread.Priority = ThreadPriority.Normal;
                     _newThread.Start();
                     Thread.Sleep(100);                    
@@ -284,8 +288,9 @@ namespace OutilsDeMesure
                 if (folderBrowserDialog1.ShowDialog(this) == DialogResult.OK)
                 {
                     // The file name is the one proposed at construction, so its timestamp is the
-                    // time the form was opened, not the time the folder was chosen.
-                    string Pfad = folderBrowserDialog1.SelectedPath + "\\" + _vorSchlag;
+                    // time the form was opened, not the time the folder was chosen. Its extension
+                    // follows the compression checkbox.
+                    string Pfad = folderBrowserDialog1.SelectedPath + "\\" + Path.ChangeExtension(_vorSchlag, _dateiEndung);
                     labl_Sicherung.Text = Pfad;
                     // Only the folder is persisted, so the next session builds a fresh file name
                     // inside it.

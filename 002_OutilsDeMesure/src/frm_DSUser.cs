@@ -40,10 +40,9 @@ namespace OutilsDeMesure
             // The date and time are taken once per window, so every backup from this window gets
             // the same file name.
             _datum = _saveDate.ToString("MM-dd-yyyy");
-            _zeit = _saveDate.ToString("hh-mm");
-            // A Thread object can be started only once, so each window runs at most one backup; a
-            // second Start throws ThreadStateException, which the click handler shows as a
-            // message.
+            _zeit = _saveDate.ToString("HH-mm");
+            // A Thread object can be started only once, so the backup button makes a new one for
+            // each run.
             _newThread = new Thread(DoWork);
             _dateiEndung = ".zip";
             _strm1 = null;
@@ -112,7 +111,8 @@ namespace OutilsDeMesure
         {
             try
             {
-                _kompDatei = labl_Sicherung.Text;
+                // The label is read on the UI thread.
+                _kompDatei = InvokeRequired ? (string)Invoke(new Func<string>(() => labl_Sicherung.Text)) : labl_Sicherung.Text;
                 _strm1 = new FileStream(_quelldatei, FileMode.Open);
                 _strm2 = new FileStream(_kompDatei, FileMode.Create);
                 // The GZip stream wraps _strm2 in both branches, but it is only written to when
@@ -166,6 +166,9 @@ namespace OutilsDeMesure
             {
                 // An inner exception's message is shown in preference to the outer one.
                 MessageBox.Show((ex.InnerException ?? ex).Message, "Fehler frm_DSU A3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // Streams left open by the failure are closed, so the database is not held.
+                if (_strm1 != null) _strm1.Close();
+                if (_strm2 != null) _strm2.Close();
             }
         }
 
@@ -227,6 +230,7 @@ namespace OutilsDeMesure
                     GC.Collect();
                     bnt_Abbrechen.Enabled = true;
                     bnt_Datensicherung.Enabled = false;
+                    _newThread = new Thread(DoWork);
                     _newThread.Priority = ThreadPriority.Normal;
                     _newThread.Start();
                     Thread.Sleep(100);

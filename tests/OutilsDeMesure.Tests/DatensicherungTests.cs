@@ -70,5 +70,57 @@ namespace OutilsDeMesure.Tests
                 Assert.Equal(File.ReadAllBytes(db.Datei("Benutzer2014A.mdb")), File.ReadAllBytes(datei));
             }
         }
+
+        [Fact]
+        public void Sicherung_InFehlendenOrdner_GibtDieQuelldateiWiederFrei()
+        {
+            using (var db = new Datenbanken())
+            {
+                var fehlt = db.Datei("fehlt");
+                var quelle = db.Datei("RBToolstewardV2014Deu.mdb");
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", quelle);
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure", "DBSaveToolPfad", fehlt);
+                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure", "DBSaveUserPfad", fehlt);
+                using (var werkzeuge = new frm_DSTool())
+                using (var benutzer = new frm_DSUser())
+                {
+                    Ui.MitAntwort(DialogResult.OK, () => Sichern(werkzeuge, "frm_Datensicherung_Load"));
+                    Ui.MitAntwort(DialogResult.OK, () => Sichern(benutzer, "frm_DSUser_Load"));
+                    // Mono refuses a second handle with FileShare.None while the first is open.
+                    foreach (var datei in new[] { quelle, db.Datei("Benutzer2014A.mdb") })
+                        using (new FileStream(datei, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+                }
+            }
+        }
+
+        /// <summary>A restore from a backup that is too short or no gzip leaves the user database in place.</summary>
+        [Fact]
+        public void Ruecksicherung_AusKaputterSicherung_LaesstDieDatenbankStehen()
+        {
+            using (var db = new Datenbanken())
+            {
+                var ziel = db.Datei("Benutzer2014A.mdb");
+                var vorher = File.ReadAllBytes(ziel);
+                foreach (var inhalt in new[] { new byte[] { 1, 2 }, new byte[] { 1, 2, 3, 4, 5, 6, 10, 0, 0, 0 } })
+                {
+                    var sicherung = db.Datei("Sicherung.zip");
+                    File.WriteAllBytes(sicherung, inhalt);
+                    using (var form = new frm_DRUser())
+                    {
+                        form.Show();
+                        form.GetType().GetField("_ZIPDatei", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, sicherung);
+                        Ui.MitAntwort(DialogResult.Yes, () =>
+                        {
+                            Aufruf(form, "bnt_Ruecksichern_Click", null, EventArgs.Empty);
+                            while (Feld<System.Threading.Thread>(form, "_newDBBackSaveThread").IsAlive) Application.DoEvents();
+                        });
+                        Assert.Equal(vorher, File.ReadAllBytes(ziel));
+                        Assert.Equal("Die Datenrücksicherung konnte nicht durchgeführt werden!", Feld<Label>(form, "labl_allesDa").Text);
+                        // closing after a confirmed restore would restart the program
+                        form.GetType().GetField("datensichrung_durchfuehrt", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
+                    }
+                }
+            }
+        }
     }
 }
