@@ -30,8 +30,10 @@ namespace OutilsDeMesure
                     for (; secondIndex < _Excel.dGV_ExcelDatei.RowCount; secondIndex++)
                     {
                         // Comparison is exact string equality, so differing case or surrounding
-                        // spaces count as different tools.
-                        if (firstValue == _Excel.dGV_ExcelDatei.Rows[secondIndex].Cells["Werkzeugnummer"].Value.ToString())
+                        // spaces count as different tools. Only a bookable row i takes stock; a row
+                        // that cannot be booked leaves it to the rows after it.
+                        if (Convert.ToBoolean(_Excel.dGV_ExcelDatei.Rows[i].Cells["Buchbar"].Value)
+                            && firstValue == _Excel.dGV_ExcelDatei.Rows[secondIndex].Cells["Werkzeugnummer"].Value.ToString())
                         {
                             // Stock is read from row i, which an earlier pass may already have
                             // reduced; Convert.ToInt16 throws above 32767 or on non-numeric text.

@@ -57,6 +57,7 @@ namespace OutilsDeMesure
                 {
                     this.Top = Convert.ToInt16(Top);
                     this.Left = Convert.ToInt16(Left);
+                    _windowHeight.Close();
                 }
                 else
                 {
@@ -73,6 +74,7 @@ namespace OutilsDeMesure
                         if (breite != 0 || breite != 0)
                             dGV_ExcelDatei.Columns[spalte].Width = breite;
                     }
+                    _windowWidth.Close();
                 }
             }
             catch (Exception ex)
@@ -211,8 +213,8 @@ namespace OutilsDeMesure
                     tV_Stammdaten.Nodes["Kn_Mitarbeiter"].Nodes["UK_Name"].Text = _MNName;
                     tV_Stammdaten.Nodes["Kn_Mitarbeiter"].Nodes["UK_Name"].ImageIndex = 0;
                     tSSL_Buchung.Image = Properties.Resources.Okay;
-                    // Each header block overwrites the status. Because the cost-account block runs
-                    // after the name block, its result is the one that stays.
+                    // The cost-account block below may still set "nicht möglich"; it never makes a
+                    // booking possible while the name is missing.
                     tSSL_Buchung.Text = "Buchung möglich";
 
                 }
@@ -234,8 +236,11 @@ namespace OutilsDeMesure
                     _MNKontierung = VNum2.Value2.ToString();
                     tV_Stammdaten.Nodes["Kn_Kontierung"].Nodes["UK_Kontierung"].Text = _MNKontierung;
                     tV_Stammdaten.Nodes["Kn_Kontierung"].Nodes["UK_Kontierung"].ImageIndex = 0;
-                    tSSL_Buchung.Image = Properties.Resources.Okay;
-                    tSSL_Buchung.Text = "Buchung möglich";
+                    if (VNum1.Value2 != null)
+                    {
+                        tSSL_Buchung.Image = Properties.Resources.Okay;
+                        tSSL_Buchung.Text = "Buchung möglich";
+                    }
                 }
                 else
                 {
@@ -497,13 +502,15 @@ namespace OutilsDeMesure
             {
                 for (int i = 0; i < dGV_ExcelDatei.RowCount; i++)
                 {
-                    if (Convert.ToBoolean(dGV_ExcelDatei.Rows[i].Cells["Erfassen"].Value))
+                    // ImageIndex 7 at UK_Name marks a missing name, which keeps booking impossible.
+                    if (Convert.ToBoolean(dGV_ExcelDatei.Rows[i].Cells["Erfassen"].Value)
+                        && tV_Stammdaten.Nodes["Kn_Mitarbeiter"].Nodes["UK_Name"].ImageIndex != 7)
                     {
                         tSSL_Buchung.Image = Properties.Resources.Okay;
                         tSSL_Buchung.Text = "Buchung möglich";
                         // Setting i to RowCount ends the loop at the first checked row. The status
-                        // is therefore "possible" if any row is checked and "not possible" if none
-                        // is. With no rows, the status is left unchanged.
+                        // is therefore "possible" if any row is checked and the name is there, else
+                        // "not possible". With no rows, the status is left unchanged.
                         i = dGV_ExcelDatei.RowCount;
                     }
                     else

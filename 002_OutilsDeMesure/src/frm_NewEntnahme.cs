@@ -142,6 +142,7 @@ namespace OutilsDeMesure
                             versandAnweisungDataGridView.Columns[i].Width = _Width;                           
                         }                       
                     }
+                    rkWidth.Close();
                 }
             }
             catch (Exception _e1)
@@ -216,9 +217,9 @@ namespace OutilsDeMesure
                 // Validate commits the text boxes, so the current values are added.
                 Validate();
 
-                // The current text is added to the list, and the field then takes the control's
-                // own source for the registry write.
-                this._ACSC_txt_Nachname.Add(this.txt_Nachname.Text);
+                // The current text is added to the text box's own source, which the field then
+                // takes for the registry write, also when no stored list was loaded.
+                this.txt_Nachname.AutoCompleteCustomSource.Add(this.txt_Nachname.Text);
                 this._ACSC_txt_Nachname = this.txt_Nachname.AutoCompleteCustomSource;
 
                 foreach (string _sNachname in _ACSC_txt_Nachname)
@@ -229,7 +230,7 @@ namespace OutilsDeMesure
                            , _sNachname, 0);
                 }
 
-                this._ACSC_txt_Baustelle.Add(this.txt_Baustelle.Text);
+                this.txt_Baustelle.AutoCompleteCustomSource.Add(this.txt_Baustelle.Text);
                 this._ACSC_txt_Baustelle = this.txt_Baustelle.AutoCompleteCustomSource;
 
                 foreach (string _sBaustelle in _ACSC_txt_Baustelle)
@@ -238,7 +239,7 @@ namespace OutilsDeMesure
                            , _sBaustelle, 0);
                 }
 
-                this._ACSC_txt_Baureihe.Add(this.txt_Baureihe.Text);
+                this.txt_Baureihe.AutoCompleteCustomSource.Add(this.txt_Baureihe.Text);
                 this._ACSC_txt_Baureihe = this.txt_Baureihe.AutoCompleteCustomSource;
 
                 foreach (string _sBaureihe in _ACSC_txt_Baureihe)
@@ -247,7 +248,7 @@ namespace OutilsDeMesure
                            , _sBaureihe, 0);
                 }
 
-                this._ACSC_txt_Ort.Add(this.txt_Ort.Text);
+                this.txt_Ort.AutoCompleteCustomSource.Add(this.txt_Ort.Text);
                 this._ACSC_txt_Ort = this.txt_Ort.AutoCompleteCustomSource;
 
                 foreach (string _sOrt in _ACSC_txt_Ort)
@@ -256,7 +257,7 @@ namespace OutilsDeMesure
                            , _sOrt, 0);
                 }
 
-                this._ACSC_txt_Frachtbrief.Add(this.txt_Frachtbrief.Text);
+                this.txt_Frachtbrief.AutoCompleteCustomSource.Add(this.txt_Frachtbrief.Text);
                 this._ACSC_txt_Frachtbrief = this.txt_Frachtbrief.AutoCompleteCustomSource;
 
                 foreach (string _sFrachtbrief in _ACSC_txt_Frachtbrief)
@@ -932,7 +933,8 @@ namespace OutilsDeMesure
         {
             try
             {
-                int _RowCount = this.versandAnweisungDataGridView.RowCount;
+                // The new-row placeholder is no tool row, so it is not counted.
+                int _RowCount = this.versandAnweisungDataGridView.RowCount - (this.versandAnweisungDataGridView.AllowUserToAddRows ? 1 : 0);
                 // Name, site and series are all required. Anything missing shows one combined
                 // message and focuses the name field.
                 if (txt_Nachname.Text != string.Empty
@@ -1518,6 +1520,7 @@ namespace OutilsDeMesure
                     && (versandAnweisungDataGridView.Rows[e].Cells[Col_Rest.Name].Value != null)
                     && (versandAnweisungDataGridView.Rows[e].Cells[Col_Stueckzahl.Name].Value != null))
                 {
+                    this.versandAnweisungDataGridView.Rows[e].DefaultCellStyle.BackColor = System.Drawing.Color.Wheat;
                     if (versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value.ToString() == "YDLX")
                     {
                         versandAnweisungDataGridView.Rows[e].DefaultCellStyle.BackColor = System.Drawing.Color.LightGreen;
@@ -1534,7 +1537,6 @@ namespace OutilsDeMesure
                     // Unlike CellEndEdit, the imported row itself stays editable as a whole, while
                     // its number, description and quantity cells are locked.
                     this.versandAnweisungDataGridView.Rows[e].ReadOnly = false;
-                    this.versandAnweisungDataGridView.Rows[e].DefaultCellStyle.BackColor = System.Drawing.Color.Wheat;
                     this.versandAnweisungDataGridView.Rows[e].DefaultCellStyle.SelectionBackColor = System.Drawing.Color.LightGreen;
                 }
 

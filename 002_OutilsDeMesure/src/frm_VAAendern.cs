@@ -411,11 +411,13 @@ namespace OutilsDeMesure
                 _da.SelectCommand.Parameters.AddWithValue("@VA", _UebergabeVANr);
                 _da.SelectCommand.Parameters.AddWithValue("@Nachname", txt_Nachname.Text);
                 _da.SelectCommand.Parameters.AddWithValue("@Auftrag", txt_Kontierung.Text);
-                _cn.Open();
-                // Runs as a separate connection after UpdateAll. A logging failure only shows a
-                // message and does not undo the saved change.
-                _da.Fill(_tbl);
-                _cn.Close();
+                using (_cn)
+                {
+                    _cn.Open();
+                    // Runs as a separate connection after UpdateAll. A logging failure only shows a
+                    // message and does not undo the saved change.
+                    _da.Fill(_tbl);
+                }
             }
             catch (Exception ex)
             {

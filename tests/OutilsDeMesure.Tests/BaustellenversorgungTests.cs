@@ -172,6 +172,67 @@ namespace OutilsDeMesure.Tests
             }
         }
 
+        [Fact]
+        public void ExcelListe_OhneNamen_SperrtBuchung()
+        {
+            using (var db = MitLager())
+            using (Bediener())
+            {
+                var excel = new frm_Excel(new frm_Werkzeugentnahme(null));
+                excel.Show();
+                var datei = Liste(db, new object[] { "T1", "", 2 });
+                using (var mappe = new XLWorkbook(datei)) { mappe.Worksheet(1).Cell("B1").Clear(); mappe.Save(); }
+                excel.GetType().GetField("Pfad", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(excel, datei);
+                Rufe(excel, "DoWork");
+
+                var buchen = (ToolStripButton)Feld(excel, "Mitnahme");
+                Assert.False(buchen.Enabled);
+                // Ein angekreuztes Erfassen gibt die Buchung ohne Namen auch nicht frei.
+                Rufe(excel, "_CheckBuchung");
+                Assert.False(buchen.Enabled);
+            }
+        }
+
+        [Fact]
+        public void ExcelListe_NichtBuchbareZeile_NimmtSpaeterenZeilenKeinenBestand()
+        {
+            using (var db = MitLager())
+            using (Bediener())
+            {
+                var excel = new frm_Excel(new frm_Werkzeugentnahme(null));
+                excel.Show();
+                excel.GetType().GetField("Pfad", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(excel, Liste(db, new object[] { "T1", "", 6 }, new object[] { "T1", "", 2 }));
+                Rufe(excel, "DoWork");
+
+                // Bestand 5: die 6 ist nicht buchbar, die 2 danach schon.
+                Assert.Equal(new object[] { false, true }, Spalte(excel.dGV_ExcelDatei, "Erfassen"));
+            }
+        }
+
+        [Fact]
+        public void EntnahmeGespeichert_MerktNachnamenAuchOhneGespeicherteVorschlaege()
+        {
+            using (var db = MitLager())
+            using (Bediener())
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(@"ValdeTix\OutilsDeMesure\Window_NewEnt", false);
+                var neu = new frm_NewEntnahme(new frm_Werkzeugentnahme(null));
+                neu.Show();
+                var grid = (DataGridView)Feld(neu, "versandAnweisungDataGridView");
+                Tippe(grid, 0, "Col_Werkzeugnummer", "T1");
+                Tippe(grid, 0, "Col_Stueckzahl", "1");
+                ((TextBox)Feld(neu, "txt_Nachname")).Text = "Becker";
+                ((TextBox)Feld(neu, "txt_Baustelle")).Text = "Dock";
+                ((TextBox)Feld(neu, "txt_Baureihe")).Text = "W5";
+                Rufe(neu, "tST_Save_Click", null, EventArgs.Empty);
+
+                Assert.Contains("Werkzeug wurde gespeichert.", Titel);
+                using (var schluessel = Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\Window_NewEnt\txt_Nachname"))
+                    Assert.Contains("Becker", schluessel?.GetValueNames() ?? new string[0]);
+            }
+        }
+
         static object[] Spalte(DataGridView grid, string spalte)
         {
             var werte = new object[grid.RowCount];
