@@ -462,13 +462,15 @@ namespace OutilsDeMesure
 
                 if (_ZusatzText != string.Empty)
                 {
+                    textsize1 = richTextBoxPrintCtrl1.TextLength;
                     richTextBoxPrintCtrl1.Text += "\n\n***************************************************************************";
                     richTextBoxPrintCtrl1.Text += "\n" + _ZusatzText;
                     richTextBoxPrintCtrl1.Text += "\n***************************************************************************";
-                    // Find returns the first '*' anywhere in the text, so the highlighted span
-                    // begins there. The span runs from that index to the end of the text. For
-                    // example, with '*' at 500 and a length of 700, 200 characters are formatted.
-                    textsize1 = richTextBoxPrintCtrl1.Find("*");
+                    // Find looks for the first '*' after the text that was there before the extra
+                    // text, so an asterisk in a record does not start the highlight. The span runs
+                    // from that index to the end of the text. For example, with '*' at 500 and a
+                    // length of 700, 200 characters are formatted.
+                    textsize1 = richTextBoxPrintCtrl1.Find("*", textsize1, RichTextBoxFinds.None);
                     textsize2 = richTextBoxPrintCtrl1.TextLength - textsize1;
                     richTextBoxPrintCtrl1.Select(textsize1, textsize2);
                     // The new font keeps the current family and changes only the size and style of
@@ -487,9 +489,9 @@ namespace OutilsDeMesure
 
                 if (_Adresse != string.Empty)
                 {
-                    // The selection starts right after the heading text and covers as many
-                    // characters as the address has.
-                    richTextBoxPrintCtrl1.Select(_VANo.Length, _Adresse.Length);
+                    // The selection starts after the heading text and the three newlines Kopf
+                    // writes after it, and covers as many characters as the address has.
+                    richTextBoxPrintCtrl1.Select(_VANo.Length + 3, _Adresse.Length);
                     richTextBoxPrintCtrl1.SelectionFont = new System.Drawing.Font(richTextBoxPrintCtrl1.SelectionFont.FontFamily, 10, FontStyle.Bold | FontStyle.Italic);
                     richTextBoxPrintCtrl1.SelectionColor = Color.Black;
                 }
@@ -603,13 +605,18 @@ namespace OutilsDeMesure
 
                 if (SpeichernDialog.ShowDialog() == DialogResult.OK)
                 {
+                    // A name typed or picked with the extension of the chosen type loses it here,
+                    // because the extension is appended below.
+                    if (SpeichernDialog.FileName.EndsWith(SpeichernDialog.FilterIndex == 1 ? ".rtf" : ".pdf", StringComparison.OrdinalIgnoreCase))
+                    {
+                        SpeichernDialog.FileName = SpeichernDialog.FileName.Remove(SpeichernDialog.FileName.Length - 4);
+                    }
 
                     // FilterIndex is 1-based, so 1 is the RTF entry and 2 is the PDF entry.
                     if (SpeichernDialog.FilterIndex == 1)
                     {
                         this.Cursor = Cursors.AppStarting;
-                        // The extension is always appended to the chosen name. A name that already
-                        // ends in ".rtf" therefore becomes "name.rtf.rtf".
+                        // The extension is appended to the chosen name.
                         richTextBoxPrintCtrl1.SaveFile(SpeichernDialog.FileName + ".rtf", RichTextBoxStreamType.RichText);
                         this.Cursor = Cursors.Default;
                         DialogResult Anzeigen = MessageBox.Show("Die Datei ''" + SpeichernDialog.FileName + ".rtf'' wurde erfolgreich gespeichert.\nMöchten Sie die Datei jetzt öffnen?", "Datei anzeigen?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);

@@ -301,13 +301,15 @@ namespace OutilsDeMesure
 
 
                 //Filtere die Liste
-                FilterWindow.meßwerkzeugeBindingSource.Filter =    "Bezeichnung like '"        + dummySource1 + 
-                                                                    "' AND Werkzeugnummer like '"    + dummySource2 +
-                                                                    "' AND Lehre like '"      + dummySource3 + 
-                                                                    "' AND Status like '"     + dummySource4 + 
-                                                                    "' AND [Fällig am] like '"     + dummySource5 + 
-                                                                    "' AND Lagerort like '"   + dummySource6 + 
-                                                                    "' AND [Verliehen an] like '" + dummySource7 + 
+                // ISNULL turns an empty column into '', so the wildcard "*" of an empty field
+                // also matches rows without a value there, e.g. tools not lent to anyone.
+                FilterWindow.meßwerkzeugeBindingSource.Filter =    "ISNULL(Bezeichnung,'') like '"        + dummySource1 + 
+                                                                    "' AND ISNULL(Werkzeugnummer,'') like '"    + dummySource2 +
+                                                                    "' AND ISNULL(Lehre,'') like '"      + dummySource3 + 
+                                                                    "' AND ISNULL(Status,'') like '"     + dummySource4 + 
+                                                                    "' AND ISNULL([Fällig am],'') like '"     + dummySource5 + 
+                                                                    "' AND ISNULL(Lagerort,'') like '"   + dummySource6 + 
+                                                                    "' AND ISNULL([Verliehen an],'') like '" + dummySource7 + 
                                                                     "'";
 
 

@@ -344,6 +344,7 @@ namespace OutilsDeMesure
                 //Spaltenbreite
                 if (_RKey != null)
                 {
+                    _RKey.Close();
                     int _SetBreite = 0;
 
                     // Widths are stored per DisplayIndex in ColumnWidthChanged but applied here by
@@ -441,9 +442,10 @@ namespace OutilsDeMesure
             try
             {
                 //TXT SN
-                this._ACSC_txt_SN.Add(txt_SN.Text);
-                // After adding the current text, the field is pointed at the text box's own
-                // collection, so from then on it holds the entries the box shows. Each entry is
+                this.txt_SN.AutoCompleteCustomSource.Add(txt_SN.Text);
+                // The current text goes into the text box's own collection, also on a first
+                // start when no history has been loaded into it, and the field is pointed at that
+                // collection, so it holds the entries the box shows. Each entry is
                 // stored as a value name under its own registry key, and _AutoCompletePickUp reads
                 // the names back. An empty search text is stored as the unnamed default value.
                 this._ACSC_txt_SN = this.txt_SN.AutoCompleteCustomSource;
@@ -458,7 +460,7 @@ namespace OutilsDeMesure
                 // Filter
 
                 //txt_FilterBezeichnung
-                this._ACSC_txt_FilterBezeichnung.Add(txt_FilterBezeichnung.Text);
+                this.txt_FilterBezeichnung.AutoCompleteCustomSource.Add(txt_FilterBezeichnung.Text);
                 this._ACSC_txt_FilterBezeichnung = this.txt_FilterBezeichnung.AutoCompleteCustomSource;
 
                 foreach (String _str in this._ACSC_txt_FilterBezeichnung)
@@ -467,7 +469,7 @@ namespace OutilsDeMesure
                 }
 
                 //txt_FilterSN
-                this._ACSC_txt_FilterSN.Add(txt_FilterSN.Text);
+                this.txt_FilterSN.AutoCompleteCustomSource.Add(txt_FilterSN.Text);
                 this._ACSC_txt_FilterSN = this.txt_FilterSN.AutoCompleteCustomSource;
 
                 foreach (String _str in this._ACSC_txt_FilterSN)
@@ -476,7 +478,7 @@ namespace OutilsDeMesure
                 }
 
                 //txt_FilterLehre
-                this._ACSC_txt_FilterLehre.Add(txt_FilterLehre.Text);
+                this.txt_FilterLehre.AutoCompleteCustomSource.Add(txt_FilterLehre.Text);
                 this._ACSC_txt_FilterLehre = this.txt_FilterLehre.AutoCompleteCustomSource;
 
                 foreach (String _str in this._ACSC_txt_FilterLehre)
@@ -485,7 +487,7 @@ namespace OutilsDeMesure
                 }
 
                 //txt_FilterStatus
-                this._ACSC_txt_FilterStatus.Add(txt_FilterStatus.Text);
+                this.txt_FilterStatus.AutoCompleteCustomSource.Add(txt_FilterStatus.Text);
                 this._ACSC_txt_FilterStatus = this.txt_FilterStatus.AutoCompleteCustomSource;
 
                 foreach (String _str in this._ACSC_txt_FilterStatus)
@@ -494,7 +496,7 @@ namespace OutilsDeMesure
                 }
 
                 //txt_FilterFaelligAm
-                this._ACSC_txt_FilterFaelligAm.Add(txt_FilterFaelligAm.Text);
+                this.txt_FilterFaelligAm.AutoCompleteCustomSource.Add(txt_FilterFaelligAm.Text);
                 this._ACSC_txt_FilterFaelligAm = this.txt_FilterFaelligAm.AutoCompleteCustomSource;
 
                 foreach (String _str in this._ACSC_txt_FilterFaelligAm)
@@ -503,7 +505,7 @@ namespace OutilsDeMesure
                 }
 
                 //txt_FilterLagerort
-                this._ACSC_txt_FilterLagerort.Add(txt_FilterLagerort.Text);
+                this.txt_FilterLagerort.AutoCompleteCustomSource.Add(txt_FilterLagerort.Text);
                 this._ACSC_txt_FilterLagerort = this.txt_FilterLagerort.AutoCompleteCustomSource;
 
                 foreach (String _str in this._ACSC_txt_FilterLagerort)
@@ -512,7 +514,7 @@ namespace OutilsDeMesure
                 }
 
                 //txt_FilterVerliehenAn
-                this._ACSC_txt_FilterVerliehenAn.Add(txt_FilterVerliehenAn.Text);
+                this.txt_FilterVerliehenAn.AutoCompleteCustomSource.Add(txt_FilterVerliehenAn.Text);
                 this._ACSC_txt_FilterVerliehenAn = this.txt_FilterVerliehenAn.AutoCompleteCustomSource;
 
                 foreach (String _str in this._ACSC_txt_FilterVerliehenAn)
@@ -521,7 +523,7 @@ namespace OutilsDeMesure
                 }
 
                 //txt_FilterNotiz
-                this._ACSC_txt_FilterNotiz.Add(txt_FilterNotiz.Text);
+                this.txt_FilterNotiz.AutoCompleteCustomSource.Add(txt_FilterNotiz.Text);
                 this._ACSC_txt_FilterNotiz = this.txt_FilterNotiz.AutoCompleteCustomSource;
 
                 foreach (String _str in this._ACSC_txt_FilterNotiz)
@@ -890,12 +892,14 @@ namespace OutilsDeMesure
         {
             try
             {
-                if (Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\DataGridView") == null)
+                RegistryKey _RKey = Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\DataGridView");
+                if (_RKey == null)
                 {
                     this.zurücksetzenToolStripMenuItem.Enabled = false;
                 }
                 else
                 {
+                    _RKey.Close();
                     this.zurücksetzenToolStripMenuItem.Enabled = true;
                 }
 
@@ -1569,7 +1573,7 @@ namespace OutilsDeMesure
                                                             MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         // The counter column is shown and three columns are hidden only for the
-                        // duration of the export, because the export writes only displayed
+                        // duration of the export, because the export writes only visible
                         // columns. RunWorkerCompleted switches them back.
                         meßwerkzeugeDataGridView.Columns["Zaehler"].Visible = true;
 
@@ -1643,6 +1647,14 @@ namespace OutilsDeMesure
                     // Progress is the raw row index, not a percentage. The button handler sets the
                     // progress bar maximum to RowCount to match the largest value reported.
                     _InnerWorker.ReportProgress(i);
+
+                    // Closing the form asks the worker to stop (FormClosing); it then stops before
+                    // it reads the next grid row, and Excel quits in finally.
+                    if (_InnerWorker.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
 
                     for (int j = 0; j < this.meßwerkzeugeDataGridView.Columns.Count; j++)
                     {
@@ -1861,7 +1873,7 @@ namespace OutilsDeMesure
             {
                 // The current text is added to the autocomplete list even when the user switches
                 // to multi-field search without searching.
-                _ACSC_txt_SN.Add(txt_SN.Text);
+                txt_SN.AutoCompleteCustomSource.Add(txt_SN.Text);
 
                 statusStripVA.Visible = false;
 

@@ -208,6 +208,25 @@ namespace OutilsDeMesure.Tests
         }
 
         [Fact]
+        public void Filterfenster_LeeresFeldTrifftAuchWerkzeugeOhneWert()
+        {
+            using (var db = new Datenbanken())
+            {
+                // neither tool is lent to anyone and neither has a Lehre: both columns are NULL
+                Werkzeug(db, "MS-1", "in Ordnung", "01.01.2099");
+                Werkzeug(db, "MS-2", "Gesperrt", "01.01.2099");
+                var liste = Liste(db);
+                using (var filter = new frm_Filter(liste))
+                {
+                    Ui.Feld<TextBox>(filter, "txt_Status_Von").Text = "Gesperrt";
+                    Klick(filter, "bnt_Search_Click");
+                }
+                Assert.Single(Treffer(liste).List);
+                Assert.Equal("MS-2", ((System.Data.DataRowView)Treffer(liste).Current)["Werkzeugnummer"]);
+            }
+        }
+
+        [Fact]
         public void Statuslauf_SetztNurVergangeneInOrdnungAufUeberfaellig()
         {
             using (var db = new Datenbanken())
