@@ -48,9 +48,9 @@ namespace OutilsDeMesure
         /// </summary>
         private void _ActionLogSpeichernDeleted()
         {
+            OleDbConnection connection = new OleDbConnection(new Passing().DBActionLog());
             try
             {
-                OleDbConnection connection = new OleDbConnection(new Passing().DBActionLog());
                 OleDbDataAdapter adapter = new OleDbDataAdapter();
                 DataTable table = new DataTable("Spezialwerkzeuge");
                 // Fixed slot order: 0 Bezeichnung, 1 Werkzeugnummer, 2 Baureihe, 3 Bestand, 4
@@ -85,57 +85,62 @@ namespace OutilsDeMesure
             {
                 MessageBox.Show(exception.Message.ToString(), "Fehler frm_Messtool 7.0", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            finally
+            {
+                connection.Dispose();
+            }
         }
 
         /// <summary>
         /// Saves the search history of each of the seven text boxes. The current text is added to
-        /// the collection, and every entry is then written as a value name under its own registry
-        /// subkey with a dummy value of 0. Because value names are unique within a key, writing the
-        /// same text twice leaves a single entry.
+        /// the text box's own list, and every entry is then written as a value name under its own
+        /// registry subkey with a dummy value of 0. Because value names are unique within a key,
+        /// writing the same text twice leaves a single entry.
         /// </summary>
         private void _AutoComplete()
         {
             try
             {
-                this._ACSC_txt_Wrkzgnr.Add(this.txt_Wrkzgnr.Text);
-                // From here on, the field refers to the text box's own AutoCompleteCustomSource,
-                // which is the list that gets written back.
+                this.txt_Wrkzgnr.AutoCompleteCustomSource.Add(this.txt_Wrkzgnr.Text);
+                // The text goes into the text box's own AutoCompleteCustomSource, which exists even
+                // before any history was loaded; from here on the field refers to that list, which
+                // is the one written back.
                 this._ACSC_txt_Wrkzgnr = this.txt_Wrkzgnr.AutoCompleteCustomSource;
                 foreach (string str in this._ACSC_txt_Wrkzgnr)
                 {
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_Wrkzgnr", str, (int) 0);
                 }
-                this._ACSC_txt_FilterBezeichnung.Add(this.txt_FilterBezeichnung.Text);
+                this.txt_FilterBezeichnung.AutoCompleteCustomSource.Add(this.txt_FilterBezeichnung.Text);
                 this._ACSC_txt_FilterBezeichnung = this.txt_FilterBezeichnung.AutoCompleteCustomSource;
                 foreach (string str2 in this._ACSC_txt_FilterBezeichnung)
                 {
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBezeichnung", str2, (int) 0);
                 }
-                this._ACSC_txt_FilterWrkzgnr.Add(this.txt_FilterWrkzgnr.Text);
+                this.txt_FilterWrkzgnr.AutoCompleteCustomSource.Add(this.txt_FilterWrkzgnr.Text);
                 this._ACSC_txt_FilterWrkzgnr = this.txt_FilterWrkzgnr.AutoCompleteCustomSource;
                 foreach (string str3 in this._ACSC_txt_FilterWrkzgnr)
                 {
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterWrkzgnr", str3, (int) 0);
                 }
-                this._ACSC_txt_FilterBaureihe.Add(this.txt_FilterBaureihe.Text);
+                this.txt_FilterBaureihe.AutoCompleteCustomSource.Add(this.txt_FilterBaureihe.Text);
                 this._ACSC_txt_FilterBaureihe = this.txt_FilterBaureihe.AutoCompleteCustomSource;
                 foreach (string str4 in this._ACSC_txt_FilterBaureihe)
                 {
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBaureihe", str4, (int) 0);
                 }
-                this._ACSC_txt_FilterGeaendert.Add(this.txt_FilterGeaendert.Text);
+                this.txt_FilterGeaendert.AutoCompleteCustomSource.Add(this.txt_FilterGeaendert.Text);
                 this._ACSC_txt_FilterGeaendert = this.txt_FilterGeaendert.AutoCompleteCustomSource;
                 foreach (string str5 in this._ACSC_txt_FilterGeaendert)
                 {
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterGeaendert", str5, (int) 0);
                 }
-                this._ACSC_txt_FilterLagerort.Add(this.txt_FilterLagerort.Text);
+                this.txt_FilterLagerort.AutoCompleteCustomSource.Add(this.txt_FilterLagerort.Text);
                 this._ACSC_txt_FilterLagerort = this.txt_FilterLagerort.AutoCompleteCustomSource;
                 foreach (string str6 in this._ACSC_txt_FilterLagerort)
                 {
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterLagerort", str6, (int) 0);
                 }
-                this._ACSC_txt_FilterNotiz.Add(this.txt_FilterNotiz.Text);
+                this.txt_FilterNotiz.AutoCompleteCustomSource.Add(this.txt_FilterNotiz.Text);
                 this._ACSC_txt_FilterNotiz = this.txt_FilterNotiz.AutoCompleteCustomSource;
                 foreach (string str7 in this._ACSC_txt_FilterNotiz)
                 {
@@ -293,33 +298,33 @@ namespace OutilsDeMesure
                     string str = "1=1";
                     if (this.txt_FilterBezeichnung.Text != string.Empty)
                     {
-                        str = str + "AND Bezeichnung LIKE '" + this.txt_FilterBezeichnung.Text + "%'";
+                        str = str + "AND Bezeichnung LIKE '" + this.txt_FilterBezeichnung.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterBezeichnung.Text != string.Empty)
                     {
-                        str = str + "AND Bezeichnung LIKE '" + this.txt_FilterBezeichnung.Text + "%'";
+                        str = str + "AND Bezeichnung LIKE '" + this.txt_FilterBezeichnung.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterWrkzgnr.Text != string.Empty)
                     {
-                        str = str + "AND Werkzeugnummer LIKE '" + this.txt_FilterWrkzgnr.Text + "%'";
+                        str = str + "AND Werkzeugnummer LIKE '" + this.txt_FilterWrkzgnr.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterBaureihe.Text != string.Empty)
                     {
-                        str = str + "AND Baureihe LIKE '" + this.txt_FilterBaureihe.Text + "%'";
+                        str = str + "AND Baureihe LIKE '" + this.txt_FilterBaureihe.Text.Replace("'", "''") + "%'";
                     }
                     // The "Geändert" box filters the Preis column, because Col_Geaendert is bound
                     // to the Preis data property.
                     if (this.txt_FilterGeaendert.Text != string.Empty)
                     {
-                        str = str + "AND Preis LIKE '" + this.txt_FilterGeaendert.Text + "%'";
+                        str = str + "AND Preis LIKE '" + this.txt_FilterGeaendert.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterLagerort.Text != string.Empty)
                     {
-                        str = str + "AND Lagerort LIKE '" + this.txt_FilterLagerort.Text + "%'";
+                        str = str + "AND Lagerort LIKE '" + this.txt_FilterLagerort.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterNotiz.Text != string.Empty)
                     {
-                        str = str + "AND Notiz LIKE '" + this.txt_FilterNotiz.Text + "%'";
+                        str = str + "AND Notiz LIKE '" + this.txt_FilterNotiz.Text.Replace("'", "''") + "%'";
                     }
                     // The filter stays on the binding source after the boxes are cleared below.
                     // Later views, printing and the shareware count all see the filtered rows.
@@ -415,7 +420,7 @@ namespace OutilsDeMesure
             this.gB_Three.Visible = true;
             this.gB_Three.Dock = DockStyle.Fill;
             this.tSB_Back.Enabled = true;
-            this.spezialwerkzeugeBindingSource.Filter = "Werkzeugnummer ='" + this.txt_Wrkzgnr.Text + "'";
+            this.spezialwerkzeugeBindingSource.Filter = "Werkzeugnummer ='" + this.txt_Wrkzgnr.Text.Replace("'", "''") + "'";
             this.txt_Wrkzgnr.Text = string.Empty;
             this.Toolbar_angleichen();
         }
@@ -712,8 +717,12 @@ namespace OutilsDeMesure
             try
             {
                 this.gB_First.Dock = DockStyle.Fill;
-                this._DGVAktualisieren();
+                // Filled here and not through _DGVAktualisieren, which catches every exception, so
+                // that an OleDbException reaches the handler below.
+                this.spezialwerkzeugeTableAdapter.Connection.ConnectionString = new Passing().DBPfadTools();
+                this.spezialwerkzeugeTableAdapter.Fill(this.rBToolstewardV2014DeuDataSet.Spezialwerkzeuge);
                 this.WerteSetzen();
+                this.Toolbar_angleichen();
                 this._AutoCompletePickUp();
             }
             catch (OleDbException exception)
@@ -1181,6 +1190,7 @@ namespace OutilsDeMesure
                 // and leaves that column unchanged.
                 if (key != null)
                 {
+                    key.Close();
                     int num4 = 0;
                     for (int i = 0; i < this.spezialwerkzeugeDataGridView.ColumnCount; i++)
                     {

@@ -184,5 +184,34 @@ namespace OutilsDeMesure.Tests
                 Assert.Equal("Deleted SW-1 SW-1 Abzieher 7 12 x", db.Sql(Log, "SELECT Aktion || ' ' || SNAktuell || ' ' || Werkzeugnummer || ' ' || Bezeichnung || ' ' || Bestand || ' ' || Geaendert || ' ' || SPB FROM Spezialwerkzeuge"));
             }
         }
+
+        static Button Knopf(Control c, string text) =>
+            c.Controls.Cast<Control>().Select(k => k is Button && k.Text == text ? (Button)k : Knopf(k, text)).FirstOrDefault(k => k != null);
+
+        [Fact]
+        public void Laden_DatenbankNichtGefunden_FragtNachIhrUndLaedtNeu()
+        {
+            using (var db = MitWerkzeug())
+            using (var main = new mdi_Main())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", db.Datei("weg.mdb"));
+                // the message box is confirmed, the file dialog (opened in the working folder) opens the database there
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().ToList())
+                        if (Knopf(f, "Open") != null) Knopf(f, "Open").PerformClick();
+                        else if (f.GetType().Name == "MessageBoxForm") f.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                var liste = new frm_Spezialtool(main);
+                liste._Schluessel("Tester", 3);
+                liste.Show();
+                timer.Stop();
+                Assert.Equal(db.Datei(Werkzeuge), Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", ""));
+                Assert.Equal(2, Feld<BindingSource>(liste, "spezialwerkzeugeBindingSource").Count);
+                liste.Close();
+            }
+        }
     }
 }
