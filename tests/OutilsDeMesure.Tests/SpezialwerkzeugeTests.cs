@@ -185,8 +185,8 @@ namespace OutilsDeMesure.Tests
             }
         }
 
-        static Button Knopf(Control c, string text) =>
-            c.Controls.Cast<Control>().Select(k => k is Button && k.Text == text ? (Button)k : Knopf(k, text)).FirstOrDefault(k => k != null);
+        static Control Suche(Control c, Func<Control, bool> passt) =>
+            c.Controls.Cast<Control>().Select(k => passt(k) ? k : Suche(k, passt)).FirstOrDefault(k => k != null);
 
         [Fact]
         public void Laden_DatenbankNichtGefunden_FragtNachIhrUndLaedtNeu()
@@ -196,12 +196,19 @@ namespace OutilsDeMesure.Tests
             using (var timer = new Timer { Interval = 200 })
             {
                 Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", db.Datei("weg.mdb"));
-                // the message box is confirmed, the file dialog (opened in the working folder) opens the database there
+                // the message box is confirmed, the file dialog opens the database by its full path
                 timer.Tick += (s, e) =>
                 {
                     foreach (var f in Application.OpenForms.Cast<Form>().ToList())
-                        if (Knopf(f, "Open") != null) Knopf(f, "Open").PerformClick();
+                    {
+                        var oeffnen = Suche(f, k => k is Button && k.Text == "Open");
+                        if (oeffnen != null)
+                        {
+                            Suche(f, k => k is ComboBox && k.Text == Werkzeuge).Text = db.Datei(Werkzeuge);
+                            ((Button)oeffnen).PerformClick();
+                        }
                         else if (f.GetType().Name == "MessageBoxForm") f.DialogResult = DialogResult.OK;
+                    }
                 };
                 timer.Start();
                 var liste = new frm_Spezialtool(main);
