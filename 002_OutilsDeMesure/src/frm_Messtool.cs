@@ -699,7 +699,11 @@ namespace OutilsDeMesure
                 // from the worker thread.
                 if (this.bgW_TableToExcel.IsBusy != true)
                 {
-                    _DGVAktualisieren();
+                    // Filled here and not through _DGVAktualisieren, which catches every exception,
+                    // so that an OleDbException reaches the handler below.
+                    meßwerkzeugeTableAdapter.Connection.ConnectionString = new Passing().DBPfadTools();
+                    this.meßwerkzeugeTableAdapter.Fill(this.rBToolstewardV2014DeuDataSet.Meßwerkzeuge);
+                    Toolbar_angleichen();
                     WerteSaetzen();
                     // The counter column is only needed for the export and stays hidden otherwise.
                     meßwerkzeugeDataGridView.Columns["Zaehler"].Visible = false;

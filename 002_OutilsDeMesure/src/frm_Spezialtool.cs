@@ -661,8 +661,10 @@ namespace OutilsDeMesure
         {
             try
             {
-                if (Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\DataGridViewSpezial") != null)
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\DataGridViewSpezial");
+                if (key != null)
                 {
+                    key.Close();
                     this.zurücksetzenToolStripMenuItem.Enabled = true;
                 }
                 else
