@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Text.RegularExpressions;
 
 namespace OutilsDeMesure
@@ -6,7 +7,7 @@ namespace OutilsDeMesure
     class MailWeb
     {
         internal string _EMailAdresse = "mailer@mail.example";
-        internal string _Passwort = "<MAIL_PASSWORD>";
+        internal string _Passwort = ConfigurationManager.AppSettings["MailPasswort"];
         internal string _Provider = "smtp.1und1.de";
         
         /// <summary>
@@ -16,7 +17,7 @@ namespace OutilsDeMesure
         /// <returns></returns>
         internal bool eMailPruefen(string mail)
         {
-            if (!Regex.IsMatch(mail, @"^[\w\.\-]+@[a-zA-Z0-9\-]+(\.[a-zA-Z0-9\-]{1,})*(\.[a-zA-Z]{2,3}){1,2}$"))
+            if (!Regex.IsMatch(mail, @"^[\w\.\-]+@[a-zA-Z0-9\-]+(\.[a-zA-Z0-9\-]{1,})*(\.[a-zA-Z]{2,}){1,2}$"))
             {
                 return false;
             }

@@ -37,6 +37,7 @@ namespace OutilsDeMesure {
                     // ShowDialog blocks, so this prompt closes only after the system console is
                     // dismissed.
                     WinCon.ShowDialog();
+                    WinCon.Dispose();
                     this.Close();
                     break;
                 case "win0611":

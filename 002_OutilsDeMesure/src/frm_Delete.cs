@@ -11,7 +11,8 @@ namespace OutilsDeMesure
 
         /// <summary>
         /// Paths are relative to HKEY_CURRENT_USER; each field's suggestions live in a subkey named
-        /// after its text box, which the delete methods remove as a whole tree.
+        /// after its text box, which the delete methods remove as a whole tree; a subkey that was
+        /// never written is passed over, so the other checked entries are still removed.
         /// </summary>
         private const string _RegVersandanweisung = @"ValdeTix\OutilsDeMesure\Window_VA";
         private const string _RegPfadPrueflinge = @"ValdeTix\OutilsDeMesure\Window_Mess";
@@ -119,48 +120,48 @@ namespace OutilsDeMesure
                             // so one tick wipes the suggestions of two inputs. The text compared
                             // here must match the designer item "Va-Nr" exactly; the other tab
                             // spells it "VA-Nr".
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_VANummer");
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterVA");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_VANummer", false);
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterVA", false);
                         }
                         else if (item.ToString() == "Auftrag")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterAuftrag");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterAuftrag", false);
                         }
                         else if (item.ToString() == "Angelegt von")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterAngelegtVon");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterAngelegtVon", false);
                         }
                         else if (item.ToString() == "Angelegt am")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterAngelegtAm");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterAngelegtAm", false);
                         }
                         else if (item.ToString() == "Wrkzgnr")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterWrkzgnr");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterWrkzgnr", false);
                         }
                         else if (item.ToString() == "Bezeichnung")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterBezeichnung");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterBezeichnung", false);
                         }
                         else if (item.ToString() == "Nachname")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterNachname");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterNachname", false);
                         }
                         else if (item.ToString() == "Lagerort")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterLagerort");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterLagerort", false);
                         }
                         else if (item.ToString() == "Ort")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterOrt");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterOrt", false);
                         }
                         else if (item.ToString() == "Baustelle")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterBaustelle");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterBaustelle", false);
                         }
                         else if (item.ToString() == "Notiz")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterNotiz");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegVersandanweisung + "\\" + "txt_FilterNotiz", false);
                         }
                     }
                 }
@@ -197,36 +198,36 @@ namespace OutilsDeMesure
                         {
                             // "S/N" clears both the serial-number entry field and its filter
                             // field.
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_SN");
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterSN");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_SN", false);
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterSN", false);
                         }
                         else if (item.ToString() == "Bezeichnung")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterBezeichnung");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterBezeichnung", false);
                         }
                         else if (item.ToString() == "Lehre")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterLehre");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterLehre", false);
                         }
                         else if (item.ToString() == "Status")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterStatus");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterStatus", false);
                         }
                         else if (item.ToString() == "Fällig am")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterFaelligAm");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterFaelligAm", false);
                         }
                         else if (item.ToString() == "Lagerort")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterLagerort");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterLagerort", false);
                         }
                         else if (item.ToString() == "Verliehen an")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterVerliehenAn");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterVerliehenAn", false);
                         }
                         else if (item.ToString() == "Notiz")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterNotiz");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadPrueflinge + "\\" + "MT_txt_FilterNotiz", false);
                         }
                     }
                 }
@@ -263,35 +264,35 @@ namespace OutilsDeMesure
                         {
                             // On this tab only the filter field is cleared; the item text is
                             // "VA-Nr" with capital A.
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterVA");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterVA", false);
                         }
                         else if (item.ToString() == "Nachname")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterNachname");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterNachname", false);
                         }
                         else if (item.ToString() == "Wrkzgnr")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterWrkzgnr");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterWrkzgnr", false);
                         }
                         else if (item.ToString() == "Bezeichnung")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterBezeichnung");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterBezeichnung", false);
                         }
                         else if (item.ToString() == "Baustelle")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterBaustelle");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterBaustelle", false);
                         }
                         else if (item.ToString() == "Lagerort")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterLagerort");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterLagerort", false);
                         }
                         else if (item.ToString() == "Datum / Uhrzeit")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterDatum");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterDatum", false);
                         }
                         else if (item.ToString() == "Notiz")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterNotiz");
+                            Registry.CurrentUser.DeleteSubKeyTree(_RegPfadBaustellenversorgung + "\\" + "txt_FilterNotiz", false);
                         }
                     }
                 }
@@ -328,28 +329,28 @@ namespace OutilsDeMesure
                         {
                             // "Wrkzgnr" clears both the entry field and its filter field on this
                             // tab.
-                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_Wrkzgnr");
-                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterWrkzgnr");
+                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_Wrkzgnr", false);
+                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterWrkzgnr", false);
                         }
                         else if (item.ToString() == "Bezeichnung")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterBezeichnung");
+                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterBezeichnung", false);
                         }
                         else if (item.ToString() == "Baureihe")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterBaureihe");
+                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterBaureihe", false);
                         }
                         else if (item.ToString() == "Geändert")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterGeaendert");
+                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterGeaendert", false);
                         }
                         else if (item.ToString() == "Lagerort")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterLagerort");
+                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterLagerort", false);
                         }
                         else if (item.ToString() == "Notiz")
                         {
-                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterNotiz");
+                            Registry.CurrentUser.DeleteSubKeyTree(_Reg_Spezialwerkzeuge + "\\" + "ST_txt_FilterNotiz", false);
                         }
                     }
                 }
@@ -421,7 +422,7 @@ namespace OutilsDeMesure
 
         private void frm_Delete_Load(object sender, System.EventArgs e)
         {
-            // rk is only tested for existence and is never closed; its presence decides whether
+            // rk is only tested for existence and closed again; its presence decides whether
             // the saved position is used at all.
             RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\Delete\Window");
             // 150 and 0 are the fallbacks when a value is missing while the key exists, e.g. if
@@ -432,6 +433,7 @@ namespace OutilsDeMesure
 
             if ((rk != null))
             {
+                rk.Close();
                 // Convert.ToInt16 throws for values outside -32768 to 32767, so a corrupted stored
                 // coordinate fails the load handler.
                 this.Top = Convert.ToInt16(WindowTop);

@@ -121,6 +121,7 @@ namespace OutilsDeMesure
                 new_Druck._Filename = "LogIn";
                 new_Druck.gsLehrerName = this._Benutzer;
                 new_Druck.ShowDialog();
+                new_Druck.Dispose();
             }
             catch (Exception exception1)
             {
@@ -580,7 +581,7 @@ namespace OutilsDeMesure
             {
                 this.Cursor = Cursors.WaitCursor;
                 int count = this.logFileBindingSource.Count;
-                if ((MessageBox.Show("Möchten Sie wirklich die ganze Tabelle löschen?", "Tabelle löschen?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes) && (count != 1))
+                if ((MessageBox.Show("Möchten Sie wirklich die ganze Tabelle löschen?", "Tabelle löschen?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes) && (count != 0))
                 {
                     for (int i = 0; i < count; i++)
                     {

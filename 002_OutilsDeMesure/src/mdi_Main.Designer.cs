@@ -410,7 +410,7 @@ namespace OutilsDeMesure
       this.TSMI_Benutzer.Enabled = false;
       this.TSMI_Benutzer.Image = ((System.Drawing.Image)(resources.GetObject("TSMI_Benutzer.Image")));
       this.TSMI_Benutzer.Name = "TSMI_Benutzer";
-      this.TSMI_Benutzer.ShortcutKeys = System.Windows.Forms.Keys.F3;
+      this.TSMI_Benutzer.ShortcutKeys = System.Windows.Forms.Keys.F7;
       this.TSMI_Benutzer.Size = new System.Drawing.Size(139, 22);
       this.TSMI_Benutzer.Text = "&Benutzer";
       this.TSMI_Benutzer.Click += new System.EventHandler(this.lehrerToolStripMenuItem_Click);
@@ -528,7 +528,7 @@ namespace OutilsDeMesure
       this.TSMI_Ansicht.Name = "TSMI_Ansicht";
       this.TSMI_Ansicht.Size = new System.Drawing.Size(59, 20);
       this.TSMI_Ansicht.Text = "&Ansicht";
-      this.TSMI_Ansicht.Click += new System.EventHandler(this.toolStripMenuAnsicht_DropDownOpening);
+      this.TSMI_Ansicht.DropDownOpening += new System.EventHandler(this.toolStripMenuAnsicht_DropDownOpening);
       // 
       // TSMI_Module
       // 

@@ -235,9 +235,9 @@ namespace OutilsDeMesure
     {
       try
       {
-        Microsoft.Win32.RegistryKey _rk = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "DockPanel");
-        Microsoft.Win32.RegistryKey _rkActive = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "ActiveRegister");
-        Microsoft.Win32.RegistryKey _rkInActive = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "InActiveRegister");
+        using Microsoft.Win32.RegistryKey _rk = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "DockPanel");
+        using Microsoft.Win32.RegistryKey _rkActive = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "ActiveRegister");
+        using Microsoft.Win32.RegistryKey _rkInActive = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "InActiveRegister");
 
         if (_rk == null || _rkActive == null || _rkInActive == null)
         {
@@ -315,8 +315,8 @@ namespace OutilsDeMesure
         short _Schluessel = 0;
         DataView view = null;
 
-        OleDbConnection _myConnection = new OleDbConnection(_passing.DBPfadMandant());
-        OleDbDataAdapter _da = new OleDbDataAdapter();
+        using OleDbConnection _myConnection = new OleDbConnection(_passing.DBPfadMandant());
+        using OleDbDataAdapter _da = new OleDbDataAdapter();
         _da.SelectCommand = new OleDbCommand("SELECT Benutzer, Schluessel FROM Users", _myConnection);
 
         DataTable _Users = new DataTable("Users");
@@ -399,9 +399,9 @@ namespace OutilsDeMesure
       try
       {
 
-        OleDbConnection _myConnection = new OleDbConnection(_passing.DBPfadMandant());
+        using OleDbConnection _myConnection = new OleDbConnection(_passing.DBPfadMandant());
         _myConnection.Open();
-        OleDbDataAdapter _da = new OleDbDataAdapter();
+        using OleDbDataAdapter _da = new OleDbDataAdapter();
         _da.SelectCommand = new OleDbCommand("INSERT INTO LogFile(Nutzer, Aktion, Datum, Zeit) VALUES(?, 'In', ?, ?)", _myConnection);
         _da.SelectCommand.Parameters.AddWithValue("@Nutzer", _Benutzer ?? string.Empty);
         _da.SelectCommand.Parameters.AddWithValue("@Datum", DateTime.Now.ToShortDateString());
@@ -498,6 +498,8 @@ namespace OutilsDeMesure
         UseWaitCursor = true;
 
         AutoStart();
+        // AutoStart's Application.Exit closes and disposes this window: no login row then
+        if (IsDisposed) return;
         CSharp_Datei_schreiben();
         int _Showgh = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "mdi_Window", "Splitt", 150));
 
@@ -555,9 +557,10 @@ namespace OutilsDeMesure
         int adp, record = 0;
         string _holder = string.Empty;
 
-        if (Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "ModulWindow") != null)
+        using Microsoft.Win32.RegistryKey _rkModul = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "ModulWindow");
+        if (_rkModul != null)
         {
-          adp = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "ModulWindow").ValueCount;
+          adp = _rkModul.ValueCount;
           // The values are numbered from 0, so the last index is ValueCount - 1. For example, 3
           // saved windows give a maximum of 2, and the loop sets the bar to 0, 1, 2.
           progressBarLoad.Maximum = (adp - 1);
@@ -724,6 +727,8 @@ namespace OutilsDeMesure
         this.UseWaitCursor = true;
         _Grunddaten_holen();
         _LoadDataBase(sender, e);
+        // A missing database ends the program there (Application.Exit disposes this window)
+        if (IsDisposed) return;
         _LoadKey(sender, e);
         _CopyHLP(sender, e);
 
@@ -779,9 +784,9 @@ namespace OutilsDeMesure
     {
       try
       {
-        OleDbConnection _myConnection = new OleDbConnection(_passing.DBPfadMandant());
+        using OleDbConnection _myConnection = new OleDbConnection(_passing.DBPfadMandant());
 
-        OleDbDataAdapter _da = new OleDbDataAdapter();
+        using OleDbDataAdapter _da = new OleDbDataAdapter();
         _da.SelectCommand = new OleDbCommand("INSERT INTO LogFile(Nutzer, Aktion, Datum, Zeit) VALUES(?, 'Out', ?, ?)", _myConnection);
         _da.SelectCommand.Parameters.AddWithValue("@Nutzer", _Benutzer ?? string.Empty);
         _da.SelectCommand.Parameters.AddWithValue("@Datum", DateTime.Now.ToShortDateString());
@@ -795,8 +800,10 @@ namespace OutilsDeMesure
         // The whole ModulWindow key is deleted before it is rewritten. Without this, a session
         // that ended with fewer windows would leave higher-numbered entries from an earlier
         // session, and CallWindow would reopen those too.
-        if (Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "ModulWindow") != null)
+        Microsoft.Win32.RegistryKey _rkModul = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "ModulWindow");
+        if (_rkModul != null)
         {
+          _rkModul.Close();
           Microsoft.Win32.Registry.CurrentUser.DeleteSubKey(@"ValdeTix\OutilsDeMesure\" + "ModulWindow");
         }
 
@@ -1215,6 +1222,7 @@ namespace OutilsDeMesure
       frm_About a = new frm_About();
       a._Schluessel(_Benutzer, _Key);
       a.ShowDialog();
+      a.Dispose();
 
       Cursor = Cursors.Default;
     }
@@ -1233,6 +1241,7 @@ namespace OutilsDeMesure
 
       frm_DRTool drt = new frm_DRTool();
       drt.ShowDialog();
+      drt.Dispose();
       Cursor = Cursors.Default;
     }
 
@@ -1241,19 +1250,20 @@ namespace OutilsDeMesure
       Cursor = Cursors.WaitCursor;
       frm_DRUser drt = new frm_DRUser();
       drt.ShowDialog();
+      drt.Dispose();
       Cursor = Cursors.Default;
     }
 
     /// <summary>
     /// This runs each time the menu opens, so keys below 3 lose these items again even if something
-    /// else enabled them.
+    /// else enabled them; key 2 keeps the tool restore that _LoadKey grants it.
     /// </summary>
     private void TSMI_Datenbanken_DropDownOpened(object sender, EventArgs e)
     {
       if (_Key < 3)
       {
         TSMI_SicherungUser.Enabled = false;
-        TSMI_RueckSicherungTools.Enabled = false;
+        TSMI_RueckSicherungTools.Enabled = _Key == 2;
         TSMI_RueckSicherungUser.Enabled = false;
       }
     }
@@ -1263,6 +1273,7 @@ namespace OutilsDeMesure
       Cursor = Cursors.WaitCursor;
       frm_DatabaseConnection drt = new frm_DatabaseConnection();
       drt.ShowDialog();
+      drt.Dispose();
 
       Cursor = Cursors.Default;
     }
@@ -1426,6 +1437,7 @@ namespace OutilsDeMesure
       frm_Console _frmCons = new frm_Console(this);
       _frmCons._Schluessel(_Benutzer);
       _frmCons.ShowDialog();
+      _frmCons.Dispose();
 
       Cursor = Cursors.Default;
     }
@@ -1436,6 +1448,7 @@ namespace OutilsDeMesure
 
       frm_NewsFlow _News = new frm_NewsFlow();
       _News.ShowDialog();
+      _News.Dispose();
 
       Cursor = Cursors.Default;
     }
@@ -1445,6 +1458,7 @@ namespace OutilsDeMesure
       Cursor = Cursors.WaitCursor;
       frm_Delete _frmDel = new frm_Delete();
       _frmDel.ShowDialog();
+      _frmDel.Dispose();
       Cursor = Cursors.Default;
     }
   }

@@ -142,6 +142,26 @@ namespace OutilsDeMesure.Tests
         }
 
         [Fact]
+        public void Feedback_AdresseMitLangerEndung_IstGueltig()
+        {
+            Assert.True(new MailWeb().eMailPruefen("hans.muster@firma.info"));
+        }
+
+        [Fact]
+        public void Datenbanken_Schluessel2_BehaeltDieRuecksicherungDerWerkzeuge()
+        {
+            using (var db = new Datenbanken())
+            {
+                db.Benutzer(2);
+                var main = db.Starten();
+                Klick(main, "TSMI_Datenbanken_DropDownOpened");
+                Assert.True(Feld<ToolStripMenuItem>(main, "TSMI_RueckSicherungTools").Enabled);
+                Assert.False(Feld<ToolStripMenuItem>(main, "TSMI_RueckSicherungUser").Enabled);
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void Datenbanken_ZeigenDateiUndZustand()
         {
             using (var db = new Datenbanken())

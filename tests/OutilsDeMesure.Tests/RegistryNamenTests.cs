@@ -54,6 +54,22 @@ namespace OutilsDeMesure.Tests
         }
 
         [Fact]
+        public void Textvervollstaendigung_EinNieAngelegterEintragHaeltDieUebrigenNichtAuf()
+        {
+            const string pfad = @"ValdeTix\OutilsDeMesure\Window_Mess\";
+            Registry.CurrentUser.DeleteSubKeyTree(pfad + "MT_txt_FilterBezeichnung", false);
+            Registry.SetValue(@"HKEY_CURRENT_USER\" + pfad + "MT_txt_FilterNotiz", "Kalibriert", 0);
+            var loeschen = new frm_Delete();
+            loeschen.Show();
+            var eintraege = Ui.Feld<CheckedListBox>(loeschen, "cLB_Prueflinge");
+            eintraege.SetItemChecked(eintraege.Items.IndexOf("Bezeichnung"), true);
+            eintraege.SetItemChecked(eintraege.Items.IndexOf("Notiz"), true);
+            Ui.MitAntwort(DialogResult.Yes, () => Ui.Rufe(loeschen, "_Delete_Prueflinge"));
+            Assert.Null(Registry.CurrentUser.OpenSubKey(pfad + "MT_txt_FilterNotiz"));
+            loeschen.Close();
+        }
+
+        [Fact]
         public void SpaltenbreiteDerEntnahme_WirdWiederhergestellt()
         {
             using (new Datenbanken())
