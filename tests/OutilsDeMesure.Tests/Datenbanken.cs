@@ -27,6 +27,9 @@ namespace OutilsDeMesure.Tests
             using (var p = Process.Start(new ProcessStartInfo("bash", "\"" + skript + "\" \"" + Ordner + "\"") { UseShellExecute = false }))
                 p.WaitForExit();
             Environment.CurrentDirectory = Ordner;
+            // the window list an earlier test's main window saved would be restored by the next start
+            foreach (var schluessel in new[] { "ModulWindow", "SetModulWindow" })
+                Registry.CurrentUser.DeleteSubKeyTree(@"ValdeTix\OutilsDeMesure\" + schluessel, false);
         }
 
         public static string Wurzel

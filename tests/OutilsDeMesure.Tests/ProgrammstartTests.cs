@@ -32,8 +32,6 @@ namespace OutilsDeMesure.Tests
             using (var db = new Datenbanken())
             {
                 db.Benutzer(2);
-                // windows saved by an earlier test's main window would be restored too
-                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"ValdeTix\OutilsDeMesure\ModulWindow", false);
                 var main = db.Starten();
                 Assert.Equal("2", Text(main, "tSSKey"));
                 main.ToolWindow();
