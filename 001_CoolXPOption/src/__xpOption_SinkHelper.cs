@@ -78,19 +78,19 @@ namespace CoolXPOption
         /// Arguments are passed by ref straight through, so any value the handler writes back is
         /// what the control sees after the event returns.
         /// </summary>
-        public void MouseUp(ref short a, ref short b, ref float c, ref float d)
+        public void MouseUp(ref short Button, ref short Shift, ref float X, ref float Y)
         {
-            m_MouseUpDelegate?.Invoke( ref a, ref b, ref c, ref d);
+            m_MouseUpDelegate?.Invoke(ref Button, ref Shift, ref X, ref Y);
         }
 
-        public void MouseMove(ref short a, ref short b, ref float c, ref float d)
+        public void MouseMove(ref short Button, ref short Shift, ref float X, ref float Y)
         {
-            m_MouseMoveDelegate?.Invoke( ref a, ref b, ref c, ref d);
+            m_MouseMoveDelegate?.Invoke(ref Button, ref Shift, ref X, ref Y);
         }
 
-        public void MouseDown(ref short a, ref short b, ref float c, ref float d)
+        public void MouseDown(ref short Button, ref short Shift, ref float X, ref float Y)
         {
-            m_MouseDownDelegate?.Invoke( ref a, ref b, ref c, ref d);
+            m_MouseDownDelegate?.Invoke(ref Button, ref Shift, ref X, ref Y);
         }
 
         public void ValueChanged()
@@ -98,68 +98,68 @@ namespace CoolXPOption
             m_ValueChangedDelegate?.Invoke( );
         }
 
-        public void KeyDown(ref short a, ref short b)
+        public void KeyDown(ref short KeyCode, ref short Shift)
         {
-            m_KeyDownDelegate?.Invoke( ref a, ref b);
+            m_KeyDownDelegate?.Invoke(ref KeyCode, ref Shift);
         }
 
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
-            m_KeyPressDelegate?.Invoke(ref a);
+            m_KeyPressDelegate?.Invoke(ref KeyAscii);
         }
 
-        public void KeyUp(ref short a, ref short b)
+        public void KeyUp(ref short KeyCode, ref short Shift)
         {
-            m_KeyUpDelegate?.Invoke( ref a, ref b);
+            m_KeyUpDelegate?.Invoke(ref KeyCode, ref Shift);
         }
 
-        public void OLECompleteDrag(ref int a)
+        public void OLECompleteDrag(ref int Effect)
         {
-            m_OLECompleteDragDelegate?.Invoke(ref a);
+            m_OLECompleteDragDelegate?.Invoke(ref Effect);
         }
 
         public void OLEDragDrop(
-            ref VBRUN.DataObject a,
-            ref int b,
-            ref short c,
-            ref short d,
-            ref float e,
-            ref float f)
+            ref VBRUN.DataObject Data,
+            ref int Effect,
+            ref short Button,
+            ref short Shift,
+            ref float X,
+            ref float Y)
         {
             // The data object goes through by ref, so a handler may replace it as well as read it.
-            m_OLEDragDropDelegate?.Invoke( ref a, ref b, ref c, ref d, ref e, ref f);
+            m_OLEDragDropDelegate?.Invoke(ref Data, ref Effect, ref Button, ref Shift, ref X, ref Y);
         }
 
         public void OLEDragOver(
-            ref VBRUN.DataObject a,
-            ref int b,
-            ref short c,
-            ref short d,
-            ref float e,
-            ref float f,
-            ref short g)
+            ref VBRUN.DataObject Data,
+            ref int Effect,
+            ref short Button,
+            ref short Shift,
+            ref float X,
+            ref float Y,
+            ref short State)
         {
             // The last argument is forwarded by ref like the others, so a handler can change it
             // before control returns.
-            m_OLEDragOverDelegate?.Invoke( ref a, ref b, ref c, ref d, ref e, ref f, ref g);
+            m_OLEDragOverDelegate?.Invoke(ref Data, ref Effect, ref Button, ref Shift, ref X, ref Y, ref State);
         }
 
         /// <summary>
         /// The handler's writes to both arguments travel back to the control.
         /// </summary>
-        public void OLEGiveFeedback(ref int a, ref bool b)
+        public void OLEGiveFeedback(ref int Effect, ref bool DefaultCursors)
         {
-            m_OLEGiveFeedbackDelegate?.Invoke( ref a, ref b);
+            m_OLEGiveFeedbackDelegate?.Invoke(ref Effect, ref DefaultCursors);
         }
 
-        public void OLESetData(ref VBRUN.DataObject a, ref short b)
+        public void OLESetData(ref VBRUN.DataObject Data, ref short DataFormat)
         {
-            m_OLESetDataDelegate?.Invoke( ref a, ref b);
+            m_OLESetDataDelegate?.Invoke(ref Data, ref DataFormat);
         }
 
-        public void OLEStartDrag(ref VBRUN.DataObject a, ref int b)
+        public void OLEStartDrag(ref VBRUN.DataObject Data, ref int AllowedEffects)
         {
-            m_OLEStartDragDelegate?.Invoke( ref a, ref b);
+            m_OLEStartDragDelegate?.Invoke(ref Data, ref AllowedEffects);
         }
     }
 }
