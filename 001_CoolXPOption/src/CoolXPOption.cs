@@ -168,7 +168,7 @@ namespace CoolXPOption
     /// the cast goes through QueryInterface.
     /// </summary>
     [Guid("1FD36949-B05E-4C9D-A641-B2665BBAFDA0")]
-    [ComImport, TypeLibType((short) 0x10)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface xpOption___v0
     {
         #region Members (34)

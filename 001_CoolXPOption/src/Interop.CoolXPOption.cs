@@ -7,12 +7,12 @@ namespace CoolXPOption
 
     /// <summary>
     /// COM view of the option button control. The GUID must equal the interface ID in the control's
-    /// type library. TypeLibType 0x10 marks the interface hidden. With no InterfaceType attribute
+    /// type library. TypeLibTypeFlags.FHidden marks the interface hidden. With no InterfaceType attribute
     /// it is treated as dual, so calls go through vtable slots taken from declaration order.
     /// Reordering, adding or removing members here shifts every later slot and calls the wrong
     /// native method.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10), Guid("8EFB807F-829B-4ED3-A5DD-5A7F34E8122F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("8EFB807F-829B-4ED3-A5DD-5A7F34E8122F")]
     public interface xpOption___v2
     {
         /// <summary>

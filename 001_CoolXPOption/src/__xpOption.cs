@@ -84,7 +84,7 @@ namespace CoolXPOption
     /// the control object, when the first handler of an event is attached to xpOptionClass.
     /// </summary>
     [ComEventInterface(typeof(__xpOption), typeof(__xpOption_EventProvider))]
-    [ComVisible(false), TypeLibType((short) 0x10)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __xpOption_Event
     {
         event __xpOption_ClickEventHandler Click;
