@@ -14,9 +14,9 @@ namespace CoolXPOption.Beispiel
         private static void Main()
         {
             xpOptionErsatz steuerelement = new xpOptionErsatz();
-            ComEventInterfaceAttribute a = (ComEventInterfaceAttribute) typeof(__xpOption_Event)
+            ComEventInterfaceAttribute attribut = (ComEventInterfaceAttribute) typeof(__xpOption_Event)
                 .GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
-            __xpOption_Event ereignisse = (__xpOption_Event) Activator.CreateInstance(a.EventProvider,
+            __xpOption_Event ereignisse = (__xpOption_Event) Activator.CreateInstance(attribut.EventProvider,
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { steuerelement }, null);
 
             ereignisse.ValueChanged += () => Console.WriteLine("ValueChanged: Value = " + steuerelement.Value);

@@ -18,7 +18,7 @@ namespace CoolXPOption
         /// <summary>
         /// Number of handlers attached over all events; the sink is advised while it is above zero.
         /// </summary>
-        private int m_Handler;
+        private int m_AnzahlHandler;
 
         public __xpOption_EventProvider(object startingEventSource)
         {
@@ -38,10 +38,10 @@ namespace CoolXPOption
                 if (neu == feld)
                     return;
                 feld = neu;
-                m_Handler += hinzu ? 1 : -1;
-                if (hinzu && m_Handler == 1)
+                m_AnzahlHandler += hinzu ? 1 : -1;
+                if (hinzu && m_AnzahlHandler == 1)
                     m_ConnectionPoint.Advise(m_SinkHelper, out m_SinkHelper.m_dwCookie);
-                else if (m_Handler == 0)
+                else if (m_AnzahlHandler == 0)
                 {
                     m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
                     m_SinkHelper.m_dwCookie = 0;
