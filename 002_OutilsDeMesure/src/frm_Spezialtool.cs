@@ -56,7 +56,7 @@ namespace OutilsDeMesure
                 // Fixed slot order: 0 Bezeichnung, 1 Werkzeugnummer, 2 Baureihe, 3 Bestand, 4
                 // Lagerort, 5 Geaendert, 6 Notiz, 7 SBB. A database null arrives as DBNull, whose
                 // ToString gives an empty string, so empty fields are logged as "".
-                string[] textArray1 = new string[] { 
+                string[] werte = new string[] { 
                     this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Bezeichnung"].Value.ToString(), this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Werkzeugnummer"].Value.ToString(), this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Baureihe"].Value.ToString(), this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Bestand"].Value.ToString(), this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Lagerort"].Value.ToString(), this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Geaendert"].Value.ToString(), this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Notiz"].Value.ToString(), this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_SBB"].Value.ToString()
                  };
                 // OleDb binds "?" placeholders by position, not by name, so the order of the
@@ -65,15 +65,15 @@ namespace OutilsDeMesure
                 // "Wer" packs the user and a local timestamp into one text field, for example
                 // "Meier / 03.02.2015-14:05:09". Date and time formats follow the current culture.
                 command.Parameters.AddWithValue("Wer", this._Benutzer + " / " + DateTime.Now.ToShortDateString() + "-" + DateTime.Now.ToLongTimeString());
-                command.Parameters.AddWithValue("SNAktuell", textArray1[1]);
-                command.Parameters.AddWithValue("Werkzeugnummer", textArray1[1]);
-                command.Parameters.AddWithValue("Bezeichnung", textArray1[0]);
-                command.Parameters.AddWithValue("Baureihe", textArray1[2]);
-                command.Parameters.AddWithValue("Bestand", textArray1[3]);
-                command.Parameters.AddWithValue("Lagerort", textArray1[4]);
-                command.Parameters.AddWithValue("Geaendert", textArray1[5]);
-                command.Parameters.AddWithValue("Notiz", textArray1[6]);
-                command.Parameters.AddWithValue("SPB", textArray1[7]);
+                command.Parameters.AddWithValue("SNAktuell", werte[1]);
+                command.Parameters.AddWithValue("Werkzeugnummer", werte[1]);
+                command.Parameters.AddWithValue("Bezeichnung", werte[0]);
+                command.Parameters.AddWithValue("Baureihe", werte[2]);
+                command.Parameters.AddWithValue("Bestand", werte[3]);
+                command.Parameters.AddWithValue("Lagerort", werte[4]);
+                command.Parameters.AddWithValue("Geaendert", werte[5]);
+                command.Parameters.AddWithValue("Notiz", werte[6]);
+                command.Parameters.AddWithValue("SPB", werte[7]);
                 // The INSERT runs through the adapter's SelectCommand. Fill executes it and
                 // returns no rows, so the table stays empty and is only a vehicle.
                 adapter.SelectCommand = command;
@@ -106,45 +106,45 @@ namespace OutilsDeMesure
                 // before any history was loaded; from here on the field refers to that list, which
                 // is the one written back.
                 this._ACSC_txt_Wrkzgnr = this.txt_Wrkzgnr.AutoCompleteCustomSource;
-                foreach (string str in this._ACSC_txt_Wrkzgnr)
+                foreach (string eintrag in this._ACSC_txt_Wrkzgnr)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_Wrkzgnr", str, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_Wrkzgnr", eintrag, (int) 0);
                 }
                 this.txt_FilterBezeichnung.AutoCompleteCustomSource.Add(this.txt_FilterBezeichnung.Text);
                 this._ACSC_txt_FilterBezeichnung = this.txt_FilterBezeichnung.AutoCompleteCustomSource;
-                foreach (string str2 in this._ACSC_txt_FilterBezeichnung)
+                foreach (string eintrag in this._ACSC_txt_FilterBezeichnung)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBezeichnung", str2, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBezeichnung", eintrag, (int) 0);
                 }
                 this.txt_FilterWrkzgnr.AutoCompleteCustomSource.Add(this.txt_FilterWrkzgnr.Text);
                 this._ACSC_txt_FilterWrkzgnr = this.txt_FilterWrkzgnr.AutoCompleteCustomSource;
-                foreach (string str3 in this._ACSC_txt_FilterWrkzgnr)
+                foreach (string eintrag in this._ACSC_txt_FilterWrkzgnr)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterWrkzgnr", str3, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterWrkzgnr", eintrag, (int) 0);
                 }
                 this.txt_FilterBaureihe.AutoCompleteCustomSource.Add(this.txt_FilterBaureihe.Text);
                 this._ACSC_txt_FilterBaureihe = this.txt_FilterBaureihe.AutoCompleteCustomSource;
-                foreach (string str4 in this._ACSC_txt_FilterBaureihe)
+                foreach (string eintrag in this._ACSC_txt_FilterBaureihe)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBaureihe", str4, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBaureihe", eintrag, (int) 0);
                 }
                 this.txt_FilterGeaendert.AutoCompleteCustomSource.Add(this.txt_FilterGeaendert.Text);
                 this._ACSC_txt_FilterGeaendert = this.txt_FilterGeaendert.AutoCompleteCustomSource;
-                foreach (string str5 in this._ACSC_txt_FilterGeaendert)
+                foreach (string eintrag in this._ACSC_txt_FilterGeaendert)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterGeaendert", str5, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterGeaendert", eintrag, (int) 0);
                 }
                 this.txt_FilterLagerort.AutoCompleteCustomSource.Add(this.txt_FilterLagerort.Text);
                 this._ACSC_txt_FilterLagerort = this.txt_FilterLagerort.AutoCompleteCustomSource;
-                foreach (string str6 in this._ACSC_txt_FilterLagerort)
+                foreach (string eintrag in this._ACSC_txt_FilterLagerort)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterLagerort", str6, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterLagerort", eintrag, (int) 0);
                 }
                 this.txt_FilterNotiz.AutoCompleteCustomSource.Add(this.txt_FilterNotiz.Text);
                 this._ACSC_txt_FilterNotiz = this.txt_FilterNotiz.AutoCompleteCustomSource;
-                foreach (string str7 in this._ACSC_txt_FilterNotiz)
+                foreach (string eintrag in this._ACSC_txt_FilterNotiz)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterNotiz", str7, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterNotiz", eintrag, (int) 0);
                 }
             }
             catch (Exception exception)
@@ -166,62 +166,62 @@ namespace OutilsDeMesure
                 {
                     if (key != null)
                     {
-                        string[] valueNames = key.GetValueNames();
-                        this._ACSC_txt_Wrkzgnr.AddRange(valueNames);
+                        string[] eintraege = key.GetValueNames();
+                        this._ACSC_txt_Wrkzgnr.AddRange(eintraege);
                         this.txt_Wrkzgnr.AutoCompleteCustomSource = this._ACSC_txt_Wrkzgnr;
                     }
                 }
-                using (RegistryKey key2 = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBezeichnung"))
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBezeichnung"))
                 {
-                    if (key2 != null)
+                    if (key != null)
                     {
-                        string[] textArray2 = key2.GetValueNames();
-                        this._ACSC_txt_FilterBezeichnung.AddRange(textArray2);
+                        string[] eintraege = key.GetValueNames();
+                        this._ACSC_txt_FilterBezeichnung.AddRange(eintraege);
                         this.txt_FilterBezeichnung.AutoCompleteCustomSource = this._ACSC_txt_FilterBezeichnung;
                     }
                 }
-                using (RegistryKey key3 = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterWrkzgnr"))
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterWrkzgnr"))
                 {
-                    if (key3 != null)
+                    if (key != null)
                     {
-                        string[] textArray3 = key3.GetValueNames();
-                        this._ACSC_txt_FilterWrkzgnr.AddRange(textArray3);
+                        string[] eintraege = key.GetValueNames();
+                        this._ACSC_txt_FilterWrkzgnr.AddRange(eintraege);
                         this.txt_FilterWrkzgnr.AutoCompleteCustomSource = this._ACSC_txt_FilterWrkzgnr;
                     }
                 }
-                using (RegistryKey key4 = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBaureihe"))
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBaureihe"))
                 {
-                    if (key4 != null)
+                    if (key != null)
                     {
-                        string[] textArray4 = key4.GetValueNames();
-                        this._ACSC_txt_FilterBaureihe.AddRange(textArray4);
+                        string[] eintraege = key.GetValueNames();
+                        this._ACSC_txt_FilterBaureihe.AddRange(eintraege);
                         this.txt_FilterBaureihe.AutoCompleteCustomSource = this._ACSC_txt_FilterBaureihe;
                     }
                 }
-                using (RegistryKey key5 = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterGeaendert"))
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterGeaendert"))
                 {
-                    if (key5 != null)
+                    if (key != null)
                     {
-                        string[] textArray5 = key5.GetValueNames();
-                        this._ACSC_txt_FilterGeaendert.AddRange(textArray5);
+                        string[] eintraege = key.GetValueNames();
+                        this._ACSC_txt_FilterGeaendert.AddRange(eintraege);
                         this.txt_FilterGeaendert.AutoCompleteCustomSource = this._ACSC_txt_FilterGeaendert;
                     }
                 }
-                using (RegistryKey key6 = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterLagerort"))
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterLagerort"))
                 {
-                    if (key6 != null)
+                    if (key != null)
                     {
-                        string[] textArray6 = key6.GetValueNames();
-                        this._ACSC_txt_FilterLagerort.AddRange(textArray6);
+                        string[] eintraege = key.GetValueNames();
+                        this._ACSC_txt_FilterLagerort.AddRange(eintraege);
                         this.txt_FilterLagerort.AutoCompleteCustomSource = this._ACSC_txt_FilterLagerort;
                     }
                 }
-                using (RegistryKey key7 = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterNotiz"))
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterNotiz"))
                 {
-                    if (key7 != null)
+                    if (key != null)
                     {
-                        string[] textArray7 = key7.GetValueNames();
-                        this._ACSC_txt_FilterNotiz.AddRange(textArray7);
+                        string[] eintraege = key.GetValueNames();
+                        this._ACSC_txt_FilterNotiz.AddRange(eintraege);
                         this.txt_FilterNotiz.AutoCompleteCustomSource = this._ACSC_txt_FilterNotiz;
                     }
                 }
@@ -278,57 +278,57 @@ namespace OutilsDeMesure
         {
             try
             {
-                bool flag = false;
+                bool eingabeVorhanden = false;
                 foreach (Control control in this.gB_Two.Controls)
                 {
                     if ((control.GetType() == typeof(TextBox)) && (control.Text != string.Empty))
                     {
-                        flag = true;
+                        eingabeVorhanden = true;
                         break;
                     }
                 }
                 // Validate commits the value of the box being edited, so its text is final before
                 // it is read.
                 base.Validate();
-                if (flag)
+                if (eingabeVorhanden)
                 {
                     // "1=1" is an always-true start, so each entered field can be appended as
                     // another AND clause. Each clause is a prefix match: entering W2 in Baureihe
                     // yields "Baureihe LIKE 'W2%'".
-                    string str = "1=1";
+                    string filter = "1=1";
                     if (this.txt_FilterBezeichnung.Text != string.Empty)
                     {
-                        str = str + "AND Bezeichnung LIKE '" + this.txt_FilterBezeichnung.Text.Replace("'", "''") + "%'";
+                        filter = filter + "AND Bezeichnung LIKE '" + this.txt_FilterBezeichnung.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterBezeichnung.Text != string.Empty)
                     {
-                        str = str + "AND Bezeichnung LIKE '" + this.txt_FilterBezeichnung.Text.Replace("'", "''") + "%'";
+                        filter = filter + "AND Bezeichnung LIKE '" + this.txt_FilterBezeichnung.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterWrkzgnr.Text != string.Empty)
                     {
-                        str = str + "AND Werkzeugnummer LIKE '" + this.txt_FilterWrkzgnr.Text.Replace("'", "''") + "%'";
+                        filter = filter + "AND Werkzeugnummer LIKE '" + this.txt_FilterWrkzgnr.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterBaureihe.Text != string.Empty)
                     {
-                        str = str + "AND Baureihe LIKE '" + this.txt_FilterBaureihe.Text.Replace("'", "''") + "%'";
+                        filter = filter + "AND Baureihe LIKE '" + this.txt_FilterBaureihe.Text.Replace("'", "''") + "%'";
                     }
                     // The "Geändert" box filters the Preis column, because Col_Geaendert is bound
                     // to the Preis data property.
                     if (this.txt_FilterGeaendert.Text != string.Empty)
                     {
-                        str = str + "AND Preis LIKE '" + this.txt_FilterGeaendert.Text.Replace("'", "''") + "%'";
+                        filter = filter + "AND Preis LIKE '" + this.txt_FilterGeaendert.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterLagerort.Text != string.Empty)
                     {
-                        str = str + "AND Lagerort LIKE '" + this.txt_FilterLagerort.Text.Replace("'", "''") + "%'";
+                        filter = filter + "AND Lagerort LIKE '" + this.txt_FilterLagerort.Text.Replace("'", "''") + "%'";
                     }
                     if (this.txt_FilterNotiz.Text != string.Empty)
                     {
-                        str = str + "AND Notiz LIKE '" + this.txt_FilterNotiz.Text.Replace("'", "''") + "%'";
+                        filter = filter + "AND Notiz LIKE '" + this.txt_FilterNotiz.Text.Replace("'", "''") + "%'";
                     }
                     // The filter stays on the binding source after the boxes are cleared below.
                     // Later views, printing and the shareware count all see the filtered rows.
-                    this.spezialwerkzeugeBindingSource.Filter = str;
+                    this.spezialwerkzeugeBindingSource.Filter = filter;
                     this.gB_First.Visible = false;
                     this.gB_Two.Visible = false;
                     this.gB_Three.Visible = true;
@@ -340,11 +340,11 @@ namespace OutilsDeMesure
                     // The boxes are emptied after each search so the next multi-field search
                     // starts blank. Their text has already been saved to the history by
                     // tSB_Search_Click.
-                    foreach (Control control2 in this.gB_Two.Controls)
+                    foreach (Control control in this.gB_Two.Controls)
                     {
-                        if (control2.GetType() == typeof(TextBox))
+                        if (control.GetType() == typeof(TextBox))
                         {
-                            control2.Text = "";
+                            control.Text = "";
                         }
                     }
                 }
@@ -450,7 +450,7 @@ namespace OutilsDeMesure
         {
             try
             {
-                bool flag = false;
+                bool fensterOffen = false;
                 this._thisFull = this._newPassing._IsFull();
                 if ((this.spezialwerkzeugeBindingSource.Count > 10) && (this._thisFull == 0))
                 {
@@ -466,17 +466,17 @@ namespace OutilsDeMesure
                         base.Cursor = Cursors.WaitCursor;
                         if (form.Name == "frm_NeuesSpezialtool")
                         {
-                            flag = true;
+                            fensterOffen = true;
                         }
                     }
-                    if (!flag)
+                    if (!fensterOffen)
                     {
                         // Cells[1] is Col_Werkzeugnummer, by the column order in the designer. The
                         // number is passed on to identify the record to edit.
-                        string str = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells[1].Value.ToString();
-                        frm_NeuesSpezialtool tool = new frm_NeuesSpezialtool(this);
-                        tool.Show(this);
-                        tool._AendernDatensatz(str);
+                        string werkzeugnummer = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells[1].Value.ToString();
+                        frm_NeuesSpezialtool fenster = new frm_NeuesSpezialtool(this);
+                        fenster.Show(this);
+                        fenster._AendernDatensatz(werkzeugnummer);
                     }
                     base.Cursor = Cursors.Default;
                 }
@@ -536,11 +536,11 @@ namespace OutilsDeMesure
         {
             try
             {
-                string str = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells[1].Value.ToString();
-                string str2 = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells[0].Value.ToString();
+                string werkzeugnummer = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells[1].Value.ToString();
+                string bezeichnung = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells[0].Value.ToString();
                 if (this._Key >= 2)
                 {
-                    if (MessageBox.Show("Möchten Sie das Werkzeug wirklich löschen?\n\nBezeichnung:\t" + str2 + "\nSeriennummer:\t" + str, "Werkzeug löschen?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                    if (MessageBox.Show("Möchten Sie das Werkzeug wirklich löschen?\n\nBezeichnung:\t" + bezeichnung + "\nSeriennummer:\t" + werkzeugnummer, "Werkzeug löschen?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         // Log first, then remove. The log reads the row values, which are gone
                         // after RemoveCurrent. Update then sends the pending delete to the
@@ -596,7 +596,7 @@ namespace OutilsDeMesure
         {
             try
             {
-                bool flag = false;
+                bool fensterOffen = false;
                 this._thisFull = this._newPassing._IsFull();
                 if ((this.spezialwerkzeugeBindingSource.Count > 10) && (this._thisFull == 0))
                 {
@@ -609,14 +609,14 @@ namespace OutilsDeMesure
                         base.Cursor = Cursors.WaitCursor;
                         if (form.Name == "frm_NeuesSpezialtool")
                         {
-                            flag = true;
+                            fensterOffen = true;
                         }
                     }
-                    if (!flag)
+                    if (!fensterOffen)
                     {
-                        frm_NeuesSpezialtool tool = new frm_NeuesSpezialtool(this);
-                        tool.Show(this);
-                        tool._NeuerDatensatz();
+                        frm_NeuesSpezialtool fenster = new frm_NeuesSpezialtool(this);
+                        fenster.Show(this);
+                        fenster._NeuerDatensatz();
                     }
                     base.Cursor = Cursors.Default;
                 }
@@ -737,9 +737,9 @@ namespace OutilsDeMesure
                 this.WerteSetzen();
                 this.Toolbar_angleichen();
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                MessageBox.Show(exception2.Message.ToString(), "Fehler frm_SpecTool 2.0", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(exception.Message.ToString(), "Fehler frm_SpecTool 2.0", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -751,13 +751,13 @@ namespace OutilsDeMesure
         {
             try
             {
-                ColorDialog dialog1 = new ColorDialog();
-                dialog1.AnyColor = true;
-                dialog1.Color = this.spezialwerkzeugeDataGridView.DefaultCellStyle.BackColor;
-                if (dialog1.ShowDialog() == DialogResult.OK)
+                ColorDialog farbDialog = new ColorDialog();
+                farbDialog.AnyColor = true;
+                farbDialog.Color = this.spezialwerkzeugeDataGridView.DefaultCellStyle.BackColor;
+                if (farbDialog.ShowDialog() == DialogResult.OK)
                 {
-                    this.spezialwerkzeugeDataGridView.DefaultCellStyle.BackColor = dialog1.Color;
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Color", "BackColor", dialog1.Color.ToArgb());
+                    this.spezialwerkzeugeDataGridView.DefaultCellStyle.BackColor = farbDialog.Color;
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Color", "BackColor", farbDialog.Color.ToArgb());
                 }
             }
             catch (Exception exception)
@@ -776,15 +776,15 @@ namespace OutilsDeMesure
             {
                 FontConverter converter = new FontConverter();
                 string str = string.Empty;
-                FontDialog dialog1 = new FontDialog();
-                dialog1.FontMustExist = true;
-                dialog1.MinSize = 8;
-                dialog1.MaxSize = 12;
-                dialog1.ShowEffects = false;
-                dialog1.Font = this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font;
-                if (dialog1.ShowDialog() == DialogResult.OK)
+                FontDialog schriftDialog = new FontDialog();
+                schriftDialog.FontMustExist = true;
+                schriftDialog.MinSize = 8;
+                schriftDialog.MaxSize = 12;
+                schriftDialog.ShowEffects = false;
+                schriftDialog.Font = this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font;
+                if (schriftDialog.ShowDialog() == DialogResult.OK)
                 {
-                    this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font = dialog1.Font;
+                    this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font = schriftDialog.Font;
                     str = converter.ConvertToString(this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font);
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Header", "Font", str);
                 }
@@ -804,21 +804,21 @@ namespace OutilsDeMesure
             try
             {
                 FontConverter converter = new FontConverter();
-                string str = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Header", "Font", ""));
-                string str2 = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Font", ""));
+                string kopfSchrift = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Header", "Font", ""));
+                string zeilenSchrift = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Font", ""));
                 // Row colour is the grid ForeColor saved by zeileToolStripMenuItem1_Click, not a
                 // background.
                 int argb = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Color", 0));
                 Color color = Color.FromArgb(argb);
-                if (str != string.Empty)
+                if (kopfSchrift != string.Empty)
                 {
-                    Font font = converter.ConvertFromString(str) as Font;
+                    Font font = converter.ConvertFromString(kopfSchrift) as Font;
                     this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font = font;
                 }
-                if (str2 != string.Empty)
+                if (zeilenSchrift != string.Empty)
                 {
-                    Font font2 = converter.ConvertFromString(str2) as Font;
-                    this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font = font2;
+                    Font font = converter.ConvertFromString(zeilenSchrift) as Font;
+                    this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font = font;
                 }
                 if (argb != 0)
                 {
@@ -839,9 +839,9 @@ namespace OutilsDeMesure
         {
             try
             {
-                string str = this.spezialwerkzeugeDataGridView.Columns[e.ColumnIndex].DataGridView.SortOrder.ToString();
+                string richtung = this.spezialwerkzeugeDataGridView.Columns[e.ColumnIndex].DataGridView.SortOrder.ToString();
                 Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Sort", "Spalte", e.ColumnIndex.ToString());
-                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Sort", "Richtung", str);
+                Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Sort", "Richtung", richtung);
             }
             catch (Exception exception)
             {
@@ -947,39 +947,39 @@ namespace OutilsDeMesure
         /// </summary>
         private void TSMI_Anzeigen_Click(object sender, EventArgs e)
         {
-            string text = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Werkzeugnummer"].Value.ToString();
-            string str2 = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Bezeichnung"].Value.ToString();
-            string str3 = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Lagerort"].Value.ToString();
-            string str4 = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Baureihe"].Value.ToString();
-            string str5 = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Bestand"].Value.ToString();
-            string str6 = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\PicForm", "State", "Normal"));
-            int num = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\PicForm", "Top", 0));
-            int num2 = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\PicForm", "Left", 0));
-            int num3 = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\\PicForm", "Height", 600));
-            int num4 = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\\PicForm", "Width", 800));
+            string werkzeugnummer = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Werkzeugnummer"].Value.ToString();
+            string bezeichnung = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Bezeichnung"].Value.ToString();
+            string lagerort = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Lagerort"].Value.ToString();
+            string baureihe = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Baureihe"].Value.ToString();
+            string bestand = this.spezialwerkzeugeDataGridView.Rows[this._SelectedRow].Cells["Col_Bestand"].Value.ToString();
+            string zustand = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\PicForm", "State", "Normal"));
+            int oben = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\PicForm", "Top", 0));
+            int links = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\PicForm", "Left", 0));
+            int hoehe = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\\PicForm", "Height", 600));
+            int breite = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\\PicForm", "Width", 800));
             frm_Bild bild = new frm_Bild();
             // An empty saved state opens centred at 800×680. "Normal" uses the saved bounds. Any
             // other value opens maximised.
-            if (str6 == string.Empty)
+            if (zustand == string.Empty)
             {
                 bild.WindowState = FormWindowState.Normal;
                 bild.StartPosition = FormStartPosition.CenterParent;
                 bild.Width = 800;
                 bild.Height = 680;
             }
-            else if (str6 == "Normal")
+            else if (zustand == "Normal")
             {
                 bild.WindowState = FormWindowState.Normal;
-                bild.Top = num;
-                bild.Left = num2;
-                bild.Width = num4;
-                bild.Height = num3;
+                bild.Top = oben;
+                bild.Left = links;
+                bild.Width = breite;
+                bild.Height = hoehe;
             }
             else
             {
                 bild.WindowState = FormWindowState.Maximized;
             }
-            bild.UebergabeWerkzeug(text, str2, str3, str4, str5);
+            bild.UebergabeWerkzeug(werkzeugnummer, bezeichnung, lagerort, baureihe, bestand);
             bild.ShowDialog();
         }
 
@@ -1099,13 +1099,13 @@ namespace OutilsDeMesure
         {
             try
             {
-                ColorDialog dialog1 = new ColorDialog();
-                dialog1.AnyColor = true;
-                dialog1.Color = this.spezialwerkzeugeDataGridView.AlternatingRowsDefaultCellStyle.BackColor;
-                if (dialog1.ShowDialog() == DialogResult.OK)
+                ColorDialog farbDialog = new ColorDialog();
+                farbDialog.AnyColor = true;
+                farbDialog.Color = this.spezialwerkzeugeDataGridView.AlternatingRowsDefaultCellStyle.BackColor;
+                if (farbDialog.ShowDialog() == DialogResult.OK)
                 {
-                    this.spezialwerkzeugeDataGridView.AlternatingRowsDefaultCellStyle.BackColor = dialog1.Color;
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Color", "SecondRow", dialog1.Color.ToArgb());
+                    this.spezialwerkzeugeDataGridView.AlternatingRowsDefaultCellStyle.BackColor = farbDialog.Color;
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Color", "SecondRow", farbDialog.Color.ToArgb());
                 }
             }
             catch (Exception exception)
@@ -1120,20 +1120,20 @@ namespace OutilsDeMesure
             {
                 FontConverter converter = new FontConverter();
                 string str = string.Empty;
-                FontDialog dialog1 = new FontDialog();
-                dialog1.FontMustExist = true;
-                dialog1.MinSize = 8;
-                dialog1.MaxSize = 12;
-                dialog1.ShowColor = true;
-                dialog1.Font = this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font;
-                dialog1.Color = this.spezialwerkzeugeDataGridView.ForeColor;
-                if (dialog1.ShowDialog() == DialogResult.OK)
+                FontDialog schriftDialog = new FontDialog();
+                schriftDialog.FontMustExist = true;
+                schriftDialog.MinSize = 8;
+                schriftDialog.MaxSize = 12;
+                schriftDialog.ShowColor = true;
+                schriftDialog.Font = this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font;
+                schriftDialog.Color = this.spezialwerkzeugeDataGridView.ForeColor;
+                if (schriftDialog.ShowDialog() == DialogResult.OK)
                 {
-                    this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font = dialog1.Font;
-                    this.spezialwerkzeugeDataGridView.ForeColor = dialog1.Color;
+                    this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font = schriftDialog.Font;
+                    this.spezialwerkzeugeDataGridView.ForeColor = schriftDialog.Color;
                     str = converter.ConvertToString(this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font);
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Font", str);
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Color", dialog1.Color.ToArgb());
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Color", schriftDialog.Color.ToArgb());
                 }
             }
             catch (Exception exception)
@@ -1173,42 +1173,42 @@ namespace OutilsDeMesure
             try
             {
                 RegistryKey key = Registry.CurrentUser.OpenSubKey(@"RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Width");
-                string name = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Sort", "Spalte", ""));
-                string str2 = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Sort", "Richtung", ""));
+                string spalte = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Sort", "Spalte", ""));
+                string richtung = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Sort", "Richtung", ""));
                 int argb = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Color", "BackColor", 0));
                 Color color = Color.FromArgb(argb);
-                int num3 = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Color", "SecondRow", 0));
-                Color color2 = Color.FromArgb(num3);
+                int argbZweiteZeile = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Color", "SecondRow", 0));
+                Color farbeZweiteZeile = Color.FromArgb(argbZweiteZeile);
                 this.SchriftGrad();
                 if (argb != 0)
                 {
                     this.spezialwerkzeugeDataGridView.DefaultCellStyle.BackColor = color;
                 }
-                if (num3 != 0)
+                if (argbZweiteZeile != 0)
                 {
-                    this.spezialwerkzeugeDataGridView.AlternatingRowsDefaultCellStyle.BackColor = color2;
+                    this.spezialwerkzeugeDataGridView.AlternatingRowsDefaultCellStyle.BackColor = farbeZweiteZeile;
                 }
                 // Widths are read only when the Width key exists. A width of 0 means "not saved"
                 // and leaves that column unchanged.
                 if (key != null)
                 {
                     key.Close();
-                    int num4 = 0;
+                    int breite = 0;
                     for (int i = 0; i < this.spezialwerkzeugeDataGridView.ColumnCount; i++)
                     {
-                        num4 = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Width", i.ToString(), 0));
-                        if ((num4 != 0) || (num4 != 0))
+                        breite = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Width", i.ToString(), 0));
+                        if ((breite != 0) || (breite != 0))
                         {
-                            this.spezialwerkzeugeDataGridView.Columns[i].Width = num4;
+                            this.spezialwerkzeugeDataGridView.Columns[i].Width = breite;
                         }
                     }
                 }
                 // Sort is reapplied only when both the column and the direction are stored. Any
                 // direction other than "Ascending", including "None", sorts descending.
-                if ((name != string.Empty) && (str2 != string.Empty))
+                if ((spalte != string.Empty) && (richtung != string.Empty))
                 {
-                    int index = Convert.ToInt16(name);
-                    if (str2 == "Ascending")
+                    int index = Convert.ToInt16(spalte);
+                    if (richtung == "Ascending")
                     {
                         this.spezialwerkzeugeDataGridView.Sort(this.spezialwerkzeugeDataGridView.Columns[index], ListSortDirection.Ascending);
                     }
