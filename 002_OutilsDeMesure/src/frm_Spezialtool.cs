@@ -108,43 +108,43 @@ namespace OutilsDeMesure
                 this._ACSC_txt_Wrkzgnr = this.txt_Wrkzgnr.AutoCompleteCustomSource;
                 foreach (string eintrag in this._ACSC_txt_Wrkzgnr)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_Wrkzgnr", eintrag, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_Wrkzgnr", eintrag, 0);
                 }
                 this.txt_FilterBezeichnung.AutoCompleteCustomSource.Add(this.txt_FilterBezeichnung.Text);
                 this._ACSC_txt_FilterBezeichnung = this.txt_FilterBezeichnung.AutoCompleteCustomSource;
                 foreach (string eintrag in this._ACSC_txt_FilterBezeichnung)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBezeichnung", eintrag, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBezeichnung", eintrag, 0);
                 }
                 this.txt_FilterWrkzgnr.AutoCompleteCustomSource.Add(this.txt_FilterWrkzgnr.Text);
                 this._ACSC_txt_FilterWrkzgnr = this.txt_FilterWrkzgnr.AutoCompleteCustomSource;
                 foreach (string eintrag in this._ACSC_txt_FilterWrkzgnr)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterWrkzgnr", eintrag, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterWrkzgnr", eintrag, 0);
                 }
                 this.txt_FilterBaureihe.AutoCompleteCustomSource.Add(this.txt_FilterBaureihe.Text);
                 this._ACSC_txt_FilterBaureihe = this.txt_FilterBaureihe.AutoCompleteCustomSource;
                 foreach (string eintrag in this._ACSC_txt_FilterBaureihe)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBaureihe", eintrag, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterBaureihe", eintrag, 0);
                 }
                 this.txt_FilterGeaendert.AutoCompleteCustomSource.Add(this.txt_FilterGeaendert.Text);
                 this._ACSC_txt_FilterGeaendert = this.txt_FilterGeaendert.AutoCompleteCustomSource;
                 foreach (string eintrag in this._ACSC_txt_FilterGeaendert)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterGeaendert", eintrag, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterGeaendert", eintrag, 0);
                 }
                 this.txt_FilterLagerort.AutoCompleteCustomSource.Add(this.txt_FilterLagerort.Text);
                 this._ACSC_txt_FilterLagerort = this.txt_FilterLagerort.AutoCompleteCustomSource;
                 foreach (string eintrag in this._ACSC_txt_FilterLagerort)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterLagerort", eintrag, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterLagerort", eintrag, 0);
                 }
                 this.txt_FilterNotiz.AutoCompleteCustomSource.Add(this.txt_FilterNotiz.Text);
                 this._ACSC_txt_FilterNotiz = this.txt_FilterNotiz.AutoCompleteCustomSource;
                 foreach (string eintrag in this._ACSC_txt_FilterNotiz)
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterNotiz", eintrag, (int) 0);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\Window_SpecialTool\ST_txt_FilterNotiz", eintrag, 0);
                 }
             }
             catch (Exception exception)
