@@ -242,8 +242,7 @@ namespace OutilsDeMesure
         {
             try
             {
-                Passing passing = new Passing();
-                this.spezialwerkzeugeTableAdapter.Connection.ConnectionString = passing.DBPfadTools();
+                this.spezialwerkzeugeTableAdapter.Connection.ConnectionString = new Passing().DBPfadTools();
                 this.spezialwerkzeugeTableAdapter.Fill(this.rBToolstewardV2014DeuDataSet.Spezialwerkzeuge);
                 this.WerteSetzen();
                 this.Toolbar_angleichen();
@@ -731,8 +730,7 @@ namespace OutilsDeMesure
             {
                 MessageBox.Show(exception.Message + "\n\nBitte laden Sie die Datenbank im nächsten Dialogfenster erneut!", "Fehler frm_Messtool 2AA", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.MainWindow.DBLaden();
-                Passing passing = new Passing();
-                this.spezialwerkzeugeTableAdapter.Connection.ConnectionString = passing.DBPfadTools();
+                this.spezialwerkzeugeTableAdapter.Connection.ConnectionString = new Passing().DBPfadTools();
                 this.spezialwerkzeugeTableAdapter.Fill(this.rBToolstewardV2014DeuDataSet.Spezialwerkzeuge);
                 this.WerteSetzen();
                 this.Toolbar_angleichen();
@@ -775,7 +773,6 @@ namespace OutilsDeMesure
             try
             {
                 FontConverter converter = new FontConverter();
-                string str = string.Empty;
                 FontDialog schriftDialog = new FontDialog();
                 schriftDialog.FontMustExist = true;
                 schriftDialog.MinSize = 8;
@@ -785,8 +782,7 @@ namespace OutilsDeMesure
                 if (schriftDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font = schriftDialog.Font;
-                    str = converter.ConvertToString(this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font);
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Header", "Font", str);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Header", "Font", converter.ConvertToString(this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font));
                 }
             }
             catch (Exception exception)
@@ -812,13 +808,11 @@ namespace OutilsDeMesure
                 Color color = Color.FromArgb(argb);
                 if (kopfSchrift != string.Empty)
                 {
-                    Font font = converter.ConvertFromString(kopfSchrift) as Font;
-                    this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font = font;
+                    this.spezialwerkzeugeDataGridView.ColumnHeadersDefaultCellStyle.Font = converter.ConvertFromString(kopfSchrift) as Font;
                 }
                 if (zeilenSchrift != string.Empty)
                 {
-                    Font font = converter.ConvertFromString(zeilenSchrift) as Font;
-                    this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font = font;
+                    this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font = converter.ConvertFromString(zeilenSchrift) as Font;
                 }
                 if (argb != 0)
                 {
@@ -1119,7 +1113,6 @@ namespace OutilsDeMesure
             try
             {
                 FontConverter converter = new FontConverter();
-                string str = string.Empty;
                 FontDialog schriftDialog = new FontDialog();
                 schriftDialog.FontMustExist = true;
                 schriftDialog.MinSize = 8;
@@ -1131,8 +1124,7 @@ namespace OutilsDeMesure
                 {
                     this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font = schriftDialog.Font;
                     this.spezialwerkzeugeDataGridView.ForeColor = schriftDialog.Color;
-                    str = converter.ConvertToString(this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font);
-                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Font", str);
+                    Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Font", converter.ConvertToString(this.spezialwerkzeugeDataGridView.DefaultCellStyle.Font));
                     Registry.SetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Row", "Color", schriftDialog.Color.ToArgb());
                 }
             }
