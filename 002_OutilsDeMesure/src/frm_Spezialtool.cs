@@ -382,11 +382,11 @@ namespace OutilsDeMesure
         {
             try
             {
-                if (e.Shift && (e.KeyValue == 0x74))
+                if (e.Shift && (e.KeyCode == Keys.F5))
                 {
                     this.tSB_Search_Click(sender, e);
                 }
-                if (e.KeyValue == 13)
+                if (e.KeyCode == Keys.Return)
                 {
                     e.Handled = true;
                     ((Control) sender).Parent.SelectNextControl(base.ActiveControl, true, true, true, true);
@@ -1077,7 +1077,7 @@ namespace OutilsDeMesure
         {
             if (this.txt_Wrkzgnr.Text != string.Empty)
             {
-                if (e.Shift && (e.KeyValue == 0x74))
+                if (e.Shift && (e.KeyCode == Keys.F5))
                 {
                     this.tSB_Search_Click(sender, e);
                 }
