@@ -1081,7 +1081,7 @@ namespace OutilsDeMesure
                 {
                     this.tSB_Search_Click(sender, e);
                 }
-                if ((e.KeyCode == Keys.Return) || (e.KeyCode == Keys.Return))
+                if (e.KeyCode == Keys.Return)
                 {
                     e.Handled = true;
                     this.tSB_Search_Click(sender, e);
@@ -1189,7 +1189,7 @@ namespace OutilsDeMesure
                     for (int i = 0; i < this.spezialwerkzeugeDataGridView.ColumnCount; i++)
                     {
                         breite = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\OutilsDeMesure\DataGridViewSpezial\Width", i.ToString(), 0));
-                        if ((breite != 0) || (breite != 0))
+                        if (breite != 0)
                         {
                             this.spezialwerkzeugeDataGridView.Columns[i].Width = breite;
                         }
