@@ -16,8 +16,8 @@ namespace OutilsDeMesure
         {
             try
             {
-                string firstValue = string.Empty;
-                int secondIndex = 0;
+                string werkzeugnummer = string.Empty;
+                int folgeZeile = 0;
                 int anzahl = 0;
                 int restant = 0;
 
@@ -25,32 +25,32 @@ namespace OutilsDeMesure
                 {
                     // A null cell Value throws here, which the catch below turns into a message
                     // box.
-                    firstValue = _Excel.dGV_ExcelDatei.Rows[i].Cells["Werkzeugnummer"].Value.ToString();
-                    secondIndex = i + 1;
-                    for (; secondIndex < _Excel.dGV_ExcelDatei.RowCount; secondIndex++)
+                    werkzeugnummer = _Excel.dGV_ExcelDatei.Rows[i].Cells["Werkzeugnummer"].Value.ToString();
+                    folgeZeile = i + 1;
+                    for (; folgeZeile < _Excel.dGV_ExcelDatei.RowCount; folgeZeile++)
                     {
                         // Comparison is exact string equality, so differing case or surrounding
                         // spaces count as different tools. Only a bookable row i takes stock; a row
                         // that cannot be booked leaves it to the rows after it.
                         if (Convert.ToBoolean(_Excel.dGV_ExcelDatei.Rows[i].Cells["Buchbar"].Value)
-                            && firstValue == _Excel.dGV_ExcelDatei.Rows[secondIndex].Cells["Werkzeugnummer"].Value.ToString())
+                            && werkzeugnummer == _Excel.dGV_ExcelDatei.Rows[folgeZeile].Cells["Werkzeugnummer"].Value.ToString())
                         {
                             // Stock is read from row i, which an earlier pass may already have
                             // reduced; Convert.ToInt16 throws above 32767 or on non-numeric text.
                             Int16 bestand = Convert.ToInt16(_Excel.dGV_ExcelDatei.Rows[i].Cells["LgBestandNB"].Value);
-                            anzahl = Convert.ToInt16(_Excel.dGV_ExcelDatei.Rows[secondIndex].Cells["Menge"].Value);
+                            anzahl = Convert.ToInt16(_Excel.dGV_ExcelDatei.Rows[folgeZeile].Cells["Menge"].Value);
                             restant = bestand - anzahl;
                             // A request equal to the stock leaves zero and stays bookable; only a
                             // negative remainder marks the row.
                             if (restant >= 0)
                             {
-                                _Excel.dGV_ExcelDatei.Rows[secondIndex].Cells["LgBestandNB"].Value = restant.ToString();
+                                _Excel.dGV_ExcelDatei.Rows[folgeZeile].Cells["LgBestandNB"].Value = restant.ToString();
                             }
                             else
                             {
-                                _Excel.dGV_ExcelDatei.Rows[secondIndex].Cells["Bedarf_vorhanden"].Value = _No;
-                                _Excel.dGV_ExcelDatei.Rows[secondIndex].Cells["Bedarf_vorhanden"].ToolTipText = "Gewünschte Menge nicht vorhanden...";
-                                _Excel.dGV_ExcelDatei.Rows[secondIndex].Cells["Buchbar"].Value = false;
+                                _Excel.dGV_ExcelDatei.Rows[folgeZeile].Cells["Bedarf_vorhanden"].Value = _No;
+                                _Excel.dGV_ExcelDatei.Rows[folgeZeile].Cells["Bedarf_vorhanden"].ToolTipText = "Gewünschte Menge nicht vorhanden...";
+                                _Excel.dGV_ExcelDatei.Rows[folgeZeile].Cells["Buchbar"].Value = false;
                             }
                         }
                     }
