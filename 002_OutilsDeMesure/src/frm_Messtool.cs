@@ -126,14 +126,14 @@ namespace OutilsDeMesure
             try
             {
                 //Wenn alle txt_Felder leer sind, dann eine InfoBox ausgeben
-                bool _isEmpty = false;
+                bool _hatEintrag = false;
                 foreach (Control _Ctrl in gB_Two.Controls)
                 {
                     if (_Ctrl.GetType() == typeof(TextBox))
                     {
                         if (_Ctrl.Text != string.Empty)
                         {
-                            _isEmpty = true;
+                            _hatEintrag = true;
                             break;
                         }
                     }
@@ -141,7 +141,7 @@ namespace OutilsDeMesure
 
                 base.Validate();
 
-                if (_isEmpty)
+                if (_hatEintrag)
                 {
                     // "1=1" lets every condition be appended with AND. The filter is the AND of
                     // all non-empty fields, each a prefix match because of the trailing "%".
@@ -367,16 +367,16 @@ namespace OutilsDeMesure
                     // The sort column comes from the index saved on the header click. A value that
                     // does not fit Int16, or is out of the column range, throws and is reported by
                     // the catch.
-                    int _int = Convert.ToInt16(_SortCol);
+                    int _Spalte = Convert.ToInt16(_SortCol);
 
                     // Any direction other than "Ascending", including "None", sorts descending.
                     if (_SortRichtung == "Ascending")
                     {
-                        meßwerkzeugeDataGridView.Sort(meßwerkzeugeDataGridView.Columns[_int], System.ComponentModel.ListSortDirection.Ascending);
+                        meßwerkzeugeDataGridView.Sort(meßwerkzeugeDataGridView.Columns[_Spalte], System.ComponentModel.ListSortDirection.Ascending);
                     }
                     else
                     {
-                        meßwerkzeugeDataGridView.Sort(meßwerkzeugeDataGridView.Columns[_int], System.ComponentModel.ListSortDirection.Descending);
+                        meßwerkzeugeDataGridView.Sort(meßwerkzeugeDataGridView.Columns[_Spalte], System.ComponentModel.ListSortDirection.Descending);
                     }
                 }
             }
@@ -553,9 +553,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_SN.AddRange(_meth);
+                        this._ACSC_txt_SN.AddRange(_Eintraege);
                         this.txt_SN.AutoCompleteCustomSource = this._ACSC_txt_SN;
                     }
                 }
@@ -567,9 +567,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_FilterBezeichnung.AddRange(_meth);
+                        this._ACSC_txt_FilterBezeichnung.AddRange(_Eintraege);
                         this.txt_FilterBezeichnung.AutoCompleteCustomSource = this._ACSC_txt_FilterBezeichnung;
                     }
                 }
@@ -579,9 +579,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_FilterSN.AddRange(_meth);
+                        this._ACSC_txt_FilterSN.AddRange(_Eintraege);
                         this.txt_FilterSN.AutoCompleteCustomSource = this._ACSC_txt_FilterSN;
                     }
                 }
@@ -591,9 +591,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_FilterLehre.AddRange(_meth);
+                        this._ACSC_txt_FilterLehre.AddRange(_Eintraege);
                         this.txt_FilterLehre.AutoCompleteCustomSource = this._ACSC_txt_FilterLehre;
                     }
                 }
@@ -603,9 +603,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_FilterStatus.AddRange(_meth);
+                        this._ACSC_txt_FilterStatus.AddRange(_Eintraege);
                         this.txt_FilterStatus.AutoCompleteCustomSource = this._ACSC_txt_FilterStatus;
                     }
                 }
@@ -615,9 +615,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_FilterFaelligAm.AddRange(_meth);
+                        this._ACSC_txt_FilterFaelligAm.AddRange(_Eintraege);
                         this.txt_FilterFaelligAm.AutoCompleteCustomSource = this._ACSC_txt_FilterFaelligAm;
                     }
                 }
@@ -627,9 +627,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_FilterLagerort.AddRange(_meth);
+                        this._ACSC_txt_FilterLagerort.AddRange(_Eintraege);
                         this.txt_FilterLagerort.AutoCompleteCustomSource = this._ACSC_txt_FilterLagerort;
                     }
                 }
@@ -639,9 +639,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_FilterVerliehenAn.AddRange(_meth);
+                        this._ACSC_txt_FilterVerliehenAn.AddRange(_Eintraege);
                         this.txt_FilterVerliehenAn.AutoCompleteCustomSource = this._ACSC_txt_FilterVerliehenAn;
                     }
                 }
@@ -651,9 +651,9 @@ namespace OutilsDeMesure
                 {
                     if (_RKey != null)
                     {
-                        string[] _meth = _RKey.GetValueNames();
+                        string[] _Eintraege = _RKey.GetValueNames();
 
-                        this._ACSC_txt_FilterNotiz.AddRange(_meth);
+                        this._ACSC_txt_FilterNotiz.AddRange(_Eintraege);
                         this.txt_FilterNotiz.AutoCompleteCustomSource = this._ACSC_txt_FilterNotiz;
                     }
                 }
@@ -855,23 +855,23 @@ namespace OutilsDeMesure
                     if (meßwerkzeugeBindingSource.Position != -1)
                     {
 
-                    int _ColParam = meßwerkzeugeBindingSource.Position;
-                    frm_PruefmittelShow _newstatusMessmittel = new frm_PruefmittelShow();
+                    int _Position = meßwerkzeugeBindingSource.Position;
+                    frm_PruefmittelShow _newPruefmittelShow = new frm_PruefmittelShow();
 
                         // The first argument is the 1-based position in the current BindingSource
                         // view.
-                        _newstatusMessmittel.textToolsUebergeben((_ColParam + 1), 
-                                                                meßwerkzeugeDataGridView.Rows[_ColParam].Cells["Col_Bezeichnung"].Value.ToString(), 
-                                                                  meßwerkzeugeDataGridView.Rows[_ColParam].Cells["Col_Seriennummer"].Value.ToString(), 
-                                                                  meßwerkzeugeDataGridView.Rows[_ColParam].Cells["Col_Lehre"].Value.ToString(),
-                                                                  meßwerkzeugeDataGridView.Rows[_ColParam].Cells["Col_Status"].Value.ToString(),
-                                                                  meßwerkzeugeDataGridView.Rows[_ColParam].Cells["Col_Faellig"].Value.ToString(),
-                                                                  meßwerkzeugeDataGridView.Rows[_ColParam].Cells["Col_Lagerort"].Value.ToString(),
-                                                                  meßwerkzeugeDataGridView.Rows[_ColParam].Cells["Col_Verliehen"].Value.ToString(),
-                                                                  meßwerkzeugeDataGridView.Rows[_ColParam].Cells["Col_Notiz"].Value.ToString());
+                        _newPruefmittelShow.textToolsUebergeben((_Position + 1), 
+                                                                meßwerkzeugeDataGridView.Rows[_Position].Cells["Col_Bezeichnung"].Value.ToString(), 
+                                                                  meßwerkzeugeDataGridView.Rows[_Position].Cells["Col_Seriennummer"].Value.ToString(), 
+                                                                  meßwerkzeugeDataGridView.Rows[_Position].Cells["Col_Lehre"].Value.ToString(),
+                                                                  meßwerkzeugeDataGridView.Rows[_Position].Cells["Col_Status"].Value.ToString(),
+                                                                  meßwerkzeugeDataGridView.Rows[_Position].Cells["Col_Faellig"].Value.ToString(),
+                                                                  meßwerkzeugeDataGridView.Rows[_Position].Cells["Col_Lagerort"].Value.ToString(),
+                                                                  meßwerkzeugeDataGridView.Rows[_Position].Cells["Col_Verliehen"].Value.ToString(),
+                                                                  meßwerkzeugeDataGridView.Rows[_Position].Cells["Col_Notiz"].Value.ToString());
 
 
-                    _newstatusMessmittel.ShowDialog();
+                    _newPruefmittelShow.ShowDialog();
                     }
                 }
             }
@@ -1221,11 +1221,11 @@ namespace OutilsDeMesure
                 {
                     // Only one edit window may be open. Both the new and the change path look for
                     // a form named "frm_NeuesTool" among all open forms.
-                    foreach (Form _Raum in Application.OpenForms)
+                    foreach (Form _Fenster in Application.OpenForms)
                     {
                         this.Cursor = Cursors.WaitCursor;
 
-                        if (_Raum.Name == "frm_NeuesTool")
+                        if (_Fenster.Name == "frm_NeuesTool")
                         {
                             _isOpen = true;
                         }
@@ -1385,11 +1385,11 @@ namespace OutilsDeMesure
 
                 if (this._Key >= 2)
                 {
-                    foreach (Form _Raum in Application.OpenForms)
+                    foreach (Form _Fenster in Application.OpenForms)
                     {
                         this.Cursor = Cursors.WaitCursor;
 
-                        if (_Raum.Name == "frm_NeuesTool")
+                        if (_Fenster.Name == "frm_NeuesTool")
                         {
                             _isOpen = true; ;
                         }
@@ -1809,10 +1809,10 @@ namespace OutilsDeMesure
                 //neues dataadapter-objekt wird erstellen
                 System.Data.OleDb.OleDbDataAdapter dataadapter = new System.Data.OleDb.OleDbDataAdapter();
                 //neuen leeren Datensatz erstellen
-                System.Data.DataTable myDataSet = new System.Data.DataTable("Prueflinge");
+                System.Data.DataTable myDataTable = new System.Data.DataTable("Prueflinge");
 
                 //Daten auslesen
-                string[] _Meth = { meßwerkzeugeDataGridView.Rows[_SelectedRow].Cells["Col_Bezeichnung"].Value.ToString(),
+                string[] _Werte = { meßwerkzeugeDataGridView.Rows[_SelectedRow].Cells["Col_Bezeichnung"].Value.ToString(),
                                    meßwerkzeugeDataGridView.Rows[_SelectedRow].Cells["Col_Seriennummer"].Value.ToString(),
                                    meßwerkzeugeDataGridView.Rows[_SelectedRow].Cells["Col_Lehre"].Value.ToString(),
                                    meßwerkzeugeDataGridView.Rows[_SelectedRow].Cells["Col_Nennmass"].Value.ToString(),
@@ -1831,22 +1831,22 @@ namespace OutilsDeMesure
                 // the order of the ? marks, and the names are ignored.
                 dataadapter.SelectCommand.Parameters.AddWithValue("@Wer", _Benutzer + " / " + System.DateTime.Now.ToShortDateString() + "-" + System.DateTime.Now.ToLongTimeString());
                 // SNAktuell and Seriennummer both receive the serial number.
-                dataadapter.SelectCommand.Parameters.AddWithValue("@SNAktuell", _Meth[1]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@Bezeichnung", _Meth[0]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@Seriennummer", _Meth[1]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@Lehre", _Meth[2]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@Nennmass", _Meth[3]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@Status", _Meth[4]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@FaelligAm", _Meth[5]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@Lagerort", _Meth[6]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@VerliehenAn", _Meth[7]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@MitnahmeAm", _Meth[8]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@RueckgabeAm", _Meth[9]);
-                dataadapter.SelectCommand.Parameters.AddWithValue("@Notiz", _Meth[10]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@SNAktuell", _Werte[1]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@Bezeichnung", _Werte[0]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@Seriennummer", _Werte[1]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@Lehre", _Werte[2]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@Nennmass", _Werte[3]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@Status", _Werte[4]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@FaelligAm", _Werte[5]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@Lagerort", _Werte[6]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@VerliehenAn", _Werte[7]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@MitnahmeAm", _Werte[8]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@RueckgabeAm", _Werte[9]);
+                dataadapter.SelectCommand.Parameters.AddWithValue("@Notiz", _Werte[10]);
                 //Datenbankverbindung öffnen
                 myConnection.Open();
                 //ausgeführte Aktion in dataset schreiben
-                dataadapter.Fill(myDataSet);
+                dataadapter.Fill(myDataTable);
                 //Datenbankverbindung schließen
                 myConnection.Close();
             }
