@@ -47,20 +47,20 @@ namespace OutilsDeMesure
                 // Registry.GetValue returns null if the key does not exist yet, and
                 // Convert.ToInt32 turns that into 0. A first run therefore follows the same path
                 // as a stored 0.
-                int PosXL = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\Window_MehrfachFilter", "Left", 0));
-                int PosXT = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\Window_MehrfachFilter", "Top", 0));
+                int _Left = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\Window_MehrfachFilter", "Left", 0));
+                int _Top = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\Window_MehrfachFilter", "Top", 0));
 
                 // A coordinate of zero or less counts as "no saved position", so the window is
                 // centred on the screen. Both values must be positive to restore the saved
                 // position.
-                if (PosXL <= 0 || PosXT <= 0)
+                if (_Left <= 0 || _Top <= 0)
                 {
                     this.StartPosition = FormStartPosition.CenterScreen;
                 }
                 else
                 {
-                    this.Left = PosXL;
-                    this.Top = PosXT;
+                    this.Left = _Left;
+                    this.Top = _Top;
                 }
 
             }
@@ -103,11 +103,11 @@ namespace OutilsDeMesure
                 // F1 reaches this handler from any text box because KeyPreview is set on the form.
                 // The help file path comes from the settings, and the page name is fixed for this
                 // window.
-                RBSettings thisrow = new RBSettings();
+                RBSettings _newRBSettings = new RBSettings();
 
-                string thisfile = thisrow._HelpFile();
+                string _Helpfile = _newRBSettings._HelpFile();
 
-                Help.ShowHelp(this, thisfile, "29_Listefiltern.htm");
+                Help.ShowHelp(this, _Helpfile, "29_Listefiltern.htm");
             }//wenn Help
         }//KeyDown
 
@@ -221,13 +221,13 @@ namespace OutilsDeMesure
         {
             try
             {
-                string dummySource1     = string.Empty;
-                string dummySource2     = string.Empty;
-                string dummySource3     = string.Empty;
-                string dummySource4     = string.Empty;
-                string dummySource5     = string.Empty;
-                string dummySource6     = string.Empty;
-                string dummySource7     = string.Empty;
+                string _Bezeichnung = string.Empty;
+                string _SN = string.Empty;
+                string _Lehre = string.Empty;
+                string _Status = string.Empty;
+                string _Faellig = string.Empty;
+                string _Lagerort = string.Empty;
+                string _Verliehen = string.Empty;
 
 
                 // An empty field becomes the wildcard "*", so that column matches every value.
@@ -235,81 +235,81 @@ namespace OutilsDeMesure
                 // adds "*" or "%" themselves.
                 if (txt_Bezeichnung_Von.Text == string.Empty)
                 {
-                    dummySource1 = "*";
+                    _Bezeichnung = "*";
                 }
                 else
                 {
                     // Single quotes are doubled because each value ends up inside a quoted string
                     // literal in the filter expression. Without this, a name such as O'Neil would
                     // break the expression and the catch below would show the error.
-                    dummySource1 = txt_Bezeichnung_Von.Text.Replace("'", "''");
+                    _Bezeichnung = txt_Bezeichnung_Von.Text.Replace("'", "''");
                 }
 
                 if (txt_SN_Von.Text == string.Empty)
                 {
-                    dummySource2 = "*";
+                    _SN = "*";
                 }
                 else
                 {
-                    dummySource2 = txt_SN_Von.Text.Replace("'", "''");
+                    _SN = txt_SN_Von.Text.Replace("'", "''");
                 }
 
                 if (txt_Lehre_Von.Text == string.Empty)
                 {
-                    dummySource3 = "*";
+                    _Lehre = "*";
                 }
                 else
                 {
-                    dummySource3 = txt_Lehre_Von.Text.Replace("'", "''");
+                    _Lehre = txt_Lehre_Von.Text.Replace("'", "''");
                 }
 
                 if (txt_Status_Von.Text == string.Empty)
                 {
-                    dummySource4 = "*";
+                    _Status = "*";
                 }
                 else
                 {
-                    dummySource4 = txt_Status_Von.Text.Replace("'", "''");
+                    _Status = txt_Status_Von.Text.Replace("'", "''");
                 }
 
                 if (txt_Faellig_Von.Text == string.Empty)
                 {
-                    dummySource5 = "*";
+                    _Faellig = "*";
                 }
                 else
                 {
-                    dummySource5 = txt_Faellig_Von.Text.Replace("'", "''");
+                    _Faellig = txt_Faellig_Von.Text.Replace("'", "''");
                 }
 
                 if (txt_LG_Von.Text == string.Empty)
                 {
-                    dummySource6 = "*";
+                    _Lagerort = "*";
                 }
                 else
                 {
-                    dummySource6 = txt_LG_Von.Text.Replace("'", "''");
+                    _Lagerort = txt_LG_Von.Text.Replace("'", "''");
                 }
 
                 if (txt_Verliehen_Von.Text == string.Empty)
                 {
-                    dummySource7 = "*";
+                    _Verliehen = "*";
                 }
                 else
                 {
-                    dummySource7 = txt_Verliehen_Von.Text.Replace("'", "''");
+                    _Verliehen = txt_Verliehen_Von.Text.Replace("'", "''");
                 }
 
 
                 //Filtere die Liste
                 // ISNULL turns an empty column into '', so the wildcard "*" of an empty field
                 // also matches rows without a value there, e.g. tools not lent to anyone.
-                FilterWindow.meßwerkzeugeBindingSource.Filter =    "ISNULL(Bezeichnung,'') like '"        + dummySource1 + 
-                                                                    "' AND ISNULL(Werkzeugnummer,'') like '"    + dummySource2 +
-                                                                    "' AND ISNULL(Lehre,'') like '"      + dummySource3 + 
-                                                                    "' AND ISNULL(Status,'') like '"     + dummySource4 + 
-                                                                    "' AND ISNULL([Fällig am],'') like '"     + dummySource5 + 
-                                                                    "' AND ISNULL(Lagerort,'') like '"   + dummySource6 + 
-                                                                    "' AND ISNULL([Verliehen an],'') like '" + dummySource7 + 
+                FilterWindow.meßwerkzeugeBindingSource.Filter =    "ISNULL(Bezeichnung,'') like '"        + _Bezeichnung + 
+                                                                    "' AND ISNULL(Werkzeugnummer,'') like '"    + _SN +
+                                                                    "' AND ISNULL(Lehre,'') like '"      + _Lehre + 
+                                                                    "' AND ISNULL(Status,'') like '"     + _Status + 
+                                                                    "' AND ISNULL([Fällig am],'') like '"     + _Faellig + 
+                                                                    "' AND ISNULL(Lagerort,'') like '"   + _Lagerort + 
+                                                                    "' AND ISNULL([Verliehen an],'') like '" + _Verliehen + 
                                                                     "'";
 
 
