@@ -34,7 +34,7 @@ namespace OutilsDeMesure
         /// <summary>
         /// Printed in the report footer as "User:" by the Load handler.
         /// </summary>
-        private string _LehrerName = string.Empty;
+        private string _BenutzerName = string.Empty;
         /// <summary>
         /// Set by the caller before the form is shown. When it is not empty, the Load handler
         /// frames it in asterisk lines and highlights it.
@@ -68,8 +68,8 @@ namespace OutilsDeMesure
 
         public string gsLehrerName
         {
-            get { return _LehrerName; }
-            set { _LehrerName = value; }
+            get { return _BenutzerName; }
+            set { _BenutzerName = value; }
         }
 
         /// <summary>
@@ -451,8 +451,8 @@ namespace OutilsDeMesure
         /// </summary>
         private void frm_Druck_Load(object sender, System.EventArgs e)
         {
-            int textsize1 = 0;
-            int textsize2 = 0;
+            int _Start = 0;
+            int _Laenge = 0;
 
             try
             {
@@ -462,7 +462,7 @@ namespace OutilsDeMesure
 
                 if (_ZusatzText != string.Empty)
                 {
-                    textsize1 = richTextBoxPrintCtrl1.TextLength;
+                    _Start = richTextBoxPrintCtrl1.TextLength;
                     richTextBoxPrintCtrl1.Text += "\n\n***************************************************************************";
                     richTextBoxPrintCtrl1.Text += "\n" + _ZusatzText;
                     richTextBoxPrintCtrl1.Text += "\n***************************************************************************";
@@ -470,9 +470,9 @@ namespace OutilsDeMesure
                     // text, so an asterisk in a record does not start the highlight. The span runs
                     // from that index to the end of the text. For example, with '*' at 500 and a
                     // length of 700, 200 characters are formatted.
-                    textsize1 = richTextBoxPrintCtrl1.Find("*", textsize1, RichTextBoxFinds.None);
-                    textsize2 = richTextBoxPrintCtrl1.TextLength - textsize1;
-                    richTextBoxPrintCtrl1.Select(textsize1, textsize2);
+                    _Start = richTextBoxPrintCtrl1.Find("*", _Start, RichTextBoxFinds.None);
+                    _Laenge = richTextBoxPrintCtrl1.TextLength - _Start;
+                    richTextBoxPrintCtrl1.Select(_Start, _Laenge);
                     // The new font keeps the current family and changes only the size and style of
                     // the selection.
                     richTextBoxPrintCtrl1.SelectionFont = new System.Drawing.Font(richTextBoxPrintCtrl1.SelectionFont.FontFamily, 10, FontStyle.Bold);
@@ -510,8 +510,8 @@ namespace OutilsDeMesure
         /// </summary>
         private void frm_Druck_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            RBSettings dbset = new RBSettings();
-            string path_htmlhelp = dbset._HelpFile();
+            RBSettings _newRBSettings = new RBSettings();
+            string path_htmlhelp = _newRBSettings._HelpFile();
 
             if (e.KeyCode == Keys.F1)
             {
