@@ -33,8 +33,8 @@ namespace OutilsDeMesure
         {
             if (e.KeyCode == Keys.F1)
             {
-                RBSettings item = new RBSettings();
-                string helpFile = item._HelpFile();
+                RBSettings _newRBSettings = new RBSettings();
+                string helpFile = _newRBSettings._HelpFile();
                 Help.ShowHelp(this, helpFile, @"30_Prflingndern.htm");
             }
         }
@@ -75,11 +75,11 @@ namespace OutilsDeMesure
                 //titel
                 this.Text = Bezeichnung + " " + Seriennummer;
             }
-            catch (Exception result)
+            catch (Exception ex)
             {
                 // Any failure while filling in is reported in a message box and leaves the form
                 // partly filled.
-                MessageBox.Show(result.Message, "Fehler in der Anwendung.../frm_D.0B", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler in der Anwendung.../frm_D.0B", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
 
