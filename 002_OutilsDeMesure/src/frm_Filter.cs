@@ -195,8 +195,8 @@ namespace OutilsDeMesure
         {
             try
             {
-                // Character 13 is the Enter key. It moves focus to the next control like Tab does.
-                if (e.KeyChar == (char)13)
+                // The Enter key moves focus to the next control like Tab does.
+                if (e.KeyChar == (char)Keys.Enter)
                 {
                     // Marking the key as handled stops the text box from processing the Enter
                     // itself.

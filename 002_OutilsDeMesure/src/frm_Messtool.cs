@@ -418,8 +418,8 @@ namespace OutilsDeMesure
         {
             try
             {
-                // 116 is the key value of F5, so Shift+F5 runs the search from any filter field.
-                if (e.Shift && e.KeyValue == 116)
+                // Shift+F5 runs the search from any filter field.
+                if (e.Shift && e.KeyValue == (int)Keys.F5)
                 {
                     tSB_Search_Click(sender, e);
                 }
