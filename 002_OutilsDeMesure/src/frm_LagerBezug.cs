@@ -30,11 +30,11 @@ namespace OutilsDeMesure
 		{
 			if (e.KeyCode == Keys.F1)
 			{
-				RBSettings rBSetting = new RBSettings();
-				string str = rBSetting._HelpFile();
+				RBSettings _RBS = new RBSettings();
+				string _File = _RBS._HelpFile();
 				// F1 opens this help topic; KeyPreview is set in InitializeComponent so the form
 				// sees the key before any button does.
-				Help.ShowHelp(this, str, "48_Versandanweisunganlegen.htm");
+				Help.ShowHelp(this, _File, "48_Versandanweisunganlegen.htm");
 			}
 		}
 
