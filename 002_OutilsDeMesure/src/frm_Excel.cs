@@ -71,7 +71,7 @@ namespace OutilsDeMesure
                     {
                         // A width of 0 means the value is missing and the designer width is kept.
                         breite = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DataGridExcel\Width", spalte.ToString(), 0));
-                        if (breite != 0 || breite != 0)
+                        if (breite != 0)
                             dGV_ExcelDatei.Columns[spalte].Width = breite;
                     }
                     _windowWidth.Close();

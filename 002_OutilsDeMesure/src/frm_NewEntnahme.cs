@@ -137,7 +137,7 @@ namespace OutilsDeMesure
                         // A width of 0 or a missing value leaves the designer width.
                         _Width = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DataGridViewNewEnt\Width", i.ToString(), 0));
 
-                        if (_Width != 0 || _Width != 0)
+                        if (_Width != 0)
                         {
                             versandAnweisungDataGridView.Columns[i].Width = _Width;                           
                         }                       

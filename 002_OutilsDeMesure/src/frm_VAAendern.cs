@@ -153,7 +153,7 @@ namespace OutilsDeMesure
                         // missing value yields the default 0.
                         intW = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\OutilsDeMesure\\DataGridViewVAAe\\Width", i.ToString(), 0));
 
-                        if (intW != 0 || intW != 0)
+                        if (intW != 0)
                         {
                             versandanweisungDataGridView.Columns[i].Width = intW;
                         }
