@@ -753,7 +753,7 @@ namespace OutilsDeMesure
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "VA ändern";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_VAAendern_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frm_VAAendern_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_VAAendern_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.rBToolstewardV2014DeuDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.versandAnweisungBindingSource)).EndInit();

@@ -88,7 +88,7 @@ namespace OutilsDeMesure
                 string _FontHeader = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\OutilsDeMesure\\DataGridViewVAAe\\Header", "Font", ""));
                 string _FontRow = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\OutilsDeMesure\\DataGridViewVAAe\\Row", "Font", ""));
                 int _color = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\OutilsDeMesure\\\\DataGridViewVAAe\\Row", "Color", 0));
-                Color _font = Color.FromArgb(_color);
+                Color _Schriftfarbe = Color.FromArgb(_color);
 
                 // An empty string means nothing was saved, so the designer font is kept.
                 if (_FontHeader != string.Empty)
@@ -107,7 +107,7 @@ namespace OutilsDeMesure
                 // example, black is -16777216, so a saved black is still restored.
                 if (_color != 0)
                 {
-                    versandanweisungDataGridView.ForeColor = _font;
+                    versandanweisungDataGridView.ForeColor = _Schriftfarbe;
                 }
             }
             catch (Exception ex)
@@ -146,16 +146,16 @@ namespace OutilsDeMesure
                 // widths then stay.
                 if (_rKey != null)
                 {
-                    int intW = 0;
+                    int _Breite = 0;
                     for (int i = 0; i < versandanweisungDataGridView.ColumnCount; i++)
                     {
                         // The value name is the column position as text, for example "3". A
                         // missing value yields the default 0.
-                        intW = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\OutilsDeMesure\\DataGridViewVAAe\\Width", i.ToString(), 0));
+                        _Breite = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\OutilsDeMesure\\DataGridViewVAAe\\Width", i.ToString(), 0));
 
-                        if (intW != 0)
+                        if (_Breite != 0)
                         {
-                            versandanweisungDataGridView.Columns[i].Width = intW;
+                            versandanweisungDataGridView.Columns[i].Width = _Breite;
                         }
                     }
                 }
@@ -166,7 +166,7 @@ namespace OutilsDeMesure
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frm_VAAendern_Load(object sender, EventArgs e)
         {
             Passing _pass = new Passing();
 
