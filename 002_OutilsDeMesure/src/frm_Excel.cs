@@ -18,7 +18,7 @@ namespace OutilsDeMesure
         private frm_Werkzeugentnahme _frmWerkzeugEntnahme;
         Bitmap _No = Properties.Resources.data_delete;
         Bitmap _Yes = Properties.Resources.Yes_Ok;
-        DataRowView EValue;
+        DataRowView _Entnahme;
         #endregion
 
         #region Startroutine //////////////////////////////////////////////////
@@ -45,26 +45,26 @@ namespace OutilsDeMesure
         {
             try
             {
-                RegistryKey _windowWidth = Registry.CurrentUser.OpenSubKey("ValdeTix\\OutilsDeMesure\\DataGridExcel\\Width");
-                RegistryKey _windowHeight = Registry.CurrentUser.OpenSubKey("ValdeTix\\OutilsDeMesure\\DataGridExcel\\Window");
+                RegistryKey _Spaltenbreiten = Registry.CurrentUser.OpenSubKey("ValdeTix\\OutilsDeMesure\\DataGridExcel\\Width");
+                RegistryKey _Fenster = Registry.CurrentUser.OpenSubKey("ValdeTix\\OutilsDeMesure\\DataGridExcel\\Window");
                 // 150 is used when no saved value exists.
-                int Top = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DataGridExcel\Window", "Top", 150));
-                int Left = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DataGridExcel\Window", "Left", 150));
+                int _Top = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DataGridExcel\Window", "Top", 150));
+                int _Left = Convert.ToInt32(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\DataGridExcel\Window", "Left", 150));
 
                 // The saved position is used only if the Window key exists. Otherwise the dialog
                 // centers on its parent.
-                if (_windowHeight != null)
+                if (_Fenster != null)
                 {
-                    this.Top = Convert.ToInt16(Top);
-                    this.Left = Convert.ToInt16(Left);
-                    _windowHeight.Close();
+                    this.Top = Convert.ToInt16(_Top);
+                    this.Left = Convert.ToInt16(_Left);
+                    _Fenster.Close();
                 }
                 else
                 {
                     this.StartPosition = FormStartPosition.CenterParent;
                 }
 
-                if (_windowWidth != null)
+                if (_Spaltenbreiten != null)
                 {
                     int breite = 0;
                     for (int spalte = 0; spalte < dGV_ExcelDatei.ColumnCount; spalte++)
@@ -74,7 +74,7 @@ namespace OutilsDeMesure
                         if (breite != 0)
                             dGV_ExcelDatei.Columns[spalte].Width = breite;
                     }
-                    _windowWidth.Close();
+                    _Spaltenbreiten.Close();
                 }
             }
             catch (Exception ex)
@@ -311,11 +311,11 @@ namespace OutilsDeMesure
             try
             {
                 #region Variabeln
-                string _Found = string.Empty;
-                int rws;
-                int SW = 0;
-                int Best = 0;
-                int Diff = 0;
+                string _Werkzeugnummer = string.Empty;
+                int _Position;
+                int _Bestand = 0;
+                int _Menge = 0;
+                int _Rest = 0;
                 DataRowView row = null;
                 CS_Werkzeuge WZ = new CS_Werkzeuge();
                 #endregion
@@ -324,16 +324,16 @@ namespace OutilsDeMesure
                 //// Excel-Datei-Zeiengenweise vergleichen
                 for (int i = 0; i < dGV_ExcelDatei.RowCount; i++)
                 {
-                    _Found = dGV_ExcelDatei.Rows[i].Cells["Werkzeugnummer"].Value.ToString();
+                    _Werkzeugnummer = dGV_ExcelDatei.Rows[i].Cells["Werkzeugnummer"].Value.ToString();
                     // Find returns -1 when no stock row has this tool number. It runs before the
                     // empty check, so blank cells are looked up too.
-                    rws = spezialwerkzeugeBindingSource.Find("Werkzeugnummer", _Found);
+                    _Position = spezialwerkzeugeBindingSource.Find("Werkzeugnummer", _Werkzeugnummer);
 
                     //// prüfen ob die Zelle nicht leer ist
-                    if (_Found != string.Empty)
+                    if (_Werkzeugnummer != string.Empty)
                     {
                         //// prüfen ob das Spezialwerkzeug vorhanden ist
-                        if (rws == -1)
+                        if (_Position == -1)
                         {
                             dGV_ExcelDatei.Rows[i].Cells["Im_Lager"].Value = "?";
                             dGV_ExcelDatei.Rows[i].Cells["Im_Lager"].ToolTipText = "Werkzeug nicht vorhanden...";
@@ -347,11 +347,11 @@ namespace OutilsDeMesure
                         else
                         {
                             //// korrektes Spezialwerkzeug anzeigen
-                            spezialwerkzeugeBindingSource.Position = rws;
+                            spezialwerkzeugeBindingSource.Position = _Position;
                             row = (DataRowView)spezialwerkzeugeBindingSource.Current;
                             //// Aktueller Bestand am Lager - errechnet
-                            SW = Convert.ToInt16(row[3]);
-                            dGV_ExcelDatei.Rows[i].Cells["Im_Lager"].Value = SW.ToString();
+                            _Bestand = Convert.ToInt16(row[3]);
+                            dGV_ExcelDatei.Rows[i].Cells["Im_Lager"].Value = _Bestand.ToString();
                             dGV_ExcelDatei.Rows[i].Cells["Buchbar"].Value = true;
                             // Rows found in stock lock Erfassen. Its value then stays as loaded
                             // from the sheet.
@@ -361,17 +361,17 @@ namespace OutilsDeMesure
                             dGV_ExcelDatei.Rows[i].Cells["Lagerort"].Value = row[4].ToString();
                             dGV_ExcelDatei.Rows[i].Cells["Bezeichnung"].Value = row[0].ToString();
                             //// gewünschte Anzahl des S-Werkzeuges
-                            Best = Convert.ToInt16(dGV_ExcelDatei.Rows[i].Cells["Menge"].Value);
+                            _Menge = Convert.ToInt16(dGV_ExcelDatei.Rows[i].Cells["Menge"].Value);
                             //// prüfen ob W-Zeug vorhanden ist
-                            if (SW >= Best)
+                            if (_Bestand >= _Menge)
                             {
                                 dGV_ExcelDatei.Rows[i].Cells["Bedarf_vorhanden"].Value = _Yes;
                                 dGV_ExcelDatei.Rows[i].Cells["Buchbar"].Value = true;
                                 dGV_ExcelDatei.Rows[i].Cells["Erfassen"].ReadOnly = true;
                                 dGV_ExcelDatei.Rows[i].Cells["Lagerort"].Value = row[4].ToString();
                                 //// Differenz Lagerbestand - gewünschte Menge
-                                Diff = SW - Best;
-                                dGV_ExcelDatei.Rows[i].Cells["LgBestandNB"].Value = Diff.ToString();
+                                _Rest = _Bestand - _Menge;
+                                dGV_ExcelDatei.Rows[i].Cells["LgBestandNB"].Value = _Rest.ToString();
                             }
                             else
                             {
@@ -440,36 +440,36 @@ namespace OutilsDeMesure
                         // The new row is the last one; Mono leaves Current on the old row.
                         this.werkzeugentnahmeBindingSource.MoveLast();
 
-                        EValue = (DataRowView)werkzeugentnahmeBindingSource.Current;
-                        EValue[0] = tV_Stammdaten.Nodes["Kn_Mitarbeiter"].Nodes["UK_Name"].Text;
+                        _Entnahme = (DataRowView)werkzeugentnahmeBindingSource.Current;
+                        _Entnahme[0] = tV_Stammdaten.Nodes["Kn_Mitarbeiter"].Nodes["UK_Name"].Text;
                         // The site is the only optional header field. If cell B3 was empty, "keine
                         // Daten" is stored.
-                        EValue[1] = tV_Stammdaten.Nodes["Kn_Baustelle"].Nodes["UK_Baustelle"].Text;
+                        _Entnahme[1] = tV_Stammdaten.Nodes["Kn_Baustelle"].Nodes["UK_Baustelle"].Text;
                         // The dates are stored as the tree node text, so an unread date stores
                         // "keine Daten".
-                        EValue[2] = tV_Stammdaten.Nodes["Kn_Entnahme"].Nodes["UK_TagDerEntnahme"].Text;
-                        EValue[3] = dGV_ExcelDatei.Rows[i].Cells["Bezeichnung"].Value.ToString();
-                        EValue[4] = tV_Stammdaten.Nodes["Kn_Rueckgabe"].Nodes["UK_TagDerRueckgabe"].Text;
-                        EValue[5] = dGV_ExcelDatei.Rows[i].Cells["Werkzeugnummer"].Value.ToString();
-                        EValue[6] = "Mitnahme";
+                        _Entnahme[2] = tV_Stammdaten.Nodes["Kn_Entnahme"].Nodes["UK_TagDerEntnahme"].Text;
+                        _Entnahme[3] = dGV_ExcelDatei.Rows[i].Cells["Bezeichnung"].Value.ToString();
+                        _Entnahme[4] = tV_Stammdaten.Nodes["Kn_Rueckgabe"].Nodes["UK_TagDerRueckgabe"].Text;
+                        _Entnahme[5] = dGV_ExcelDatei.Rows[i].Cells["Werkzeugnummer"].Value.ToString();
+                        _Entnahme[6] = "Mitnahme";
                         //// Lagerort ist kein Pflichtfeld - ggf. ergänzen wenn nötig
                         if (Convert.ToString(dGV_ExcelDatei.Rows[i].Cells["Lagerort"].Value) == string.Empty)
                         {
                             // The location column gets a placeholder so it is never left empty.
-                            EValue[7] = "kein Lagerort";
+                            _Entnahme[7] = "kein Lagerort";
                         }
                         else
                         {
-                            EValue[7] = dGV_ExcelDatei.Rows[i].Cells["Lagerort"].Value.ToString();
+                            _Entnahme[7] = dGV_ExcelDatei.Rows[i].Cells["Lagerort"].Value.ToString();
                         }
-                        EValue[8] = dGV_ExcelDatei.Rows[i].Cells["Menge"].Value.ToString();
+                        _Entnahme[8] = dGV_ExcelDatei.Rows[i].Cells["Menge"].Value.ToString();
                         Random zuf = new Random();
                         // The key is the current time, then _Benutzer, then a random number.
                         // Random.Next excludes its upper bound, so the number is from 44 to 85631.
                         // For example, user "mk" at a time rendered "01.02.2020 08:15:00" gives
                         // "01.02.2020 08:15:0mk1234". The time text depends on the current
                         // culture.
-                        EValue[10] = DateTime.Now.ToString() + _Benutzer + zuf.Next(44, 85632).ToString();
+                        _Entnahme[10] = DateTime.Now.ToString() + _Benutzer + zuf.Next(44, 85632).ToString();
 
                         this.Validate();
                         this.werkzeugentnahmeBindingSource.EndEdit();
