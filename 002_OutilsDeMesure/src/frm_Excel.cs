@@ -190,26 +190,26 @@ namespace OutilsDeMesure
                 #endregion
                 #region Kopfnummern
 
-                Microsoft.Office.Interop.Excel.Range VNum1 = ws.Range["B" + 1.ToString(),
+                Microsoft.Office.Interop.Excel.Range rangeName = ws.Range["B" + 1.ToString(),
                         "B" + 1.ToString()];
-                Microsoft.Office.Interop.Excel.Range VNum2 = ws.Range["B" + 2.ToString(),
+                Microsoft.Office.Interop.Excel.Range rangeKontierung = ws.Range["B" + 2.ToString(),
                         "B" + 2.ToString()];
-                Microsoft.Office.Interop.Excel.Range VNum3 = ws.Range["B" + 3.ToString(),
+                Microsoft.Office.Interop.Excel.Range rangeBaustelle = ws.Range["B" + 3.ToString(),
                         "B" + 3.ToString()];
 
-                Microsoft.Office.Interop.Excel.Range DNum1 = ws.Range["D" + 1.ToString(),
+                Microsoft.Office.Interop.Excel.Range rangeAktuellesDatum = ws.Range["D" + 1.ToString(),
                         "D" + 1.ToString()];
-                Microsoft.Office.Interop.Excel.Range DNum2 = ws.Range["D" + 2.ToString(),
+                Microsoft.Office.Interop.Excel.Range rangeEntnahme = ws.Range["D" + 2.ToString(),
                         "D" + 2.ToString()];
-                Microsoft.Office.Interop.Excel.Range DNum3 = ws.Range["D" + 3.ToString(),
+                Microsoft.Office.Interop.Excel.Range rangeRueckgabe = ws.Range["D" + 3.ToString(),
                         "D" + 3.ToString()];
 
                 #endregion
 
                 #region UK_Name
-                if (VNum1.Value2 != null)
+                if (rangeName.Value2 != null)
                 {
-                    _MNName = VNum1.Value2.ToString();
+                    _MNName = rangeName.Value2.ToString();
                     tV_Stammdaten.Nodes["Kn_Mitarbeiter"].Nodes["UK_Name"].Text = _MNName;
                     tV_Stammdaten.Nodes["Kn_Mitarbeiter"].Nodes["UK_Name"].ImageIndex = 0;
                     tSSL_Buchung.Image = Properties.Resources.Okay;
@@ -231,12 +231,12 @@ namespace OutilsDeMesure
                 #endregion
 
                 #region UK_Kontierung
-                if (VNum2.Value2 != null)
+                if (rangeKontierung.Value2 != null)
                 {
-                    _MNKontierung = VNum2.Value2.ToString();
+                    _MNKontierung = rangeKontierung.Value2.ToString();
                     tV_Stammdaten.Nodes["Kn_Kontierung"].Nodes["UK_Kontierung"].Text = _MNKontierung;
                     tV_Stammdaten.Nodes["Kn_Kontierung"].Nodes["UK_Kontierung"].ImageIndex = 0;
-                    if (VNum1.Value2 != null)
+                    if (rangeName.Value2 != null)
                     {
                         tSSL_Buchung.Image = Properties.Resources.Okay;
                         tSSL_Buchung.Text = "Buchung möglich";
@@ -253,19 +253,19 @@ namespace OutilsDeMesure
                 #endregion
 
                 #region UK_Baustelle
-                if (VNum3.Value2 != null)
+                if (rangeBaustelle.Value2 != null)
                 {
-                    _MNBaustelle = VNum3.Value2.ToString();
+                    _MNBaustelle = rangeBaustelle.Value2.ToString();
                     tV_Stammdaten.Nodes["Kn_Baustelle"].Nodes["UK_Baustelle"].Text = _MNBaustelle;
                 }
                 #endregion
 
                 #region UK_AktuellesDatum
-                if (DNum1.Value2 != null)
+                if (rangeAktuellesDatum.Value2 != null)
                 {
                     // Value2 returns Excel dates as serial day numbers (double). Text that does
                     // not parse leaves the node at "keine Daten".
-                    if (Double.TryParse(DNum1.Value2.ToString(), out result))
+                    if (Double.TryParse(rangeAktuellesDatum.Value2.ToString(), out result))
                     {
                         _Tag = DateTime.FromOADate(result);
                         tV_Stammdaten.Nodes["Kn_AktuellesDatum"].Nodes["UK_AktuellesDatum"].Text = _Tag.ToShortDateString();
@@ -274,9 +274,9 @@ namespace OutilsDeMesure
                 #endregion
 
                 #region UK_TagDerEntnahme
-                if (DNum2.Value2 != null)
+                if (rangeEntnahme.Value2 != null)
                 {
-                    if (Double.TryParse(DNum2.Value2.ToString(), out result))
+                    if (Double.TryParse(rangeEntnahme.Value2.ToString(), out result))
                     {
                         _TagD = DateTime.FromOADate(result);
                         tV_Stammdaten.Nodes["Kn_Entnahme"].Nodes["UK_TagDerEntnahme"].Text = _TagD.ToShortDateString();
@@ -285,9 +285,9 @@ namespace OutilsDeMesure
                 #endregion
 
                 #region UK_TagDerRueckgabe
-                if (DNum3.Value2 != null)
+                if (rangeRueckgabe.Value2 != null)
                 {
-                    if (Double.TryParse(DNum3.Value2.ToString(), out result))
+                    if (Double.TryParse(rangeRueckgabe.Value2.ToString(), out result))
                     {
                         _TagR = DateTime.FromOADate(result);
                         tV_Stammdaten.Nodes["Kn_Rueckgabe"].Nodes["UK_TagDerRueckgabe"].Text = _TagR.ToShortDateString();
