@@ -1412,7 +1412,7 @@ namespace OutilsDeMesure
         /// <summary>
         /// Import counterpart of the CellEndEdit and CellValidated logic, run for one row.
         /// </summary>
-        private void _WerkzeugPruefen(int e)
+        private void _WerkzeugPruefen(int _Zeile)
         {
             try
             {
@@ -1423,31 +1423,31 @@ namespace OutilsDeMesure
                 string _wkNr = string.Empty;
 
                 // The caller passes a 1-based row number, which is turned into a grid index here.
-                e--;
-                if (versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value != null)
+                _Zeile--;
+                if (versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].Value != null)
                 {
                     //Suche in Spezialwerkzeugtabelle nach Werkzeugnummer
-                    _suchePosition = this.spezialwerkzeugeBindingSource.Find("Werkzeugnummer", this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value.ToString());
-                    _wkNr = this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value.ToString();
+                    _suchePosition = this.spezialwerkzeugeBindingSource.Find("Werkzeugnummer", this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].Value.ToString());
+                    _wkNr = this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].Value.ToString();
                 }
                 //Überprüft ob eine Eingabe vorhanden ist
                 if (_wkNr != string.Empty)
                 {
-                    this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value =
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value.ToString().ToUpper(); //Große Buchstaben
+                    this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].Value =
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].Value.ToString().ToUpper(); //Große Buchstaben
 
                     //Falls ein neuer Wert eingegeben wurde und diser nicht in der DB steht, wird die Bezeichnungsspalte
                     if (_suchePosition == -1)
                     {
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Bezeichnung.Name].ReadOnly = false;
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Verfuegbar.Name].Value = "0";
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Rest.Name].Value = "0";
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value = "YDTX";
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Lagerort.Name].Value = "n/a";
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Bezeichnung.Name].ReadOnly = false;
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Verfuegbar.Name].Value = "0";
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Rest.Name].Value = "0";
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value = "YDTX";
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Lagerort.Name].Value = "n/a";
 
                         if (this.tSL_Lagerbezug.Text == "mit Lagerbezug")
                         {
-                            this.versandAnweisungDataGridView.Rows[e].ErrorText = " Es konnte kein Eintrag ''" + _wkNr
+                            this.versandAnweisungDataGridView.Rows[_Zeile].ErrorText = " Es konnte kein Eintrag ''" + _wkNr
                                 + "'' gefunden werden, somit ist keine Buchung möglich!";
 
                             // During an import, an unknown tool under a stock reference disables
@@ -1464,21 +1464,21 @@ namespace OutilsDeMesure
 
                         lbl_Vorweg.Visible = false;
 
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Bezeichnung.Name].Value = _drSuche[0].ToString();
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Bezeichnung.Name].ReadOnly = true;
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Verfuegbar.Name].Value = _aktuellerBestand.ToString();
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Bezeichnung.Name].Value = _drSuche[0].ToString();
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Bezeichnung.Name].ReadOnly = true;
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Verfuegbar.Name].Value = _aktuellerBestand.ToString();
 
                         if (this.tSL_Lagerbezug.Text == "mit Lagerbezug")
                         {
-                            this.versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value = "YDLX";
+                            this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value = "YDLX";
                         }
                         else
                         {
-                            this.versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value = "YDTX";
+                            this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value = "YDTX";
                         }
 
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Lagerort.Name].Value = _drSuche[4].ToString();
-                        this.versandAnweisungDataGridView.Rows[e].ErrorText = string.Empty;
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Lagerort.Name].Value = _drSuche[4].ToString();
+                        this.versandAnweisungDataGridView.Rows[_Zeile].ErrorText = string.Empty;
 
                         _inDB = true;
 
@@ -1486,13 +1486,13 @@ namespace OutilsDeMesure
                         if (_inDB)
                         {
                             // A second row for the same tool is checked against what the rows
-                            // before it have left (all rows are loaded, so only those before e).
-                            for (int i = 0; i < e; i++)
+                            // before it have left (all rows are loaded, so only those before _Zeile).
+                            for (int i = 0; i < _Zeile; i++)
                             {
-                                if (this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value.ToString()
+                                if (this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].Value.ToString()
                                     == this.versandAnweisungDataGridView.Rows[i].Cells[Col_Werkzeugnummer.Name].Value.ToString())
                                 {
-                                    this.versandAnweisungDataGridView.Rows[e].Cells[Col_Verfuegbar.Name].Value =
+                                    this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Verfuegbar.Name].Value =
                                         this.versandAnweisungDataGridView.Rows[i].Cells[Col_Rest.Name].Value;
 
                                     _ersterInfof = this.versandAnweisungDataGridView.Rows[i].Cells[Col_Rest.Name].Value.ToString();
@@ -1510,84 +1510,84 @@ namespace OutilsDeMesure
                         }
                     }
                 }
-                else if (!this.versandAnweisungDataGridView.Rows[e].ReadOnly) // überprüft ob die Zeile gesperrt ist.
+                else if (!this.versandAnweisungDataGridView.Rows[_Zeile].ReadOnly) // überprüft ob die Zeile gesperrt ist.
                 {
-                        this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].ErrorText = "Eingabe fehlt5";
+                        this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].ErrorText = "Eingabe fehlt5";
                 }
 
                 //Falls die Stückzahl vorhanden ist, werden die Zellen der Zeile gesperrt
-                if ((versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].Value != null)
-                    && (versandAnweisungDataGridView.Rows[e].Cells[Col_Rest.Name].Value != null)
-                    && (versandAnweisungDataGridView.Rows[e].Cells[Col_Stueckzahl.Name].Value != null))
+                if ((versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].Value != null)
+                    && (versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Rest.Name].Value != null)
+                    && (versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Stueckzahl.Name].Value != null))
                 {
-                    this.versandAnweisungDataGridView.Rows[e].DefaultCellStyle.BackColor = System.Drawing.Color.Wheat;
-                    if (versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value.ToString() == "YDLX")
+                    this.versandAnweisungDataGridView.Rows[_Zeile].DefaultCellStyle.BackColor = System.Drawing.Color.Wheat;
+                    if (versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value.ToString() == "YDLX")
                     {
-                        versandAnweisungDataGridView.Rows[e].DefaultCellStyle.BackColor = System.Drawing.Color.LightGreen;
+                        versandAnweisungDataGridView.Rows[_Zeile].DefaultCellStyle.BackColor = System.Drawing.Color.LightGreen;
                     }
-                    if (versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value.ToString() == "YDTX")
+                    if (versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value.ToString() == "YDTX")
                     {
-                        versandAnweisungDataGridView.Rows[e].DefaultCellStyle.BackColor = System.Drawing.Color.LightSkyBlue;
+                        versandAnweisungDataGridView.Rows[_Zeile].DefaultCellStyle.BackColor = System.Drawing.Color.LightSkyBlue;
                     }
 
                     //Die Zellen der aktuellen Zeile werden gesperrt.
-                    this.versandAnweisungDataGridView.Rows[e].Cells[Col_Werkzeugnummer.Name].ReadOnly = true;
-                    this.versandAnweisungDataGridView.Rows[e].Cells[Col_Bezeichnung.Name].ReadOnly = true;
-                    this.versandAnweisungDataGridView.Rows[e].Cells[Col_Stueckzahl.Name].ReadOnly = true;
+                    this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Werkzeugnummer.Name].ReadOnly = true;
+                    this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Bezeichnung.Name].ReadOnly = true;
+                    this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Stueckzahl.Name].ReadOnly = true;
                     // Unlike CellEndEdit, the imported row itself stays editable as a whole, while
                     // its number, description and quantity cells are locked.
-                    this.versandAnweisungDataGridView.Rows[e].ReadOnly = false;
-                    this.versandAnweisungDataGridView.Rows[e].DefaultCellStyle.SelectionBackColor = System.Drawing.Color.LightGreen;
+                    this.versandAnweisungDataGridView.Rows[_Zeile].ReadOnly = false;
+                    this.versandAnweisungDataGridView.Rows[_Zeile].DefaultCellStyle.SelectionBackColor = System.Drawing.Color.LightGreen;
                 }
 
                 //Die Stückzahl wird an den Verfügbaren Bestand angepasst, 
                 //falls der Wert im Bestand zu hoch ist.
-                if (this.versandAnweisungDataGridView.Rows[e].Cells[Col_Stueckzahl.Name].Value != null)
+                if (this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Stueckzahl.Name].Value != null)
                 {
-                    int _Wert = Convert.ToInt16(this.versandAnweisungDataGridView.Rows[e].Cells[Col_Stueckzahl.Name].Value);
+                    int _Wert = Convert.ToInt16(this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Stueckzahl.Name].Value);
 
                     if (_inDB) //Der eingegebene Wert wird nur bei Werkzeugen, die in der DB sind dargestellt.
                     {
                         if ((_aktuellerBestand - _Wert) >= 0)
                         {
-                            Int16 _Int = Convert.ToInt16(this.versandAnweisungDataGridView.Rows[e].Cells[Col_Verfuegbar.Name].Value);
+                            Int16 _Int = Convert.ToInt16(this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Verfuegbar.Name].Value);
 
-                            this.versandAnweisungDataGridView.Rows[e].Cells[Col_Rest.Name].Value =
+                            this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Rest.Name].Value =
                                 _aktuellerBestand - _Wert;
 
                             if (_Int == 0) //Ist der Gesamtbestand 0 wird PosTyp immer auf YDTX gestellt
                             {
-                                this.versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value = "YDTX";
+                                this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value = "YDTX";
                             }
                             else if (tSL_Lagerbezug.Text == "mit Lagerbezug")
                             {
-                                this.versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value = "YDLX";
+                                this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value = "YDLX";
                             }
                             else
                             {
-                                this.versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value = "YDTX";
+                                this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value = "YDTX";
                             }
                             lbl_Vorweg.Visible = false;
                         }
                         else if (tSL_Lagerbezug.Text == "mit Lagerbezug")
                         {
-                            MessageBox.Show("Bedarf:\t" + this.versandAnweisungDataGridView.Rows[e].Cells[Col_Stueckzahl.Name].Value.ToString() + "\nBestand:\t"
-                            + this.versandAnweisungDataGridView.Rows[e].Cells[Col_Verfuegbar.Name].Value.ToString()
+                            MessageBox.Show("Bedarf:\t" + this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Stueckzahl.Name].Value.ToString() + "\nBestand:\t"
+                            + this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Verfuegbar.Name].Value.ToString()
                             + "\n\nDer Bedarf wird dem Lagerbestand angepasst!", "Lagermenge zu gering",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                            this.versandAnweisungDataGridView.Rows[e].Cells[Col_Stueckzahl.Name].Value =
-                                this.versandAnweisungDataGridView.Rows[e].Cells[Col_Verfuegbar.Name].Value;
-                            this.versandAnweisungDataGridView.Rows[e].Cells[Col_Rest.Name].Value = 0;
+                            this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Stueckzahl.Name].Value =
+                                this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Verfuegbar.Name].Value;
+                            this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Rest.Name].Value = 0;
                             
-                            if (this.versandAnweisungDataGridView.Rows[e].Cells[Col_Stueckzahl.Name].Value.ToString() == "0")
+                            if (this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Stueckzahl.Name].Value.ToString() == "0")
                             {
-                                this.versandAnweisungDataGridView.Rows[e].Cells[Col_PosTyp.Name].Value = "YDTX";
+                                this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value = "YDTX";
                             }
                         }
                         else
                         {
-                            this.versandAnweisungDataGridView.Rows[e].Cells[Col_Rest.Name].Value = 0;
+                            this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Rest.Name].Value = 0;
                         }
                     }
                 }
