@@ -592,13 +592,13 @@ namespace OutilsDeMesure
                             // only when the result is not negative.
                             if ((_aktuellerBestand - _Wert) >= 0)
                             {
-                                Int16 _Int = Convert.ToInt16(versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Verfuegbar.Name].Value);
+                                Int16 _Verfuegbar = Convert.ToInt16(versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Verfuegbar.Name].Value);
 
                                 versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_Rest.Name].Value = (_aktuellerBestand - _Wert);
 
                                 // A total stock of 0 always gives YDTX, even with a stock
                                 // reference, so nothing is booked off an empty store.
-                                if (_Int == 0) //Ist der Gesamtbestand 0 wird PosTyp immer auf YDTX gestellt
+                                if (_Verfuegbar == 0) //Ist der Gesamtbestand 0 wird PosTyp immer auf YDTX gestellt
                                 {
                                     versandAnweisungDataGridView.Rows[e.RowIndex].Cells[Col_PosTyp.Name].Value = "YDTX";
                                 }
@@ -946,8 +946,8 @@ namespace OutilsDeMesure
                     int _iPosition = 0;
                     int _Rows = 0;
 
-                    int _DB = 0;
-                    int _BV = 0;
+                    int _Bedarf = 0;
+                    int _Verfuegbar = 0;
                     int _VABelegung = 0;
 
                     // With AllowUserToAddRows the grid always ends in an empty new-row
@@ -1033,13 +1033,13 @@ namespace OutilsDeMesure
                             // Stock is written back as available minus requested. For example,
                             // available 7 and quantity 3 leave 4 in column 3 of the special-tool
                             // row. Only YDLX positions change stock.
-                            _BV = Convert.ToInt16(versandAnweisungDataGridView.Rows[_i].Cells[Col_Verfuegbar.Name].Value);
-                            _DB = Convert.ToInt16(versandAnweisungDataGridView.Rows[_i].Cells[Col_Stueckzahl.Name].Value);
+                            _Verfuegbar = Convert.ToInt16(versandAnweisungDataGridView.Rows[_i].Cells[Col_Verfuegbar.Name].Value);
+                            _Bedarf = Convert.ToInt16(versandAnweisungDataGridView.Rows[_i].Cells[Col_Stueckzahl.Name].Value);
                             
                             //Die Spezialwerkzeugtabelle wird aktualisiert
                             _iPosition = spezialwerkzeugeBindingSource.Find("Werkzeugnummer", versandAnweisungDataGridView.Rows[_i].Cells[Col_Werkzeugnummer.Name].Value.ToString());
                             spezialwerkzeugeBindingSource.Position = _iPosition;
-                            ((DataRowView)(spezialwerkzeugeBindingSource.Current))[3] = _BV - _DB;
+                            ((DataRowView)(spezialwerkzeugeBindingSource.Current))[3] = _Verfuegbar - _Bedarf;
                             
                             //Wenn der Lagerbezug übernommen wird, wird eine Eintragung in der Werkzeugentnahmetabelle gemacht
                             werkzeugentnahmeBindingSource.AddNew();
@@ -1062,11 +1062,11 @@ namespace OutilsDeMesure
                             _Daten["Stückzahl"] = versandAnweisungDataGridView.Rows[_i].Cells[Col_Stueckzahl.Name].Value.ToString();
                             _Daten["Notiz"] = versandAnweisungDataGridView.Rows[_i].Cells[Col_PosNotiz.Name].Value;
                             _Daten["VANummer"] = _VABelegung;
-                            System.Random r = new System.Random();
+                            System.Random _Zufall = new System.Random();
                             // Column 10 of the withdrawal row gets a text built from the current
                             // time, the user and a random number from 44 to 85631, so rows written
                             // in the same second still differ.
-                            _Daten[10] = DateTime.Now.ToString() + _Benutzer + r.Next(44, 85632).ToString();
+                            _Daten[10] = DateTime.Now.ToString() + _Benutzer + _Zufall.Next(44, 85632).ToString();
                         }
 
                         // _VABuchen only shows a message and sets focus. It does not stop the
@@ -1550,12 +1550,12 @@ namespace OutilsDeMesure
                     {
                         if ((_aktuellerBestand - _Wert) >= 0)
                         {
-                            Int16 _Int = Convert.ToInt16(this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Verfuegbar.Name].Value);
+                            Int16 _Verfuegbar = Convert.ToInt16(this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Verfuegbar.Name].Value);
 
                             this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_Rest.Name].Value =
                                 _aktuellerBestand - _Wert;
 
-                            if (_Int == 0) //Ist der Gesamtbestand 0 wird PosTyp immer auf YDTX gestellt
+                            if (_Verfuegbar == 0) //Ist der Gesamtbestand 0 wird PosTyp immer auf YDTX gestellt
                             {
                                 this.versandAnweisungDataGridView.Rows[_Zeile].Cells[Col_PosTyp.Name].Value = "YDTX";
                             }
