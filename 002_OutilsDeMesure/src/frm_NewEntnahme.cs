@@ -655,7 +655,7 @@ namespace OutilsDeMesure
             try
             {
                 //Überprüft ob nur Zahlen quantitativen Zahlen eingegeben werden.
-                e.Control.KeyPress -= new KeyPressEventHandler(Column1_KeyPress);
+                e.Control.KeyPress -= new KeyPressEventHandler(Col_Stueckzahl_KeyPress);
                 // Only the edit control of column index 3 gets the digit filter. The other columns
                 // accept any text.
                 if (versandAnweisungDataGridView.CurrentCell.ColumnIndex == 3)
@@ -663,7 +663,7 @@ namespace OutilsDeMesure
                     TextBox tB = e.Control as TextBox;
                     if (tB != null)
                     {
-                        tB.KeyPress += new KeyPressEventHandler(Column1_KeyPress);
+                        tB.KeyPress += new KeyPressEventHandler(Col_Stueckzahl_KeyPress);
                     }
                 }
             }
@@ -674,7 +674,7 @@ namespace OutilsDeMesure
             }
         }
 
-        private void Column1_KeyPress(Object sender, KeyPressEventArgs e)
+        private void Col_Stueckzahl_KeyPress(Object sender, KeyPressEventArgs e)
         {
             try
             {
