@@ -162,7 +162,7 @@ namespace OutilsDeMesure
       this.spezialwerkzeugeToolStripMenuItem.Name = "spezialwerkzeugeToolStripMenuItem";
       this.spezialwerkzeugeToolStripMenuItem.Size = new System.Drawing.Size(166, 22);
       this.spezialwerkzeugeToolStripMenuItem.Text = "Spezialwerkzeuge";
-      this.spezialwerkzeugeToolStripMenuItem.Click += new System.EventHandler(this.bnt_Spezialwerkzeuge_Click);
+      this.spezialwerkzeugeToolStripMenuItem.Click += new System.EventHandler(this.TSMI_Spezialwerkzeuge_Click);
       // 
       // toolStripSeparator5
       // 
@@ -204,7 +204,7 @@ namespace OutilsDeMesure
       this.infoToolStripMenuItem.Name = "infoToolStripMenuItem";
       this.infoToolStripMenuItem.Size = new System.Drawing.Size(166, 22);
       this.infoToolStripMenuItem.Text = "Info";
-      this.infoToolStripMenuItem.Click += new System.EventHandler(this.ueberPupilRegToolStripMenuItem_Click);
+      this.infoToolStripMenuItem.Click += new System.EventHandler(this.TSMI_Info_Click);
       // 
       // toolStripSeparator11
       // 
@@ -413,7 +413,7 @@ namespace OutilsDeMesure
       this.TSMI_Benutzer.ShortcutKeys = System.Windows.Forms.Keys.F7;
       this.TSMI_Benutzer.Size = new System.Drawing.Size(139, 22);
       this.TSMI_Benutzer.Text = "&Benutzer";
-      this.TSMI_Benutzer.Click += new System.EventHandler(this.lehrerToolStripMenuItem_Click);
+      this.TSMI_Benutzer.Click += new System.EventHandler(this.TSMI_Benutzer_Click);
       // 
       // toolStripSeparator10
       // 
@@ -456,7 +456,7 @@ namespace OutilsDeMesure
       this.spezialwerkzeugeToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.F3;
       this.spezialwerkzeugeToolStripMenuItem1.Size = new System.Drawing.Size(207, 22);
       this.spezialwerkzeugeToolStripMenuItem1.Text = "&Spezialwerkzeuge";
-      this.spezialwerkzeugeToolStripMenuItem1.Click += new System.EventHandler(this.bnt_Spezialwerkzeuge_Click);
+      this.spezialwerkzeugeToolStripMenuItem1.Click += new System.EventHandler(this.TSMI_Spezialwerkzeuge_Click);
       // 
       // toolStripSeparator7
       // 
@@ -569,7 +569,7 @@ namespace OutilsDeMesure
       this.TSMI_SicherungTools.Size = new System.Drawing.Size(169, 22);
       this.TSMI_SicherungTools.Text = "DB Werkzeuge";
       this.TSMI_SicherungTools.ToolTipText = "Datenbank der Werkzeuge sichern.";
-      this.TSMI_SicherungTools.Click += new System.EventHandler(this.dBWerkzeugeToolStripMenuItem_Click);
+      this.TSMI_SicherungTools.Click += new System.EventHandler(this.TSMI_SicherungTools_Click);
       // 
       // TSMI_SicherungUser
       // 
@@ -580,7 +580,7 @@ namespace OutilsDeMesure
       this.TSMI_SicherungUser.Size = new System.Drawing.Size(169, 22);
       this.TSMI_SicherungUser.Text = "DB User";
       this.TSMI_SicherungUser.ToolTipText = "Datenbank der Benutzer sichern";
-      this.TSMI_SicherungUser.Click += new System.EventHandler(this.dBUserToolStripMenuItem_Click);
+      this.TSMI_SicherungUser.Click += new System.EventHandler(this.TSMI_SicherungUser_Click);
       // 
       // TSMI_RueckSicherung
       // 
@@ -601,7 +601,7 @@ namespace OutilsDeMesure
       this.TSMI_RueckSicherungTools.Size = new System.Drawing.Size(175, 22);
       this.TSMI_RueckSicherungTools.Text = "DB Werkzeuge";
       this.TSMI_RueckSicherungTools.ToolTipText = "Gesicherte Datenbank der Werkzeuge einspielen.";
-      this.TSMI_RueckSicherungTools.Click += new System.EventHandler(this.dBWerkzeugeToolStripMenuItem1_Click);
+      this.TSMI_RueckSicherungTools.Click += new System.EventHandler(this.TSMI_RueckSicherungTools_Click);
       // 
       // TSMI_RueckSicherungUser
       // 
@@ -691,7 +691,7 @@ namespace OutilsDeMesure
       this.ueberPupilRegToolStripMenuItem.Name = "ueberPupilRegToolStripMenuItem";
       this.ueberPupilRegToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
       this.ueberPupilRegToolStripMenuItem.Text = "Info";
-      this.ueberPupilRegToolStripMenuItem.Click += new System.EventHandler(this.ueberPupilRegToolStripMenuItem_Click);
+      this.ueberPupilRegToolStripMenuItem.Click += new System.EventHandler(this.TSMI_Info_Click);
       // 
       // toolStripSeparator2
       // 

@@ -78,9 +78,9 @@ namespace OutilsDeMesure
     /// null arguments, which the handlers do not use.
     /// </summary>
     internal void ToolWindow() => TSMI_Messwerkzeuge_Click(null, null);
-    internal void SpezialWindow() => bnt_Spezialwerkzeuge_Click(null, null);
+    internal void SpezialWindow() => TSMI_Spezialwerkzeuge_Click(null, null);
     internal void WerkzeugentnahemWindow() => werkzeugentnahmeToolStripMenuItem_Click(null, null);
-    internal void UserWindow() => lehrerToolStripMenuItem_Click(null, null);
+    internal void UserWindow() => TSMI_Benutzer_Click(null, null);
     internal void LayoutWindow() => layoutToolStripMenuItem_Click(null, null);
     internal void VAWindow() => versandanweisungToolStripMenuItem_Click(null, null);
 
@@ -586,7 +586,7 @@ namespace OutilsDeMesure
                 break;
 
               case "frm_Spezialtool":
-                bnt_Spezialwerkzeuge_Click(sender, e);
+                TSMI_Spezialwerkzeuge_Click(sender, e);
                 break;
 
               case "frm_Versandanweisungen":
@@ -594,7 +594,7 @@ namespace OutilsDeMesure
                 break;
 
               case "UserForm":
-                lehrerToolStripMenuItem_Click(sender, e);
+                TSMI_Benutzer_Click(sender, e);
                 break;
 
               case "frm_Werkzeugentnahme":
@@ -606,11 +606,11 @@ namespace OutilsDeMesure
                 break;
 
               case "frm_DSTool":
-                dBWerkzeugeToolStripMenuItem_Click(sender, e);
+                TSMI_SicherungTools_Click(sender, e);
                 break;
 
               case "frm_DSUser":
-                dBUserToolStripMenuItem_Click(sender, e);
+                TSMI_SicherungUser_Click(sender, e);
                 break;
 
               case "frm_Feedback":
@@ -842,7 +842,7 @@ namespace OutilsDeMesure
     /// Each window has a single instance. The first click creates and docks it, and later clicks
     /// only bring it to the front.
     /// </summary>
-    private void lehrerToolStripMenuItem_Click(object sender, EventArgs e)
+    private void TSMI_Benutzer_Click(object sender, EventArgs e)
     {
       try
       {
@@ -1060,7 +1060,7 @@ namespace OutilsDeMesure
       }
     }
 
-    private void bnt_Spezialwerkzeuge_Click(object sender, EventArgs e)
+    private void TSMI_Spezialwerkzeuge_Click(object sender, EventArgs e)
     {
       try
       {
@@ -1110,7 +1110,7 @@ namespace OutilsDeMesure
           _frmVA = new frm_Versandanweisungen(this);
           _frmVA._Schluessel(_Benutzer, _Key);
           _frmVA.Show(dockPanel);
-          _frmVA.Closed += __frmVA_Closed;
+          _frmVA.Closed += _frmVA_Closed;
 
           Cursor = Cursors.Default;
         }
@@ -1129,7 +1129,7 @@ namespace OutilsDeMesure
       }
     }
 
-    private void __frmVA_Closed(object sender, EventArgs e)
+    private void _frmVA_Closed(object sender, EventArgs e)
     {
       try
       {
@@ -1140,7 +1140,7 @@ namespace OutilsDeMesure
       }
     }
 
-    private void dBWerkzeugeToolStripMenuItem_Click(object sender, EventArgs e)
+    private void TSMI_SicherungTools_Click(object sender, EventArgs e)
     {
       try
       {
@@ -1179,7 +1179,7 @@ namespace OutilsDeMesure
       }
     }
 
-    private void dBUserToolStripMenuItem_Click(object sender, EventArgs e)
+    private void TSMI_SicherungUser_Click(object sender, EventArgs e)
     {
       try
       {
@@ -1216,7 +1216,7 @@ namespace OutilsDeMesure
       }
     }
 
-    private void ueberPupilRegToolStripMenuItem_Click(object sender, EventArgs e)
+    private void TSMI_Info_Click(object sender, EventArgs e)
     {
       Cursor = Cursors.WaitCursor;
       frm_About a = new frm_About();
@@ -1230,7 +1230,7 @@ namespace OutilsDeMesure
     /// <summary>
     /// The test-item window is closed before restoring the tool database.
     /// </summary>
-    private void dBWerkzeugeToolStripMenuItem1_Click(object sender, EventArgs e)
+    private void TSMI_RueckSicherungTools_Click(object sender, EventArgs e)
     {
       Cursor = Cursors.WaitCursor;
 
@@ -1336,7 +1336,7 @@ namespace OutilsDeMesure
           dockPanel.DockLeftPortion = _Left + 4;
           dockPanel.DockRightPortion = _Left + 4;
           _frmModule.Schluessel_Uebergeben(_Benutzer, _Key);
-          _frmModule.Closed += _frm_Module_Closed;
+          _frmModule.Closed += _frmModule_Closed;
 
           // When access came through frm_Start (_Zugang set), the tool, special-tool, shipping and
           // alarm buttons are disabled.
@@ -1352,7 +1352,7 @@ namespace OutilsDeMesure
       catch (Exception) { }
     }
 
-    private void _frm_Module_Closed(object sender, EventArgs e)
+    private void _frmModule_Closed(object sender, EventArgs e)
     {
       try
       {
@@ -1391,7 +1391,7 @@ namespace OutilsDeMesure
 
     private void infoToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      ueberPupilRegToolStripMenuItem_Click(sender, e);
+      TSMI_Info_Click(sender, e);
     }
 
     private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
