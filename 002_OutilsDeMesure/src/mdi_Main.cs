@@ -148,11 +148,11 @@ namespace OutilsDeMesure
         int _StartColor = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "DockPanel", "Start", 0));
         int _EndColor = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "DockPanel", "End", 0));
         int _ForeColor = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "DockPanel", "ForeColor", 0));
-        string _Verlaöfe = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "DockPanel", "Verlauf", "Vertical"));
+        string _VerlaufText = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "DockPanel", "Verlauf", "Vertical"));
         // The gradient direction is stored as text and converted by RBSettings.Verlauf. The
         // default passed here, "Vertical", differs from the "Vertikal" written in
         // _Grunddaten_holen.
-        var _Verlauf = _SettingsRB.Verlauf(_Verlaöfe);
+        var _Verlauf = _SettingsRB.Verlauf(_VerlaufText);
 
         Color _c1 = Color.FromArgb(_StartColor);
         Color _c2 = Color.FromArgb(_EndColor);
@@ -173,8 +173,8 @@ namespace OutilsDeMesure
         int _StartActive = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ActiveRegister", "Start", 0));
         int _EndActive = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ActiveRegister", "End", 0));
         int _ForeActive = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ActiveRegister", "ForeColor", 0));
-        string _Verlaöfe = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ActiveRegister", "Verlauf", "Vertical"));
-        var _Verlauf = _SettingsRB.Verlauf(_Verlaöfe);
+        string _VerlaufText = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ActiveRegister", "Verlauf", "Vertical"));
+        var _Verlauf = _SettingsRB.Verlauf(_VerlaufText);
 
         Color _c1 = Color.FromArgb(_StartActive);
         Color _c2 = Color.FromArgb(_EndActive);
@@ -195,8 +195,8 @@ namespace OutilsDeMesure
         int _StartInActive = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "InActiveRegister", "Start", 0));
         int _EndInActive = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "InActiveRegister", "End", 0));
         int _ForeInActive = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "InActiveRegister", "ForeColor", 0));
-        string _Verlaöfe = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "InActiveRegister", "Verlauf", "Vertical"));
-        var _Verlauf = _SettingsRB.Verlauf(_Verlaöfe);
+        string _VerlaufText = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "InActiveRegister", "Verlauf", "Vertical"));
+        var _Verlauf = _SettingsRB.Verlauf(_VerlaufText);
 
         Color _c1 = Color.FromArgb(_StartInActive);
         Color _c2 = Color.FromArgb(_EndInActive);
@@ -501,7 +501,7 @@ namespace OutilsDeMesure
         // AutoStart's Application.Exit closes and disposes this window: no login row then
         if (IsDisposed) return;
         CSharp_Datei_schreiben();
-        int _Showgh = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "mdi_Window", "Splitt", 150));
+        int _Splitt = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "mdi_Window", "Splitt", 150));
 
         tSSUser.Text = _Benutzer;
         tSSKey.Text = _Key.ToString();
@@ -554,32 +554,32 @@ namespace OutilsDeMesure
       {
         string _ActiveWindow = Convert.ToString(Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "SetModulWindow", "Active", string.Empty));
 
-        int adp, record = 0;
-        string _holder = string.Empty;
+        int _Anzahl;
+        string _Fenster = string.Empty;
 
         using Microsoft.Win32.RegistryKey _rkModul = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"ValdeTix\OutilsDeMesure\" + "ModulWindow");
         if (_rkModul != null)
         {
-          adp = _rkModul.ValueCount;
+          _Anzahl = _rkModul.ValueCount;
           // The values are numbered from 0, so the last index is ValueCount - 1. For example, 3
           // saved windows give a maximum of 2, and the loop sets the bar to 0, 1, 2.
-          progressBarLoad.Maximum = (adp - 1);
+          progressBarLoad.Maximum = (_Anzahl - 1);
         }
         else
-          adp = 0;
+          _Anzahl = 0;
 
         //Es wird das Modul vorgehalten
         moduleToolStripMenuItem_Click(sender, e);
 
-        for (int i = 0; i < adp; i++)
+        for (int i = 0; i < _Anzahl; i++)
         {
           progressBarLoad.Value = i;
 
           // A missing index comes back as "NULL", which matches no case and is skipped.
-          _holder = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ModulWindow", i.ToString(), "NULL").ToString();
-          if (_holder != null)
+          _Fenster = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\" + "ModulWindow", i.ToString(), "NULL").ToString();
+          if (_Fenster != null)
           {
-            switch (_holder)
+            switch (_Fenster)
             {
               case "frm_Messtool":
                 TSMI_Messwerkzeuge_Click(sender, e);
@@ -1219,10 +1219,10 @@ namespace OutilsDeMesure
     private void TSMI_Info_Click(object sender, EventArgs e)
     {
       Cursor = Cursors.WaitCursor;
-      frm_About a = new frm_About();
-      a._Schluessel(_Benutzer, _Key);
-      a.ShowDialog();
-      a.Dispose();
+      frm_About _About = new frm_About();
+      _About._Schluessel(_Benutzer, _Key);
+      _About.ShowDialog();
+      _About.Dispose();
 
       Cursor = Cursors.Default;
     }
@@ -1248,9 +1248,9 @@ namespace OutilsDeMesure
     private void TSMI_RueckSicherungUser_Click(object sender, EventArgs e)
     {
       Cursor = Cursors.WaitCursor;
-      frm_DRUser drt = new frm_DRUser();
-      drt.ShowDialog();
-      drt.Dispose();
+      frm_DRUser dru = new frm_DRUser();
+      dru.ShowDialog();
+      dru.Dispose();
       Cursor = Cursors.Default;
     }
 
@@ -1271,9 +1271,9 @@ namespace OutilsDeMesure
     private void datenbankenToolStripMenuItem_Click(object sender, EventArgs e)
     {
       Cursor = Cursors.WaitCursor;
-      frm_DatabaseConnection drt = new frm_DatabaseConnection();
-      drt.ShowDialog();
-      drt.Dispose();
+      frm_DatabaseConnection _frmDB = new frm_DatabaseConnection();
+      _frmDB.ShowDialog();
+      _frmDB.Dispose();
 
       Cursor = Cursors.Default;
     }
