@@ -33,7 +33,7 @@ namespace OutilsDeMesure
         }
 
         /// <summary>
-        /// Stores the user name and access key; Form1_Shown reads _Key, so this must be called
+        /// Stores the user name and access key; frm_Module_Shown reads _Key, so this must be called
         /// before the panel is first shown.
         /// </summary>
         internal void Schluessel_Uebergeben(string BenutzerName, int Schluessel)
@@ -100,7 +100,7 @@ namespace OutilsDeMesure
         /// <summary>
         /// Schaltet die Benutzerverwaltung je nach Berechtigungsstufe frei.
         /// </summary>
-        private void Form1_Shown(System.Object sender, System.EventArgs e)
+        private void frm_Module_Shown(System.Object sender, System.EventArgs e)
         {
             // Only key 3 enables user management. Any other value, including the default 0 when
             // Schluessel_Uebergeben was never called, leaves the button in its designer state,
@@ -308,7 +308,7 @@ namespace OutilsDeMesure
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.Manual;
             this.Text = " Module";
-            this.Shown += new EventHandler(this.Form1_Shown);
+            this.Shown += new EventHandler(this.frm_Module_Shown);
             this.Paint += new PaintEventHandler(this.frm_Module_Paint);
             this.KeyDown += new KeyEventHandler(this.frm_Module_KeyDown);
             ((ISupportInitialize)this.pictureBox2).EndInit();
