@@ -20,7 +20,7 @@ namespace OutilsDeMesure
         /// <summary>
         /// The main window that receives the applied colours.
         /// </summary>
-        private mdi_Main _that;
+        private mdi_Main _Hauptfenster;
 
         private LinearGradientMode _verlauf;
         private LinearGradientMode _ActiveVerlauf;
@@ -58,7 +58,7 @@ namespace OutilsDeMesure
         {
             InitializeComponent();
 
-            _that = _mdi_Main;
+            _Hauptfenster = _mdi_Main;
             _ArrayColorBox = new[] {cCB_DockPanelStart, cCB_DockPanelEnd, cCB_ForeColor, cCB_ActiveStart, cCB_ActiveEnd, cB_ActiveText,
             cCB_InActiveStart, cCB_InActiveEnd, cB_InActiveText};
             _ArrayComboBox = new[] {cB_Verlauf, cB_ActiveVerlauf, cB_InActiveVerlauf };
@@ -93,11 +93,11 @@ namespace OutilsDeMesure
                     _ArrayColorBox[i].Refresh();
                 }
                 
-                _that._Color(Color.FromArgb(_arrayGrundeinstellung[0]),Color.FromArgb(_arrayGrundeinstellung[1]),
+                _Hauptfenster._Color(Color.FromArgb(_arrayGrundeinstellung[0]),Color.FromArgb(_arrayGrundeinstellung[1]),
                 Color.FromArgb(_arrayGrundeinstellung[2]), _verlauf);
-                _that._ActiveColor(Color.FromArgb(_arrayGrundeinstellung[3]),Color.FromArgb(_arrayGrundeinstellung[4]),
+                _Hauptfenster._ActiveColor(Color.FromArgb(_arrayGrundeinstellung[3]),Color.FromArgb(_arrayGrundeinstellung[4]),
                 Color.FromArgb(_arrayGrundeinstellung[5]), _verlauf);
-                _that._InActiveColor(Color.FromArgb(_arrayGrundeinstellung[6]),Color.FromArgb(_arrayGrundeinstellung[7]),
+                _Hauptfenster._InActiveColor(Color.FromArgb(_arrayGrundeinstellung[6]),Color.FromArgb(_arrayGrundeinstellung[7]),
                 Color.FromArgb(_arrayGrundeinstellung[8]), _verlauf);
 
                 cB_Verlauf.SelectedIndex = 0;
@@ -368,9 +368,9 @@ namespace OutilsDeMesure
         {
             try
             {
-                _that._Color(cCB_DockPanelStart.SelectedColor, cCB_DockPanelEnd.SelectedColor, cCB_ForeColor.SelectedColor, _verlauf);
-                _that._ActiveColor(cCB_ActiveStart.SelectedColor, cCB_ActiveEnd.SelectedColor, cB_ActiveText.SelectedColor, _ActiveVerlauf);
-                _that._InActiveColor(cCB_InActiveStart.SelectedColor, cCB_InActiveEnd.SelectedColor, cB_InActiveText.SelectedColor, _InActiveVerlauf);
+                _Hauptfenster._Color(cCB_DockPanelStart.SelectedColor, cCB_DockPanelEnd.SelectedColor, cCB_ForeColor.SelectedColor, _verlauf);
+                _Hauptfenster._ActiveColor(cCB_ActiveStart.SelectedColor, cCB_ActiveEnd.SelectedColor, cB_ActiveText.SelectedColor, _ActiveVerlauf);
+                _Hauptfenster._InActiveColor(cCB_InActiveStart.SelectedColor, cCB_InActiveEnd.SelectedColor, cB_InActiveText.SelectedColor, _InActiveVerlauf);
                 _EinstellungenSpeichern();
                 cCB_DockPanelStart_ColorChanged(sender, null);
 
