@@ -96,9 +96,9 @@ namespace OutilsDeMesure
                     this.logFileTableAdapter.Update(this.userDBMTU0414DataSet);
                 }
             }
-            catch (Exception exception2)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception2.Message, "Fehler frm_WinConsole 2", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 2", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -123,9 +123,9 @@ namespace OutilsDeMesure
                 new_Druck.ShowDialog();
                 new_Druck.Dispose();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 9", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 9", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -143,9 +143,9 @@ namespace OutilsDeMesure
                     this.logFileBindingSource.Filter = this.tStripCombo_Filter.Text + " like '" + this.tStxtBox_Vorgabe.Text.Replace("'", "''") + "'";
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 4", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 4", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -194,9 +194,9 @@ namespace OutilsDeMesure
                     Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", string.Empty);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 11", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 11", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -209,9 +209,9 @@ namespace OutilsDeMesure
                     Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDatabase", string.Empty);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 10", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 10", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -226,9 +226,9 @@ namespace OutilsDeMesure
                 this.logFileBindingSource.Filter = null;
                 this.tStxtBox_Vorgabe.Text = string.Empty;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 6", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 6", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -236,19 +236,19 @@ namespace OutilsDeMesure
         {
             try
             {
-                int num = this.logFileBindingSource.Find(this.comboSuchfeld.Text, this.txtBox_SuchText.Text);
-                if (num == -1)
+                int _Position = this.logFileBindingSource.Find(this.comboSuchfeld.Text, this.txtBox_SuchText.Text);
+                if (_Position == -1)
                 {
                     MessageBox.Show("Es konnte kein Eintrag: ''" + this.txtBox_SuchText.Text + "'' gefunden werden!", "Eintrag nicht gefunden...", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
-                    this.logFileBindingSource.Position = num;
+                    this.logFileBindingSource.Position = _Position;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 7", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 7", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -264,9 +264,9 @@ namespace OutilsDeMesure
                 this.logFileTableAdapter.Fill(this.userDBMTU0414DataSet.LogFile);
                 this._userAktuell();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 1", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 1", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -591,9 +591,9 @@ namespace OutilsDeMesure
                 }
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 3", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 3", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -607,9 +607,9 @@ namespace OutilsDeMesure
                     this.tStxtBox_Vorgabe.Text = string.Empty;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 13", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 13", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -623,9 +623,9 @@ namespace OutilsDeMesure
                     this.bnt_FilterSetzen_Click(sender, e);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 5", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 5", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -651,9 +651,9 @@ namespace OutilsDeMesure
                     this.bnt_Suchen_Click(sender, e);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 8", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 8", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
