@@ -212,8 +212,8 @@ namespace OutilsDeMesure
             this.KeyPreview = true;
             this.Name = "frm_DSTool";
             this.Text = "Sicherung: DB Werkzeuge";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_Datensicherung_FormClosing);
-            this.Load += new System.EventHandler(this.frm_Datensicherung_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_DSTool_FormClosing);
+            this.Load += new System.EventHandler(this.frm_DSTool_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_DSTool_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
             this.tab_Control.ResumeLayout(false);

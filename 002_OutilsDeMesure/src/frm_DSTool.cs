@@ -53,7 +53,7 @@ namespace OutilsDeMesure
         #endregion
         #region Form
 
-        private void frm_Datensicherung_Load(object sender, EventArgs e)
+        private void frm_DSTool_Load(object sender, EventArgs e)
         {
             try
             {
@@ -76,7 +76,7 @@ namespace OutilsDeMesure
             }
             
         }
-        private void frm_Datensicherung_FormClosing(object sender, FormClosingEventArgs e)
+        private void frm_DSTool_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

@@ -39,7 +39,7 @@ namespace OutilsDeMesure.Tests
                 Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", quelle);
                 Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure", "DBSaveToolPfad", ordner);
                 using (var form = new frm_DSTool())
-                    Sichern(form, "frm_Datensicherung_Load");
+                    Sichern(form, "frm_DSTool_Load");
 
                 var datei = Directory.GetFiles(ordner).Single();
                 Assert.Matches(@"RBOdM14T\d\d-\d\d-\d{4}-\d\d-\d\d\.zip$", datei);
@@ -84,7 +84,7 @@ namespace OutilsDeMesure.Tests
                 using (var werkzeuge = new frm_DSTool())
                 using (var benutzer = new frm_DSUser())
                 {
-                    Ui.MitAntwort(DialogResult.OK, () => Sichern(werkzeuge, "frm_Datensicherung_Load"));
+                    Ui.MitAntwort(DialogResult.OK, () => Sichern(werkzeuge, "frm_DSTool_Load"));
                     Ui.MitAntwort(DialogResult.OK, () => Sichern(benutzer, "frm_DSUser_Load"));
                     // Mono refuses a second handle with FileShare.None while the first is open.
                     foreach (var datei in new[] { quelle, db.Datei("Benutzer2014A.mdb") })
