@@ -26,8 +26,8 @@ namespace OutilsDeMesure
 		private string _PfadVorgabe = System.Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure", "DBSaveToolPfad", ""));
         private string _vorSchlag = string.Empty;
 		private string _dateiEndung = ".zip";
-		private FileStream _strm1 = null;
-		private FileStream _strm2 = null;
+		private FileStream _quellStrm = null;
+		private FileStream _zielStrm = null;
 		private GZipStream _compStrm = null;
 		#endregion
 		#region Public Methoden
@@ -88,8 +88,8 @@ namespace OutilsDeMesure
             catch (ThreadStateException)
             {
                 System.Windows.Forms.MessageBox.Show("Die Datensicherung wurde durch den Benutzer abgebrochen! ! !", "Vorgang abgebrochen! ! !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                _strm1.Close();
-                _strm2.Close();
+                _quellStrm.Close();
+                _zielStrm.Close();
                 System.IO.File.Delete(_kompDatei);
             }
             catch (Exception Err)
@@ -117,20 +117,20 @@ namespace OutilsDeMesure
                 // The target path is whatever the label shows when the work starts; the label is
                 // read on the UI thread.
                 _kompDatei = InvokeRequired ? (string)Invoke(new Func<string>(() => labl_Sicherung.Text)) : labl_Sicherung.Text;
-                _strm1 = new FileStream(_quelldatei, FileMode.Open);
+                _quellStrm = new FileStream(_quelldatei, FileMode.Open);
                 // FileMode.Create truncates an existing target. In the uncompressed branch this
                 // stream is only opened and closed before File.Copy overwrites the file.
-                _strm2 = new FileStream(_kompDatei, FileMode.Create);
-                // The GZipStream wraps _strm2 and, by default, closes it when it is closed itself.
-                _compStrm = new GZipStream(_strm2, CompressionMode.Compress);
+                _zielStrm = new FileStream(_kompDatei, FileMode.Create);
+                // The GZipStream wraps _zielStrm and, by default, closes it when it is closed itself.
+                _compStrm = new GZipStream(_zielStrm, CompressionMode.Compress);
 
                 if (cB_packen.Checked == true)
                 {
                     // The whole source file is loaded into one buffer. A length above
                     // UInt32.MaxValue throws OverflowException before anything is read.
-                    _fileBytes = new byte[System.Convert.ToUInt32(_strm1.Length)];
-                    _strm1.Read(_fileBytes, 0, _fileBytes.Length);
-                    _strm1.Close();
+                    _fileBytes = new byte[System.Convert.ToUInt32(_quellStrm.Length)];
+                    _quellStrm.Read(_fileBytes, 0, _fileBytes.Length);
+                    _quellStrm.Close();
 
                     // 89 is a fixed intermediate progress mark, not a measured fraction.
                     InvokeSetLoopValue(89);
@@ -138,7 +138,7 @@ namespace OutilsDeMesure
                     _compStrm.Write(_fileBytes, 0, _fileBytes.Length);
                     _compStrm.Flush();
                     _compStrm.Close();
-                    _strm2.Close();
+                    _zielStrm.Close();
 
                     // 100 equals the progress bar's default Maximum, and reaching it triggers the
                     // success handling in InvokeSetLoopValue.
@@ -146,8 +146,8 @@ namespace OutilsDeMesure
                 }
                 else
                 {
-                    _strm1.Close();
-                    _strm2.Close();
+                    _quellStrm.Close();
+                    _zielStrm.Close();
 
                     InvokeSetLoopValue(89);
 
@@ -160,8 +160,8 @@ namespace OutilsDeMesure
             catch (ThreadAbortException)
             {
                 System.Windows.Forms.MessageBox.Show("Die Datensicherung wurde durch den Benutzer abgebrochen! ! !", "Vorgang abgebrochen! ! !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                _strm1.Close();
-                _strm2.Close();
+                _quellStrm.Close();
+                _zielStrm.Close();
                 System.IO.File.Delete(_kompDatei);
                 // -1 is a sentinel that tells InvokeSetLoopValue to close the form instead of
                 // setting progress.
@@ -174,8 +174,8 @@ namespace OutilsDeMesure
                 string Meldung = Err.InnerException != null ? Err.InnerException.Message : Err.Message;
                 MessageBox.Show(Meldung, "Fehler frm_DST A3", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 // The source stays open when the target cannot be created; it is closed here.
-                if (_strm1 != null) _strm1.Close();
-                if (_strm2 != null) _strm2.Close();
+                if (_quellStrm != null) _quellStrm.Close();
+                if (_zielStrm != null) _zielStrm.Close();
             }
         }
         private void InvokeSetLoopValue(int value)
@@ -257,8 +257,8 @@ namespace OutilsDeMesure
             }
             catch (ThreadAbortException)
             {
-                _strm1.Close();
-                _strm2.Close();
+                _quellStrm.Close();
+                _zielStrm.Close();
                 System.IO.File.Delete(_kompDatei);
                 this.Close();
             }

@@ -23,8 +23,8 @@ namespace OutilsDeMesure
         /// </summary>
         private readonly string _PfadVorgabe = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\OutilsDeMesure", "DBSaveUserPfad", ""));
         private string _vorSchlag = string.Empty;
-        private FileStream _strm1;
-        private FileStream _strm2;
+        private FileStream _quellStrm;
+        private FileStream _zielStrm;
         private GZipStream _compStrm;
 
         public frm_DSUser()
@@ -45,8 +45,8 @@ namespace OutilsDeMesure
             // each run.
             _newThread = new Thread(DoWork);
             _dateiEndung = ".zip";
-            _strm1 = null;
-            _strm2 = null;
+            _quellStrm = null;
+            _zielStrm = null;
             _compStrm = null;
             _vorSchlag = string.Concat("RBOdM14U", _datum, "-", _zeit, _dateiEndung);
         }
@@ -86,8 +86,8 @@ namespace OutilsDeMesure
             catch (ThreadStateException)
             {
                 MessageBox.Show("Die Datensicherung wurde durch den Benutzer abgebrochen! ! !", "Vorgang abgebrochen! ! !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                _strm1.Close();
-                _strm2.Close();
+                _quellStrm.Close();
+                _zielStrm.Close();
                 File.Delete(_kompDatei);
             }
             catch (System.Exception ex)
@@ -113,18 +113,18 @@ namespace OutilsDeMesure
             {
                 // The label is read on the UI thread.
                 _kompDatei = InvokeRequired ? (string)Invoke(new Func<string>(() => labl_Sicherung.Text)) : labl_Sicherung.Text;
-                _strm1 = new FileStream(_quelldatei, FileMode.Open);
-                _strm2 = new FileStream(_kompDatei, FileMode.Create);
-                // The GZip stream wraps _strm2 in both branches, but it is only written to when
+                _quellStrm = new FileStream(_quelldatei, FileMode.Open);
+                _zielStrm = new FileStream(_kompDatei, FileMode.Create);
+                // The GZip stream wraps _zielStrm in both branches, but it is only written to when
                 // compression is chosen.
-                _compStrm = new GZipStream(_strm2, CompressionMode.Compress);
+                _compStrm = new GZipStream(_zielStrm, CompressionMode.Compress);
                 if (cB_packen.Checked)
                 {
                     // The whole database is loaded into memory in one array. Convert.ToUInt32
                     // throws OverflowException for a length above UInt32.MaxValue.
-                    _fileBytes = new byte[Convert.ToUInt32(_strm1.Length)];
-                    _strm1.Read(_fileBytes, 0, _fileBytes.Length);
-                    _strm1.Close();
+                    _fileBytes = new byte[Convert.ToUInt32(_quellStrm.Length)];
+                    _quellStrm.Read(_fileBytes, 0, _fileBytes.Length);
+                    _quellStrm.Close();
 
                     // 89 and 100 are fixed progress steps, not measured progress.
                     InvokeSetLoopValue(89);
@@ -132,17 +132,17 @@ namespace OutilsDeMesure
                     _compStrm.Write(_fileBytes, 0, _fileBytes.Length);
                     _compStrm.Flush();
                     _compStrm.Close();
-                    _strm2.Close();
+                    _zielStrm.Close();
 
                     InvokeSetLoopValue(100);
                 }
                 else
                 {
-                    _strm1.Close();
-                    // _strm2 was opened with FileMode.Create and is closed here, so the target
+                    _quellStrm.Close();
+                    // _zielStrm was opened with FileMode.Create and is closed here, so the target
                     // exists but is empty and unlocked. File.Copy with overwrite true then
                     // replaces it.
-                    _strm2.Close();
+                    _zielStrm.Close();
 
                     InvokeSetLoopValue(89);
 
@@ -157,8 +157,8 @@ namespace OutilsDeMesure
                 MessageBox.Show("Die Datensicherung wurde durch den Benutzer abgebrochen! ! !", "Vorgang abgebrochen! ! !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // This closes both streams and deletes the partly written target, so a cancelled
                 // run leaves no file behind.
-                _strm1.Close();
-                _strm2.Close();
+                _quellStrm.Close();
+                _zielStrm.Close();
                 File.Delete(_kompDatei);
                 InvokeSetLoopValue(-1);
             }
@@ -167,8 +167,8 @@ namespace OutilsDeMesure
                 // An inner exception's message is shown in preference to the outer one.
                 MessageBox.Show((ex.InnerException ?? ex).Message, "Fehler frm_DSU A3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // Streams left open by the failure are closed, so the database is not held.
-                if (_strm1 != null) _strm1.Close();
-                if (_strm2 != null) _strm2.Close();
+                if (_quellStrm != null) _quellStrm.Close();
+                if (_zielStrm != null) _zielStrm.Close();
             }
         }
 
@@ -253,8 +253,8 @@ namespace OutilsDeMesure
             }
             catch (ThreadAbortException)
             {
-                _strm1.Close();
-                _strm2.Close();
+                _quellStrm.Close();
+                _zielStrm.Close();
                 File.Delete(_kompDatei);
                 base.Close();
             }
