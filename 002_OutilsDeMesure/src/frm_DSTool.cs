@@ -40,7 +40,6 @@ namespace OutilsDeMesure
             _quelldatei = System.Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", ""));
             _kompDatei = string.Empty;
             _fileBytes = null;
-            _saveDate = new DateTime();
             _saveDate = DateTime.Now;
             _datum = _saveDate.ToString("MM-dd-yyyy");
             // "HH" is the 24-hour clock, so 21:15 and 09:15 give different names.

@@ -35,7 +35,6 @@ namespace OutilsDeMesure
             _quelldatei = Environment.CurrentDirectory + @"\Benutzer2014A.mdb";
             _kompDatei = string.Empty;
             _fileBytes = null;
-            _saveDate = new DateTime();
             _saveDate = DateTime.Now;
             // The date and time are taken once per window, so every backup from this window gets
             // the same file name.
@@ -199,8 +198,7 @@ namespace OutilsDeMesure
                         // DBSaveUser, and closes the window.
                         if (pB_Save.Value == pB_Save.Maximum)
                         {
-                            DialogResult dr = new DialogResult();
-                            dr = MessageBox.Show("Die Datensicherung wurde erfolgreich durchgeführt!",
+                            MessageBox.Show("Die Datensicherung wurde erfolgreich durchgeführt!",
                                 "Datensicherung mit Erfolg beendet!", MessageBoxButtons.OK,
                                 MessageBoxIcon.Information);
                             Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\OutilsDeMesure", "DBSaveUser",
@@ -223,8 +221,7 @@ namespace OutilsDeMesure
         {
             try
             {
-                DialogResult dr = new DialogResult();
-                dr = MessageBox.Show("Möchten Sie die Datensicherung jetzt durchführen?", "Datensicherung erstellen?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                DialogResult dr = MessageBox.Show("Möchten Sie die Datensicherung jetzt durchführen?", "Datensicherung erstellen?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                 if (dr == DialogResult.Yes)
                 {
                     GC.Collect();
