@@ -36,11 +36,11 @@ namespace OutilsDeMesure
                     rtf_Box.LoadFile(path, RichTextBoxStreamType.RichText);
                 }
             }
-            catch (Exception result)
+            catch (Exception ex)
             {
                 // Load or read failures, such as a malformed RTF or a locked file, are shown to
                 // the user instead of stopping the form from opening.
-                MessageBox.Show(result.Message.ToString(), "Fehler frm_News A1", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_News A1", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
 
         }
@@ -52,8 +52,8 @@ namespace OutilsDeMesure
         {
             if (e.KeyCode == Keys.F1)
             {
-                RBSettings item = new RBSettings();
-                string helpFile = item._HelpFile();
+                RBSettings _Settings = new RBSettings();
+                string helpFile = _Settings._HelpFile();
                 Help.ShowHelp(this, helpFile, @"87_Newsflow.htm");
             }
         }
