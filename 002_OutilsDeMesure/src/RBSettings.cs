@@ -12,15 +12,15 @@ namespace OutilsDeMesure
         internal const string _NameOfHelpFile = "OdMHlp2019.chm";
         internal const string _NameOfFolder = "OutilDeMesure2020";
 
-        internal LinearGradientMode Verlauf(string progress)
+        internal LinearGradientMode Verlauf(string verlaufText)
         {
-            if (progress == "Vertikal")
+            if (verlaufText == "Vertikal")
                 return LinearGradientMode.Vertical;
-            else if (progress == "Horizontal")
+            else if (verlaufText == "Horizontal")
                 return LinearGradientMode.Horizontal;
-            else if (progress == "Rückwärts Diagonal")
+            else if (verlaufText == "Rückwärts Diagonal")
                 return LinearGradientMode.BackwardDiagonal;
-            else if (progress == "Vorwärts Diagonal")
+            else if (verlaufText == "Vorwärts Diagonal")
                 return LinearGradientMode.ForwardDiagonal;
             else
                 return LinearGradientMode.Horizontal;
@@ -59,9 +59,9 @@ namespace OutilsDeMesure
         {
             try
             {
-                var strTest = _Path+@"\OutilDeMesure2020\OdMHlp2019.chm";
-                if (File.Exists(strTest))
-                    return strTest;
+                var hilfeDatei = _Path+@"\OutilDeMesure2020\OdMHlp2019.chm";
+                if (File.Exists(hilfeDatei))
+                    return hilfeDatei;
                 else
                     return Environment.CurrentDirectory + @"\OdMHlp2019.chm";
             }
