@@ -21,9 +21,9 @@ namespace OutilsDeMesure {
 
         private void frm_Console_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.F1) {
-                RBSettings tmpHelpPath = new RBSettings();
+                RBSettings _Settings = new RBSettings();
                 // show the window and set content to the HTML page
-                Help.ShowHelp(this, tmpHelpPath._HelpFile(), "73_ConsoleF6.htm");
+                Help.ShowHelp(this, _Settings._HelpFile(), "73_ConsoleF6.htm");
             }
         }
 
