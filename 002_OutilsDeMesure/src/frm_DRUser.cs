@@ -15,7 +15,7 @@ namespace OutilsDeMesure {
         private bool datensichrung_durchfuehrt;
         private Thread _newDBBackSaveThread;
         private string _ZIPDatei, _ZwischenSpeicherung, _EndDB;
-        private byte[] bufferWrite;
+        private byte[] bufferLaenge;
         private FileStream fsSource, fsDest;
         private GZipStream gzDecompressed;
         private byte[] buffer;
@@ -37,7 +37,7 @@ namespace OutilsDeMesure {
             this._ZwischenSpeicherung = Directory.GetCurrentDirectory() + "\\~778965";
             this._EndDB = _Ziel;
 
-            this.bufferWrite = new byte[4];
+            this.bufferLaenge = new byte[4];
             this.readOffset = 0;
             this.totalBytes = 0;
             this._anzeigeFaktor = 0;
@@ -272,9 +272,9 @@ namespace OutilsDeMesure {
                         this.fsSource = new FileStream(this._ZIPDatei, FileMode.Open, FileAccess.Read, FileShare.Read);
                         this.gzDecompressed = new GZipStream(this.fsSource, CompressionMode.Decompress, true);
 
-                        this.bufferWrite = new byte[4];
+                        this.bufferLaenge = new byte[4];
                         this.fsSource.Position = this.fsSource.Length - 4;
-                        this.fsSource.Read(this.bufferWrite, 0, 4);
+                        this.fsSource.Read(this.bufferLaenge, 0, 4);
                         this.fsSource.Position = 0;
                         // Any leftover copy from an earlier run is removed first, because
                         // File.Move fails when the target name already exists.
@@ -290,7 +290,7 @@ namespace OutilsDeMesure {
                         // reads. The whole database is decompressed into one buffer of that size,
                         // so the archive must be a single-member gzip stream, not a multi-entry
                         // zip, despite the extension.
-                        int anzSpeicher = BitConverter.ToInt32(this.bufferWrite, 0);
+                        int anzSpeicher = BitConverter.ToInt32(this.bufferLaenge, 0);
                         // The extra 100 bytes leave room for the last Read call in DoWork, which
                         // always asks for 100 bytes at readOffset even when fewer remain.
                         this.buffer = new byte[(anzSpeicher + 100)];
