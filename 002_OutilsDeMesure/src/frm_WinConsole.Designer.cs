@@ -96,9 +96,9 @@ namespace OutilsDeMesure
                     this.logFileTableAdapter.Update(this.userDBMTU0414DataSet);
                 }
             }
-            catch (Exception exception2)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception2.Message, "Fehler frm_WinConsole 2", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 2", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -123,9 +123,9 @@ namespace OutilsDeMesure
                 new_Druck.ShowDialog();
                 new_Druck.Dispose();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 9", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 9", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -143,9 +143,9 @@ namespace OutilsDeMesure
                     this.logFileBindingSource.Filter = this.tStripCombo_Filter.Text + " like '" + this.tStxtBox_Vorgabe.Text.Replace("'", "''") + "'";
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 4", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 4", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -194,9 +194,9 @@ namespace OutilsDeMesure
                     Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDBTool", string.Empty);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 11", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 11", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -209,9 +209,9 @@ namespace OutilsDeMesure
                     Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\ValdeTix\OutilsDeMesure\UsersDatabase", "PlaceOfDatabase", string.Empty);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 10", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 10", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -226,9 +226,9 @@ namespace OutilsDeMesure
                 this.logFileBindingSource.Filter = null;
                 this.tStxtBox_Vorgabe.Text = string.Empty;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 6", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 6", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -236,19 +236,19 @@ namespace OutilsDeMesure
         {
             try
             {
-                int num = this.logFileBindingSource.Find(this.comboSuchfeld.Text, this.txtBox_SuchText.Text);
-                if (num == -1)
+                int _Position = this.logFileBindingSource.Find(this.comboSuchfeld.Text, this.txtBox_SuchText.Text);
+                if (_Position == -1)
                 {
                     MessageBox.Show("Es konnte kein Eintrag: ''" + this.txtBox_SuchText.Text + "'' gefunden werden!", "Eintrag nicht gefunden...", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
-                    this.logFileBindingSource.Position = num;
+                    this.logFileBindingSource.Position = _Position;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 7", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 7", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -264,9 +264,9 @@ namespace OutilsDeMesure
                 this.logFileTableAdapter.Fill(this.userDBMTU0414DataSet.LogFile);
                 this._userAktuell();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 1", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 1", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -329,7 +329,7 @@ namespace OutilsDeMesure
             this.meßwerkzeugeBindingNavigator.SuspendLayout();
             base.SuspendLayout();
             this.logFileDataGridView.AllowUserToAddRows = false;
-            style.BackColor = Color.FromArgb(0xc0, 0xff, 0xc0);
+            style.BackColor = Color.FromArgb(192, 255, 192);
             this.logFileDataGridView.AlternatingRowsDefaultCellStyle = style;
             this.logFileDataGridView.AutoGenerateColumns = false;
             this.logFileDataGridView.BorderStyle = BorderStyle.None;
@@ -354,13 +354,13 @@ namespace OutilsDeMesure
             style3.WrapMode = DataGridViewTriState.False;
             this.logFileDataGridView.DefaultCellStyle = style3;
             this.logFileDataGridView.EditMode = DataGridViewEditMode.EditProgrammatically;
-            this.logFileDataGridView.Location = new Point(12, 0x2a);
+            this.logFileDataGridView.Location = new Point(12, 42);
             this.logFileDataGridView.MultiSelect = false;
             this.logFileDataGridView.Name = "logFileDataGridView";
             this.logFileDataGridView.ReadOnly = true;
             this.logFileDataGridView.RowHeadersVisible = false;
-            this.logFileDataGridView.RowHeadersWidth = 0x19;
-            this.logFileDataGridView.Size = new Size(0x31d, 0x1f2);
+            this.logFileDataGridView.RowHeadersWidth = 25;
+            this.logFileDataGridView.Size = new Size(797, 498);
             this.logFileDataGridView.TabIndex = 1;
             this.logFileBindingSource.DataMember = "LogFile";
             this.logFileBindingSource.DataSource = this.userDBMTU0414DataSet;
@@ -370,7 +370,7 @@ namespace OutilsDeMesure
             this.meßwerkzeugeBindingNavigator.AutoSize = false;
             this.meßwerkzeugeBindingNavigator.CountItem = null;
             this.meßwerkzeugeBindingNavigator.DeleteItem = null;
-            this.meßwerkzeugeBindingNavigator.ImageScalingSize = new Size(0x1c, 0x20);
+            this.meßwerkzeugeBindingNavigator.ImageScalingSize = new Size(28, 32);
             this.meßwerkzeugeBindingNavigator.Items.AddRange(new ToolStripItem[] { this.toolStripSeparator2, this.bindingNavigatorDeleteItem, this.toolStripSeparator3, this.tSBAlleLoeschen, this.toolStripSeparator4, this.bnt_Refresh, this.toolStripSeparator10, this.toolStripLabel1, this.comboSuchfeld, this.txtBox_SuchText, this.bnt_Suchen, this.toolStripSeparator5, this.toolStripLabel2, this.tStripCombo_Filter, this.tStxtBox_Vorgabe, this.bnt_FilterSetzen, this.toolStripSeparator6, this.bnt_Drucken, this.toolStripSeparator8, this.bnt_PfadUser, this.bnt_PfadTool, this.toolStripSeparator1, this.bnt_Lizenzname, this.txt_Company });
             this.meßwerkzeugeBindingNavigator.Location = new Point(0, 0);
             this.meßwerkzeugeBindingNavigator.MoveFirstItem = null;
@@ -379,54 +379,54 @@ namespace OutilsDeMesure
             this.meßwerkzeugeBindingNavigator.MovePreviousItem = null;
             this.meßwerkzeugeBindingNavigator.Name = "meßwerkzeugeBindingNavigator";
             this.meßwerkzeugeBindingNavigator.PositionItem = null;
-            this.meßwerkzeugeBindingNavigator.Size = new Size(0x3dd, 0x26);
+            this.meßwerkzeugeBindingNavigator.Size = new Size(989, 38);
             this.meßwerkzeugeBindingNavigator.Stretch = true;
-            this.meßwerkzeugeBindingNavigator.TabIndex = 0x27;
+            this.meßwerkzeugeBindingNavigator.TabIndex = 39;
             this.meßwerkzeugeBindingNavigator.Text = "bindingNavigator1";
             this.toolStripSeparator2.Name = "toolStripSeparator2";
-            this.toolStripSeparator2.Size = new Size(6, 0x26);
+            this.toolStripSeparator2.Size = new Size(6, 38);
             this.bindingNavigatorDeleteItem.AutoSize = false;
             this.bindingNavigatorDeleteItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.bindingNavigatorDeleteItem.Image = (Image)resources.GetObject("bindingNavigatorDeleteItem.Image");
             this.bindingNavigatorDeleteItem.Name = "bindingNavigatorDeleteItem";
             this.bindingNavigatorDeleteItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorDeleteItem.Size = new Size(0x1c, 0x1c);
+            this.bindingNavigatorDeleteItem.Size = new Size(28, 28);
             this.bindingNavigatorDeleteItem.Text = "Eintrag löschen";
             this.bindingNavigatorDeleteItem.ToolTipText = "Eintrag löschen";
             this.bindingNavigatorDeleteItem.Click += new EventHandler(this.bindingNavigatorDeleteItem_Click);
             this.toolStripSeparator3.Name = "toolStripSeparator3";
-            this.toolStripSeparator3.Size = new Size(6, 0x26);
+            this.toolStripSeparator3.Size = new Size(6, 38);
             this.tSBAlleLoeschen.AutoSize = false;
             this.tSBAlleLoeschen.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.tSBAlleLoeschen.Image = (Image)resources.GetObject("tSBAlleLoeschen.Image");
             this.tSBAlleLoeschen.ImageTransparentColor = Color.Magenta;
             this.tSBAlleLoeschen.Name = "tSBAlleLoeschen";
-            this.tSBAlleLoeschen.Size = new Size(0x1c, 0x1c);
+            this.tSBAlleLoeschen.Size = new Size(28, 28);
             this.tSBAlleLoeschen.Text = "Alle löschen";
             this.tSBAlleLoeschen.Click += new EventHandler(this.tSBAlleLoeschen_Click);
             this.toolStripSeparator4.Name = "toolStripSeparator4";
-            this.toolStripSeparator4.Size = new Size(6, 0x26);
+            this.toolStripSeparator4.Size = new Size(6, 38);
             this.bnt_Refresh.AutoSize = false;
             this.bnt_Refresh.Image = (Image)resources.GetObject("bnt_Refresh.Image");
             this.bnt_Refresh.Name = "bnt_Refresh";
-            this.bnt_Refresh.Size = new Size(0x1c, 0x1c);
+            this.bnt_Refresh.Size = new Size(28, 28);
             this.bnt_Refresh.ToolTipText = "Maske aktualisieren";
             this.bnt_Refresh.Click += new EventHandler(this.bnt_Refresh_Click);
             this.toolStripSeparator10.Name = "toolStripSeparator10";
-            this.toolStripSeparator10.Size = new Size(6, 0x26);
+            this.toolStripSeparator10.Size = new Size(6, 38);
             this.toolStripLabel1.Name = "toolStripLabel1";
-            this.toolStripLabel1.Size = new Size(0x31, 0x23);
+            this.toolStripLabel1.Size = new Size(49, 35);
             this.toolStripLabel1.Text = "Suchen:";
             this.comboSuchfeld.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboSuchfeld.FlatStyle = FlatStyle.Standard;
             this.comboSuchfeld.Items.AddRange(new object[] { "Nutzer", "Aktion", "Datum", "Zeit" });
             this.comboSuchfeld.Name = "comboSuchfeld";
-            this.comboSuchfeld.Size = new Size(0x79, 0x26);
+            this.comboSuchfeld.Size = new Size(121, 38);
             this.comboSuchfeld.ToolTipText = "Werkzeug suchen";
             this.txtBox_SuchText.AutoSize = false;
-            this.txtBox_SuchText.MaxLength = 0x2a;
+            this.txtBox_SuchText.MaxLength = 42;
             this.txtBox_SuchText.Name = "txtBox_SuchText";
-            this.txtBox_SuchText.Size = new Size(120, 0x26);
+            this.txtBox_SuchText.Size = new Size(120, 38);
             this.txtBox_SuchText.ToolTipText = "Bitte den Suchbegriff ohne Wildcards \"*\" eingeben.";
             this.txtBox_SuchText.KeyPress += new KeyPressEventHandler(this.txtBox_SuchText_KeyPress);
             this.txtBox_SuchText.TextChanged += new EventHandler(this.txtBox_SuchText_TextChanged);
@@ -437,23 +437,23 @@ namespace OutilsDeMesure
             this.bnt_Suchen.ImageScaling = ToolStripItemImageScaling.None;
             this.bnt_Suchen.ImageTransparentColor = Color.Magenta;
             this.bnt_Suchen.Name = "bnt_Suchen";
-            this.bnt_Suchen.Size = new Size(0x17, 0x1c);
+            this.bnt_Suchen.Size = new Size(23, 28);
             this.bnt_Suchen.Text = "Suche ausführen";
             this.bnt_Suchen.Click += new EventHandler(this.bnt_Suchen_Click);
             this.toolStripSeparator5.Name = "toolStripSeparator5";
-            this.toolStripSeparator5.Size = new Size(6, 0x26);
+            this.toolStripSeparator5.Size = new Size(6, 38);
             this.toolStripLabel2.Name = "toolStripLabel2";
-            this.toolStripLabel2.Size = new Size(0x24, 0x23);
+            this.toolStripLabel2.Size = new Size(36, 35);
             this.toolStripLabel2.Text = "Filter:";
             this.tStripCombo_Filter.DropDownStyle = ComboBoxStyle.DropDownList;
             this.tStripCombo_Filter.FlatStyle = FlatStyle.Standard;
             this.tStripCombo_Filter.Items.AddRange(new object[] { "*kein Filter*", "Nutzer", "Aktion", "Datum", "Zeit" });
             this.tStripCombo_Filter.Name = "tStripCombo_Filter";
-            this.tStripCombo_Filter.Size = new Size(0x79, 0x26);
+            this.tStripCombo_Filter.Size = new Size(121, 38);
             this.tStripCombo_Filter.ToolTipText = "Filter auswählen";
             this.tStripCombo_Filter.DropDownClosed += new EventHandler(this.tStripCombo_Filter_DropDownClosed);
             this.tStxtBox_Vorgabe.Name = "tStxtBox_Vorgabe";
-            this.tStxtBox_Vorgabe.Size = new Size(100, 0x26);
+            this.tStxtBox_Vorgabe.Size = new Size(100, 38);
             this.tStxtBox_Vorgabe.KeyPress += new KeyPressEventHandler(this.tStxtBox_Vorgabe_KeyPress);
             this.tStxtBox_Vorgabe.TextChanged += new EventHandler(this.tStxtBox_Vorgabe_TextChanged);
             this.bnt_FilterSetzen.DisplayStyle = ToolStripItemDisplayStyle.Image;
@@ -462,29 +462,29 @@ namespace OutilsDeMesure
             this.bnt_FilterSetzen.ImageScaling = ToolStripItemImageScaling.None;
             this.bnt_FilterSetzen.ImageTransparentColor = Color.Magenta;
             this.bnt_FilterSetzen.Name = "bnt_FilterSetzen";
-            this.bnt_FilterSetzen.Size = new Size(0x17, 0x23);
+            this.bnt_FilterSetzen.Size = new Size(23, 35);
             this.bnt_FilterSetzen.Text = "Filter setzen";
             this.bnt_FilterSetzen.ToolTipText = "Filter setzen";
             this.bnt_FilterSetzen.Click += new EventHandler(this.bnt_FilterSetzen_Click);
             this.toolStripSeparator6.Name = "toolStripSeparator6";
-            this.toolStripSeparator6.Size = new Size(6, 0x26);
+            this.toolStripSeparator6.Size = new Size(6, 38);
             this.bnt_Drucken.AutoSize = false;
             this.bnt_Drucken.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.bnt_Drucken.Image = (Image)resources.GetObject("bnt_Drucken.Image");
             this.bnt_Drucken.ImageTransparentColor = Color.Magenta;
             this.bnt_Drucken.Name = "bnt_Drucken";
-            this.bnt_Drucken.Size = new Size(0x1c, 0x1c);
+            this.bnt_Drucken.Size = new Size(28, 28);
             this.bnt_Drucken.Text = "Liste drucken oder speichern";
             this.bnt_Drucken.ToolTipText = "Liste drucken oder speichern";
             this.bnt_Drucken.Click += new EventHandler(this.bnt_Drucken_Click);
             this.toolStripSeparator8.Name = "toolStripSeparator8";
-            this.toolStripSeparator8.Size = new Size(6, 0x26);
+            this.toolStripSeparator8.Size = new Size(6, 38);
             this.bnt_PfadUser.AutoSize = false;
             this.bnt_PfadUser.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.bnt_PfadUser.Image = (Image)resources.GetObject("bnt_PfadUser.Image");
             this.bnt_PfadUser.ImageTransparentColor = Color.Magenta;
             this.bnt_PfadUser.Name = "bnt_PfadUser";
-            this.bnt_PfadUser.Size = new Size(0x1c, 0x1c);
+            this.bnt_PfadUser.Size = new Size(28, 28);
             this.bnt_PfadUser.Text = "Pfad DB User löschen";
             this.bnt_PfadUser.ToolTipText = "Pfad DB User löschen";
             this.bnt_PfadUser.Click += new EventHandler(this.bnt_PfadUser_Click);
@@ -493,12 +493,12 @@ namespace OutilsDeMesure
             this.bnt_PfadTool.Image = (Image)resources.GetObject("bnt_PfadTool.Image");
             this.bnt_PfadTool.ImageTransparentColor = Color.Magenta;
             this.bnt_PfadTool.Name = "bnt_PfadTool";
-            this.bnt_PfadTool.Size = new Size(0x1c, 0x1c);
+            this.bnt_PfadTool.Size = new Size(28, 28);
             this.bnt_PfadTool.Text = "Pfad DB Tool löschen";
             this.bnt_PfadTool.ToolTipText = "Pfad DB Tool löschen";
             this.bnt_PfadTool.Click += new EventHandler(this.bnt_PfadTool_Click);
             this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Size = new Size(6, 0x26);
+            this.toolStripSeparator1.Size = new Size(6, 38);
             this.bnt_Lizenzname.AutoSize = false;
             this.bnt_Lizenzname.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.bnt_Lizenzname.Image = (Image)resources.GetObject("bnt_Lizenzname.Image");
@@ -518,11 +518,11 @@ namespace OutilsDeMesure
             this.tableAdapterManager.UsersTableAdapter = null;
             this.listBox1.BackColor = SystemColors.Control;
             this.listBox1.BorderStyle = BorderStyle.None;
-            this.listBox1.ForeColor = Color.FromArgb(0, 0, 0xc0);
+            this.listBox1.ForeColor = Color.FromArgb(0, 0, 192);
             this.listBox1.FormattingEnabled = true;
-            this.listBox1.Location = new Point(0x33f, 0x2a);
+            this.listBox1.Location = new Point(831, 42);
             this.listBox1.Name = "listBox1";
-            this.listBox1.Size = new Size(0xa2, 0x1ee);
+            this.listBox1.Size = new Size(162, 494);
             this.listBox1.TabIndex = 40;
             this.iDDataGridViewTextBoxColumn.DataPropertyName = "ID";
             this.iDDataGridViewTextBoxColumn.FillWeight = 80f;
@@ -530,13 +530,13 @@ namespace OutilsDeMesure
             this.iDDataGridViewTextBoxColumn.Name = "iDDataGridViewTextBoxColumn";
             this.iDDataGridViewTextBoxColumn.ReadOnly = true;
             this.iDDataGridViewTextBoxColumn.Visible = false;
-            this.iDDataGridViewTextBoxColumn.Width = 0x50;
+            this.iDDataGridViewTextBoxColumn.Width = 80;
             this.nutzerDataGridViewTextBoxColumn.DataPropertyName = "Nutzer";
             this.nutzerDataGridViewTextBoxColumn.FillWeight = 250f;
             this.nutzerDataGridViewTextBoxColumn.HeaderText = "Nutzer";
             this.nutzerDataGridViewTextBoxColumn.Name = "nutzerDataGridViewTextBoxColumn";
             this.nutzerDataGridViewTextBoxColumn.ReadOnly = true;
-            this.nutzerDataGridViewTextBoxColumn.Width = 0xfa;
+            this.nutzerDataGridViewTextBoxColumn.Width = 250;
             this.aktionDataGridViewTextBoxColumn.DataPropertyName = "Aktion";
             this.aktionDataGridViewTextBoxColumn.FillWeight = 160f;
             this.aktionDataGridViewTextBoxColumn.HeaderText = "Aktion";
@@ -557,7 +557,7 @@ namespace OutilsDeMesure
             this.zeitDataGridViewTextBoxColumn.Width = 160;
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x3dd, 0x225);
+            base.ClientSize = new Size(989, 549);
             base.Controls.Add(this.listBox1);
             base.Controls.Add(this.meßwerkzeugeBindingNavigator);
             base.Controls.Add(this.logFileDataGridView);
@@ -591,9 +591,9 @@ namespace OutilsDeMesure
                 }
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 3", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 3", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -607,9 +607,9 @@ namespace OutilsDeMesure
                     this.tStxtBox_Vorgabe.Text = string.Empty;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 13", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 13", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -623,9 +623,9 @@ namespace OutilsDeMesure
                     this.bnt_FilterSetzen_Click(sender, e);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 5", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 5", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -651,9 +651,9 @@ namespace OutilsDeMesure
                     this.bnt_Suchen_Click(sender, e);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "Fehler frm_WinConsole 8", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Fehler frm_WinConsole 8", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
