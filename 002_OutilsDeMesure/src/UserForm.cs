@@ -165,7 +165,7 @@ namespace OutilsDeMesure
                     _newDruck.textUserUebergeben(i + 1, _Users.Rows[i]["ID"].ToString(), _Users.Rows[i]["Benutzer"].ToString(), _Users.Rows[i]["Schluessel"].ToString());
                 _newDruck.Text = "Benutzer-Liste drucken oder speichern...";
                 _newDruck._Filename = "Userlist";
-                _newDruck.gsLehrerName = _Benutzer;
+                _newDruck.gsBenutzerName = _Benutzer;
                 _newDruck.ShowDialog();
             }
             catch (Exception Ex)

@@ -70,7 +70,7 @@ namespace OutilsDeMesure
                 }
                 _newDruck.Text = "ActionLog " + _Tabelle.TableName + " drucken oder speichern";
                 _newDruck._Filename = "ActionLog" + _Tabelle.TableName;
-                _newDruck.gsLehrerName = Environment.UserName;
+                _newDruck.gsBenutzerName = Environment.UserName;
                 _newDruck.ShowDialog();
             }
             catch (Exception Ex)

@@ -66,7 +66,7 @@ namespace OutilsDeMesure
             set { _SaveFileName = value; }
         }
 
-        public string gsLehrerName
+        public string gsBenutzerName
         {
             get { return _BenutzerName; }
             set { _BenutzerName = value; }
@@ -458,7 +458,7 @@ namespace OutilsDeMesure
             {
                 // The footer goes at the end of the report, after every appended block.
                 richTextBoxPrintCtrl1.Text += "\n\nDatum: " + System.DateTime.Now.ToLongDateString() + " Uhrzeit: " + System.DateTime.Now.ToShortTimeString() + "\n\n";
-                richTextBoxPrintCtrl1.Text += "\n" + "User: " + gsLehrerName + "\n";
+                richTextBoxPrintCtrl1.Text += "\n" + "User: " + gsBenutzerName + "\n";
 
                 if (_ZusatzText != string.Empty)
                 {

@@ -1505,7 +1505,7 @@ namespace OutilsDeMesure
 
                     _newDruck.Text = "Prüflinge drucken oder speichern";
                     _newDruck._Filename = "Toollist";
-                    _newDruck.gsLehrerName = this._Benutzer;
+                    _newDruck.gsBenutzerName = this._Benutzer;
                     _newDruck.ShowDialog();
 
                     tSProgressBar.Value = 0;

@@ -515,7 +515,7 @@ namespace OutilsDeMesure
                 }
                 pdrucken.Text = "Spezialwerkzeugliste drucken oder speichern";
                 pdrucken._Filename = "Spezialwerkzeug";
-                pdrucken.gsLehrerName = this._Benutzer;
+                pdrucken.gsBenutzerName = this._Benutzer;
                 pdrucken.ShowDialog();
                 this.tSProgressBar.Value = 0;
                 this.tSProgressBar.Visible = false;

@@ -95,7 +95,7 @@ namespace OutilsDeMesure
             }
             _druck.Text = "Liste - Versandanweisung drucken oder speichern";
             _druck._Filename = "Versandanweisungen";
-            _druck.gsLehrerName = _Benutzer;
+            _druck.gsBenutzerName = _Benutzer;
             return _druck;
         }
 
@@ -124,7 +124,7 @@ namespace OutilsDeMesure
             }
             _druck.Text = "Detail - Versandanweisung drucken oder speichern";
             _druck._Filename = "VA" + _nr + "_";
-            _druck.gsLehrerName = _Benutzer;
+            _druck.gsBenutzerName = _Benutzer;
             return _druck;
         }
 

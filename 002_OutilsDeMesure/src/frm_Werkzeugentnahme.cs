@@ -89,7 +89,7 @@ namespace OutilsDeMesure
             }
             _druck.Text = "Baustellenversorgung drucken oder speichern";
             _druck._Filename = "Baustellenversorgung";
-            _druck.gsLehrerName = _Benutzer;
+            _druck.gsBenutzerName = _Benutzer;
             return _druck;
         }
 

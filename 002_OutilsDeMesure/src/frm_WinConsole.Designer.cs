@@ -119,7 +119,7 @@ namespace OutilsDeMesure
                 }
                 new_Druck.Text = "LogInListe drucken oder speichern";
                 new_Druck._Filename = "LogIn";
-                new_Druck.gsLehrerName = this._Benutzer;
+                new_Druck.gsBenutzerName = this._Benutzer;
                 new_Druck.ShowDialog();
                 new_Druck.Dispose();
             }

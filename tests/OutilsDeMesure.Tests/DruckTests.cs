@@ -21,7 +21,7 @@ namespace OutilsDeMesure.Tests
 
         static frm_Druck Liste(int eintraege)
         {
-            var form = new frm_Druck { _Filename = "Liste", gsLehrerName = "Meier" };
+            var form = new frm_Druck { _Filename = "Liste", gsBenutzerName = "Meier" };
             for (int i = 1; i <= eintraege; i++)
                 form.textToolsUebergeben(i, "Messschieber " + i, "SN-" + (1000 + i), "L1", "aktiv", "01.03.2027", "Regal 4", "Huber", "geprüft");
             return form;
