@@ -23,7 +23,7 @@ namespace OutilsDeMesure
         internal Button bnt_Werkzeuge;
         internal Button bnt_Spezialwerkzeuge;
         internal Button bnt_Versandanweisung;
-        internal Button bnt_Alarm;
+        internal Button bnt_Layout;
         internal Button bnt_Benutzer;
         
         public frm_Module(mdi_Main _thisMain)
@@ -137,7 +137,7 @@ namespace OutilsDeMesure
         /// <summary>
         /// Öffnet das Layoutfenster wasdas Gleiche ist wie auf die Schaltfläche im Hauptfenster zu drücken.
         /// </summary>
-        private void bnt_Alarm_Click(Object sender, EventArgs e)
+        private void bnt_Layout_Click(Object sender, EventArgs e)
         {
             try
             {
@@ -196,7 +196,7 @@ namespace OutilsDeMesure
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frm_Module));
             this.bnt_Werkzeuge = new Button();
             this.pictureBox2 = new PictureBox();
-            this.bnt_Alarm = new Button();
+            this.bnt_Layout = new Button();
             this.pictureBox1 = new PictureBox();
             this.bnt_Spezialwerkzeuge = new Button();
             this.bnt_Benutzer = new Button();
@@ -224,20 +224,20 @@ namespace OutilsDeMesure
             this.pictureBox2.TabIndex = 36;
             this.pictureBox2.TabStop = false;
             this.pictureBox2.UseWaitCursor = true;
-            this.bnt_Alarm.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.bnt_Alarm.BackgroundImageLayout = ImageLayout.Zoom;
-            this.bnt_Alarm.Font = new Font("Microsoft Sans Serif", 8.25f);
-            this.bnt_Alarm.ForeColor = Color.Black;
-            this.bnt_Alarm.Image = (Image)resources.GetObject("bnt_Alarm.Image");
-            this.bnt_Alarm.ImageAlign = ContentAlignment.TopCenter;
-            this.bnt_Alarm.Location = new Point(28, 488);
-            this.bnt_Alarm.Name = "bnt_Alarm";
-            this.bnt_Alarm.Size = new Size(123, 74);
-            this.bnt_Alarm.TabIndex = 34;
-            this.bnt_Alarm.Text = "Layout";
-            this.bnt_Alarm.TextAlign = ContentAlignment.BottomCenter;
-            this.bnt_Alarm.UseVisualStyleBackColor = true;
-            this.bnt_Alarm.Click += new EventHandler(this.bnt_Alarm_Click);
+            this.bnt_Layout.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.bnt_Layout.BackgroundImageLayout = ImageLayout.Zoom;
+            this.bnt_Layout.Font = new Font("Microsoft Sans Serif", 8.25f);
+            this.bnt_Layout.ForeColor = Color.Black;
+            this.bnt_Layout.Image = (Image)resources.GetObject("bnt_Layout.Image");
+            this.bnt_Layout.ImageAlign = ContentAlignment.TopCenter;
+            this.bnt_Layout.Location = new Point(28, 488);
+            this.bnt_Layout.Name = "bnt_Layout";
+            this.bnt_Layout.Size = new Size(123, 74);
+            this.bnt_Layout.TabIndex = 34;
+            this.bnt_Layout.Text = "Layout";
+            this.bnt_Layout.TextAlign = ContentAlignment.BottomCenter;
+            this.bnt_Layout.UseVisualStyleBackColor = true;
+            this.bnt_Layout.Click += new EventHandler(this.bnt_Layout_Click);
             this.pictureBox1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.pictureBox1.BackColor = Color.Black;
             this.pictureBox1.Location = new Point(26, 328);
@@ -293,7 +293,7 @@ namespace OutilsDeMesure
             this.Controls.Add(this.bnt_Versandanweisung);
             this.Controls.Add(this.bnt_Spezialwerkzeuge);
             this.Controls.Add(this.pictureBox2);
-            this.Controls.Add(this.bnt_Alarm);
+            this.Controls.Add(this.bnt_Layout);
             this.Controls.Add(this.bnt_Benutzer);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.bnt_Werkzeuge);

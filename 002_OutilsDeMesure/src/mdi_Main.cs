@@ -1345,7 +1345,7 @@ namespace OutilsDeMesure
             _frmModule.bnt_Werkzeuge.Enabled = false;
             _frmModule.bnt_Spezialwerkzeuge.Enabled = false;
             _frmModule.bnt_Versandanweisung.Enabled = false;
-            _frmModule.bnt_Alarm.Enabled = false;
+            _frmModule.bnt_Layout.Enabled = false;
           }
         }
       }
