@@ -99,7 +99,7 @@ namespace OutilsDeMesure
       this.newsflowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
       this.datenbankenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-      this.ueberPupilRegToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+      this.TSMI_Info = new System.Windows.Forms.ToolStripMenuItem();
       this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
       this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -625,7 +625,7 @@ namespace OutilsDeMesure
             this.newsflowToolStripMenuItem,
             this.toolStripSeparator3,
             this.datenbankenToolStripMenuItem,
-            this.ueberPupilRegToolStripMenuItem});
+            this.TSMI_Info});
       this.TSMI_Help.Name = "TSMI_Help";
       this.TSMI_Help.Size = new System.Drawing.Size(24, 20);
       this.TSMI_Help.Text = "?";
@@ -685,13 +685,13 @@ namespace OutilsDeMesure
       this.datenbankenToolStripMenuItem.Text = "Datenbanken";
       this.datenbankenToolStripMenuItem.Click += new System.EventHandler(this.datenbankenToolStripMenuItem_Click);
       // 
-      // ueberPupilRegToolStripMenuItem
+      // TSMI_Info
       // 
-      this.ueberPupilRegToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("ueberPupilRegToolStripMenuItem.Image")));
-      this.ueberPupilRegToolStripMenuItem.Name = "ueberPupilRegToolStripMenuItem";
-      this.ueberPupilRegToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
-      this.ueberPupilRegToolStripMenuItem.Text = "Info";
-      this.ueberPupilRegToolStripMenuItem.Click += new System.EventHandler(this.TSMI_Info_Click);
+      this.TSMI_Info.Image = ((System.Drawing.Image)(resources.GetObject("TSMI_Info.Image")));
+      this.TSMI_Info.Name = "TSMI_Info";
+      this.TSMI_Info.Size = new System.Drawing.Size(154, 22);
+      this.TSMI_Info.Text = "Info";
+      this.TSMI_Info.Click += new System.EventHandler(this.TSMI_Info_Click);
       // 
       // toolStripSeparator2
       // 
@@ -857,7 +857,7 @@ namespace OutilsDeMesure
     private System.Windows.Forms.ToolStripMenuItem newsflowToolStripMenuItem;
     private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
     private System.Windows.Forms.ToolStripMenuItem datenbankenToolStripMenuItem;
-    private System.Windows.Forms.ToolStripMenuItem ueberPupilRegToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem TSMI_Info;
     private System.Windows.Forms.ContextMenuStrip cMS1;
     private System.Windows.Forms.ToolStripMenuItem meßwerkzeugeToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem spezialwerkzeugeToolStripMenuItem;
