@@ -23,7 +23,7 @@ namespace OutilsDeMesure.Tests
 
         public Datenbanken()
         {
-            var skript = Path.Combine(Wurzel, "002_OutilsDeMesure", "db", "anlegen.sh");
+            var skript = Path.Combine(Wurzel, "OutilsDeMesure", "db", "anlegen.sh");
             using (var p = Process.Start(new ProcessStartInfo("bash", "\"" + skript + "\" \"" + Ordner + "\"") { UseShellExecute = false }))
                 p.WaitForExit();
             Environment.CurrentDirectory = Ordner;
@@ -37,7 +37,7 @@ namespace OutilsDeMesure.Tests
             get
             {
                 var dir = Path.GetDirectoryName(typeof(Datenbanken).Assembly.Location);
-                while (!Directory.Exists(Path.Combine(dir, "002_OutilsDeMesure"))) dir = Path.GetDirectoryName(dir);
+                while (!Directory.Exists(Path.Combine(dir, "OutilsDeMesure"))) dir = Path.GetDirectoryName(dir);
                 return dir;
             }
         }

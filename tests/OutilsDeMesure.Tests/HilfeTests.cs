@@ -15,7 +15,7 @@ namespace OutilsDeMesure.Tests
         [Fact]
         public void JedesThemaIstEineSeiteImHilfeprojekt()
         {
-            var ordner = Path.Combine(Datenbanken.Wurzel, "002_OutilsDeMesure");
+            var ordner = Path.Combine(Datenbanken.Wurzel, "OutilsDeMesure");
             var seiten = File.ReadAllLines(Path.Combine(ordner, "Hilfe", "OdMHlp2019.hhp")).SkipWhile(z => z != "[FILES]").ToList();
             var themen = Directory.GetFiles(Path.Combine(ordner, "src"), "*.cs")
                 .SelectMany(f => Regex.Matches(File.ReadAllText(f), "\"([^\"]+\\.htm)\"").Cast<Match>())
@@ -34,7 +34,7 @@ namespace OutilsDeMesure.Tests
         {
             using (var db = new Datenbanken())
             {
-                var skript = Path.Combine(Datenbanken.Wurzel, "002_OutilsDeMesure", "Hilfe", "erstellen.sh");
+                var skript = Path.Combine(Datenbanken.Wurzel, "OutilsDeMesure", "Hilfe", "erstellen.sh");
                 using (var p = Process.Start(new ProcessStartInfo("sh", "\"" + skript + "\" \"" + db.Ordner + "\"") { UseShellExecute = false }))
                     p.WaitForExit();
                 Assert.StartsWith("%PDF", File.ReadAllText(db.Datei("Handbuch.pdf")));
