@@ -343,6 +343,10 @@ namespace OutilsDeMesure {
                 if(this.fsSource != null) {
                     this.fsSource.Close();
                 }
+                // A failure before the worker starts puts the database moved aside back in place.
+                if(!File.Exists(this._EndDB) && File.Exists(this._ZwischenSpeicherung)) {
+                    File.Move(this._ZwischenSpeicherung, this._EndDB);
+                }
                 this.Cursor = Cursors.Default;
                 this._abbruchFehler();
             }

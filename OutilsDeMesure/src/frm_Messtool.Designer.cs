@@ -1156,6 +1156,7 @@ namespace OutilsDeMesure
             this.Name = "frm_Messtool";
             this.Text = "Prüflinge";
             this.Activated += new System.EventHandler(this.frm_Messtool_Activated);
+            this.VisibleChanged += new System.EventHandler(this.frm_Messtool_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_Messtool_FormClosing);
             this.Load += new System.EventHandler(this.frm_Messtool_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Messtool_KeyDown);

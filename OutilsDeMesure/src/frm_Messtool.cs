@@ -1274,9 +1274,11 @@ namespace OutilsDeMesure
                         "Die Änderung kann nicht rückgängig gemacht werden!\n\n" +
                         "Möchten Sie die Werkzeugliste auf überfälliges Werkzeug prüfen und ändern?", "Status ändern", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3) == DialogResult.Yes)
                     {
-                        // The filter is removed first so that every tool is checked, not only the
-                        // rows the current search shows.
+                        // The filter and the sort are removed first so that every tool is checked,
+                        // not only the rows the current search shows, and checked once: in a list
+                        // sorted by a column the loop writes, a changed row would move away from its index.
                         meßwerkzeugeBindingSource.RemoveFilter();
+                        meßwerkzeugeBindingSource.RemoveSort();
 
                         // The maximum is RowCount - 1 because the loop index runs from 0 to
                         // RowCount - 1 and is written straight into Value. With zero rows this
@@ -1302,6 +1304,8 @@ namespace OutilsDeMesure
                             if (_Status.ToLower() == "in ordnung" && _zuPruefen < _Vergleich)
                             {
                                 this.meßwerkzeugeDataGridView.Rows[i].Cells["Col_Status"].Value = "Überfällig";
+                                // committed at once: a row left in edit off the current position stays pending past EndEdit below
+                                ((DataRowView)this.meßwerkzeugeDataGridView.Rows[i].DataBoundItem).EndEdit();
                                 _counter += 1;
                             }
                         }

@@ -611,6 +611,7 @@ namespace OutilsDeMesure
             base.Name = "frm_Spezialtool";
             this.Text = "Spezialwerkzeuge";
             this.Activated += new EventHandler(this.frm_Spezialtool_Activated);
+            this.VisibleChanged += new EventHandler(this.frm_Spezialtool_Activated);
             this.Load += new EventHandler(this.frm_Spezialtool_Load);
             this.KeyDown += new KeyEventHandler(this.frm_Spezialtool_KeyDown);
             ((ISupportInitialize) this.rBToolstewardV2014DeuDataSet).EndInit();

@@ -93,7 +93,7 @@ namespace OutilsDeMesure.Tests
             }
         }
 
-        /// <summary>A restore from a backup that is too short or no gzip leaves the user database in place.</summary>
+        /// <summary>A restore from a backup that is too short, cut short or no gzip leaves the user database in place.</summary>
         [Fact]
         public void Ruecksicherung_AusKaputterSicherung_LaesstDieDatenbankStehen()
         {
@@ -101,7 +101,8 @@ namespace OutilsDeMesure.Tests
             {
                 var ziel = db.Datei("Benutzer2014A.mdb");
                 var vorher = File.ReadAllBytes(ziel);
-                foreach (var inhalt in new[] { new byte[] { 1, 2 }, new byte[] { 1, 2, 3, 4, 5, 6, 10, 0, 0, 0 } })
+                // too short, no gzip, and a gzip backup cut short whose last four bytes are no length
+                foreach (var inhalt in new[] { new byte[] { 1, 2 }, new byte[] { 1, 2, 3, 4, 5, 6, 10, 0, 0, 0 }, new byte[] { 0x1f, 0x8b, 8, 0, 0, 0, 0, 0, 0, 3, 0xec, 0xbd, 0x07, 0x80 } })
                 {
                     var sicherung = db.Datei("Sicherung.zip");
                     File.WriteAllBytes(sicherung, inhalt);

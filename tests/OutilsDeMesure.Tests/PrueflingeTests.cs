@@ -245,6 +245,26 @@ namespace OutilsDeMesure.Tests
         }
 
         [Fact]
+        public void Statuslauf_NachStatusSortiert_PrueftJedesWerkzeugUndSpeichertJedeAenderung()
+        {
+            using (var db = new Datenbanken())
+            {
+                foreach (var sn in new[] { "ALT-1", "ALT-2", "ALT-3", "ALT-4" }) Werkzeug(db, sn, "in Ordnung", "15.01.2020");
+                Werkzeug(db, "GESPERRT", "Gesperrt", "15.01.2020");
+                Werkzeug(db, "NEU", "in Ordnung", "15.01.2099");
+                var liste = Liste(db);
+                var grid = Ui.Feld<DataGridView>(liste, "meßwerkzeugeDataGridView");
+                grid.Sort(grid.Columns["Col_Status"], ListSortDirection.Ascending);
+                // the row current at Fill, now moved by the sort, is left in edit when another row is chosen
+                grid.CurrentCell = grid.Rows[3].Cells["Col_Bezeichnung"];
+
+                Ui.MitAntwort(DialogResult.Yes, () => Klick(liste, "bnt_Statusaendern_Click"));
+
+                Assert.Equal("ALT-1,ALT-2,ALT-3,ALT-4", db.Sql(Werkzeuge, "SELECT group_concat(Werkzeugnummer) FROM (SELECT Werkzeugnummer FROM [Meßwerkzeuge] WHERE Status = 'Überfällig' ORDER BY 1)"));
+            }
+        }
+
+        [Fact]
         public void Loeschen_EntferntDasWerkzeug_UndProtokolliert()
         {
             using (var db = new Datenbanken())

@@ -185,6 +185,28 @@ namespace OutilsDeMesure.Tests
             }
         }
 
+        [Fact]
+        public void Reiter_WiederGewaehlt_ZeigtDenNeuenBestand()
+        {
+            using (var db = MitWerkzeug())
+            {
+                db.Benutzer(3);
+                using (var main = db.Starten())
+                {
+                    main.SpezialWindow();
+                    main.ToolWindow();
+                    var liste = Feld<frm_Spezialtool>(main, "_frmSpezialTools");
+                    db.Sql(Werkzeuge, "UPDATE Spezialwerkzeuge SET Bestand = '4' WHERE Werkzeugnummer = 'SW-1'");
+
+                    // what a click on its tab does
+                    liste.Pane.ActiveContent = liste;
+
+                    var quelle = Feld<BindingSource>(liste, "spezialwerkzeugeBindingSource");
+                    Assert.Equal("4", quelle.Cast<System.Data.DataRowView>().Single(z => (string)z["Werkzeugnummer"] == "SW-1")["Bestand"]);
+                }
+            }
+        }
+
         static Control Suche(Control c, Func<Control, bool> passt) =>
             c.Controls.Cast<Control>().Select(k => passt(k) ? k : Suche(k, passt)).FirstOrDefault(k => k != null);
 
