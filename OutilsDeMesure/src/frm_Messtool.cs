@@ -1304,7 +1304,8 @@ namespace OutilsDeMesure
                             if (_Status.ToLower() == "in ordnung" && _zuPruefen < _Vergleich)
                             {
                                 this.meßwerkzeugeDataGridView.Rows[i].Cells["Col_Status"].Value = "Überfällig";
-                                // committed at once: a row left in edit off the current position stays pending past EndEdit below
+                                // Committed at once: a row left in edit away from the current
+                                // position would stay pending past the EndEdit below.
                                 ((DataRowView)this.meßwerkzeugeDataGridView.Rows[i].DataBoundItem).EndEdit();
                                 _counter += 1;
                             }
